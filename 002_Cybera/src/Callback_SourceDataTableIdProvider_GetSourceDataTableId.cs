@@ -1,0 +1,11 @@
+namespace Cybera
+{
+    namespace Guha
+    {
+        namespace MiningProcessor
+        {
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.1")]
+            public delegate void Callback_SourceDataTableIdProvider_GetSourceDataTableId(string ret__);
+        }
+    }
+}

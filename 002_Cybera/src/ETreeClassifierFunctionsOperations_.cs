@@ -1,0 +1,14 @@
+namespace Cybera
+{
+    namespace Guha
+    {
+        namespace MiningProcessor
+        {
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.1")]
+            public interface ETreeClassifierFunctionsOperations_
+            {
+                string HelloWorld(Ice.Current current__);
+            }
+        }
+    }
+}

@@ -1,0 +1,537 @@
+namespace Cybera.Guha.Math.Quantifiers
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    using System.Runtime.CompilerServices;
+    using Ice;
+    using IceInternal;
+    using Cybera.Modules;
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    [GeneratedCode("slice2cs", "3.4.1")]
+    public sealed class FourFoldSingleDimensionTwoDimensionsValueDelD_ : Ice.ObjectDelD_, FourFoldSingleDimensionTwoDimensionsValueDel_, QuantifierValueFunctionsDel_, QuantifierBaseFunctionsDel_, QuantifierValueBaseFunctionsDel_
+    {
+        public void BeginOfUse(Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "BeginOfUse", Ice.OperationMode.Idempotent, context__);
+            Direct.RunDelegate direct___ = delegate(Ice.Object obj___)
+            {
+                FourFoldSingleDimensionTwoDimensionsValue obj__;
+                try
+                {
+                    obj__ = (FourFoldSingleDimensionTwoDimensionsValue)obj___;
+                }
+                catch (InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                ((QuantifierBaseFunctionsOperations_)obj__).BeginOfUse(current__);
+                var returnValue___ = Ice.DispatchStatus.DispatchOK;
+                return returnValue___;
+            };
+            Direct direct__ = null;
+            try
+            {
+                direct__ = new Direct(current__, direct___);
+                var servant___ = direct__.servant();
+                try
+                {
+                    servant___.collocDispatch__(direct__);
+                }
+                finally
+                {
+                    direct__.destroy();
+                }
+            }
+            catch (Ice.SystemException)
+            {
+                throw;
+            }
+            catch (System.Exception ex)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex);
+            }
+        }
+
+        public bool Compute(QuantifierEvaluateSetting param, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "Compute", Ice.OperationMode.Idempotent, context__);
+            bool result__ = false;
+            Ice.UserException exc__ = null;
+            Direct.RunDelegate direct___ = delegate(Ice.Object obj___)
+            {
+                FourFoldSingleDimensionTwoDimensionsValue obj__;
+                try
+                {
+                    obj__ = (FourFoldSingleDimensionTwoDimensionsValue)obj___;
+                }
+                catch (InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = ((QuantifierBaseFunctionsOperations_)obj__).Compute(param, current__);
+                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
+                    return returnValue___;
+                }
+                catch(Ice.UserException __ex)
+                {
+                    exc__ = __ex;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            Direct direct__ = null;
+            try
+            {
+                direct__ = new Direct(current__, direct___);
+                var servant___ = direct__.servant();
+                try
+                {
+                    var status___ = servant___.collocDispatch__(direct__);
+                    if(status___ == Ice.DispatchStatus.DispatchUserException)
+                    {
+                        throw exc__;
+                    }
+                }
+                finally
+                {
+                    direct__.destroy();
+                }
+            }
+            catch (Cybera.Modules.BoxRuntimeError)
+            {
+                throw;
+            }
+            catch (Ice.SystemException)
+            {
+                throw;
+            }
+            catch (System.Exception ex)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex);
+            }
+            return result__;
+        }
+
+        public bool[] ComputeBatch(QuantifierEvaluateSetting[] param, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "ComputeBatch", Ice.OperationMode.Idempotent, context__);
+            bool[] result__ = null;
+            Ice.UserException exc__ = null;
+            Direct.RunDelegate direct___ = delegate(Ice.Object obj___)
+            {
+                FourFoldSingleDimensionTwoDimensionsValue obj__;
+                try
+                {
+                    obj__ = (FourFoldSingleDimensionTwoDimensionsValue)obj___;
+                }
+                catch (InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = ((QuantifierBaseFunctionsOperations_)obj__).ComputeBatch(param, current__);
+                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
+                    return returnValue___;
+                }
+                catch(Ice.UserException __ex)
+                {
+                    exc__ = __ex;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            Direct direct__ = null;
+            try
+            {
+                direct__ = new Direct(current__, direct___);
+                var servant___ = direct__.servant();
+                try
+                {
+                    var status___ = servant___.collocDispatch__(direct__);
+                    if(status___ == Ice.DispatchStatus.DispatchUserException)
+                    {
+                        throw exc__;
+                    }
+                }
+                finally
+                {
+                    direct__.destroy();
+                }
+            }
+            catch (Cybera.Modules.BoxRuntimeError)
+            {
+                throw;
+            }
+            catch (Ice.SystemException)
+            {
+                throw;
+            }
+            catch (System.Exception ex)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex);
+            }
+            return result__;
+        }
+
+        public void EndOfUse(Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "EndOfUse", Ice.OperationMode.Idempotent, context__);
+            Direct.RunDelegate direct___ = delegate(Ice.Object obj___)
+            {
+                FourFoldSingleDimensionTwoDimensionsValue obj__;
+                try
+                {
+                    obj__ = (FourFoldSingleDimensionTwoDimensionsValue)obj___;
+                }
+                catch (InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                ((QuantifierBaseFunctionsOperations_)obj__).EndOfUse(current__);
+                var returnValue___ = Ice.DispatchStatus.DispatchOK;
+                return returnValue___;
+            };
+            Direct direct__ = null;
+            try
+            {
+                direct__ = new Direct(current__, direct___);
+                var servant___ = direct__.servant();
+                try
+                {
+                    servant___.collocDispatch__(direct__);
+                }
+                finally
+                {
+                    direct__.destroy();
+                }
+            }
+            catch (Ice.SystemException)
+            {
+                throw;
+            }
+            catch (System.Exception ex)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex);
+            }
+        }
+
+        public string GetLocalizedBoxLabel(string[] localePrefs, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "GetLocalizedBoxLabel", Ice.OperationMode.Idempotent, context__);
+            string result__ = null;
+            Ice.UserException exc__ = null;
+            Direct.RunDelegate direct___ = delegate(Ice.Object obj___)
+            {
+                FourFoldSingleDimensionTwoDimensionsValue obj__;
+                try
+                {
+                    obj__ = (FourFoldSingleDimensionTwoDimensionsValue)obj___;
+                }
+                catch (InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = ((QuantifierBaseFunctionsOperations_)obj__).GetLocalizedBoxLabel(localePrefs, current__);
+                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
+                    return returnValue___;
+                }
+                catch(Ice.UserException __ex)
+                {
+                    exc__ = __ex;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            Direct direct__ = null;
+            try
+            {
+                direct__ = new Direct(current__, direct___);
+                var servant___ = direct__.servant();
+                try
+                {
+                    var status___ = servant___.collocDispatch__(direct__);
+                    if(status___ == Ice.DispatchStatus.DispatchUserException)
+                    {
+                        throw exc__;
+                    }
+                }
+                finally
+                {
+                    direct__.destroy();
+                }
+            }
+            catch (Cybera.Modules.BoxRuntimeError)
+            {
+                throw;
+            }
+            catch (Ice.SystemException)
+            {
+                throw;
+            }
+            catch (System.Exception ex)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex);
+            }
+            return result__;
+        }
+
+        public string GetLocalizedUserBoxLabel(string[] localePrefs, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "GetLocalizedUserBoxLabel", Ice.OperationMode.Idempotent, context__);
+            string result__ = null;
+            Ice.UserException exc__ = null;
+            Direct.RunDelegate direct___ = delegate(Ice.Object obj___)
+            {
+                FourFoldSingleDimensionTwoDimensionsValue obj__;
+                try
+                {
+                    obj__ = (FourFoldSingleDimensionTwoDimensionsValue)obj___;
+                }
+                catch (InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = ((QuantifierBaseFunctionsOperations_)obj__).GetLocalizedUserBoxLabel(localePrefs, current__);
+                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
+                    return returnValue___;
+                }
+                catch(Ice.UserException __ex)
+                {
+                    exc__ = __ex;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            Direct direct__ = null;
+            try
+            {
+                direct__ = new Direct(current__, direct___);
+                var servant___ = direct__.servant();
+                try
+                {
+                    var status___ = servant___.collocDispatch__(direct__);
+                    if(status___ == Ice.DispatchStatus.DispatchUserException)
+                    {
+                        throw exc__;
+                    }
+                }
+                finally
+                {
+                    direct__.destroy();
+                }
+            }
+            catch (Cybera.Modules.BoxRuntimeError)
+            {
+                throw;
+            }
+            catch (Ice.SystemException)
+            {
+                throw;
+            }
+            catch (System.Exception ex)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex);
+            }
+            return result__;
+        }
+
+        public QuantifierSetting GetQuantifierSetting(Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "GetQuantifierSetting", Ice.OperationMode.Idempotent, context__);
+            QuantifierSetting result__ = new QuantifierSetting();
+            Ice.UserException exc__ = null;
+            Direct.RunDelegate direct___ = delegate(Ice.Object obj___)
+            {
+                FourFoldSingleDimensionTwoDimensionsValue obj__;
+                try
+                {
+                    obj__ = (FourFoldSingleDimensionTwoDimensionsValue)obj___;
+                }
+                catch (InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = ((QuantifierBaseFunctionsOperations_)obj__).GetQuantifierSetting(current__);
+                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
+                    return returnValue___;
+                }
+                catch(Ice.UserException __ex)
+                {
+                    exc__ = __ex;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            Direct direct__ = null;
+            try
+            {
+                direct__ = new Direct(current__, direct___);
+                var servant___ = direct__.servant();
+                try
+                {
+                    var status___ = servant___.collocDispatch__(direct__);
+                    if(status___ == Ice.DispatchStatus.DispatchUserException)
+                    {
+                        throw exc__;
+                    }
+                }
+                finally
+                {
+                    direct__.destroy();
+                }
+            }
+            catch (Cybera.Modules.BoxRuntimeError)
+            {
+                throw;
+            }
+            catch (Ice.SystemException)
+            {
+                throw;
+            }
+            catch (System.Exception ex)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex);
+            }
+            return result__;
+        }
+
+        public bool ComputeValidValue(QuantifierEvaluateSetting param, out double value, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "ComputeValidValue", Ice.OperationMode.Idempotent, context__);
+            double valueHolder__ = 0;
+            bool result__ = false;
+            Ice.UserException exc__ = null;
+            Direct.RunDelegate direct___ = delegate(Ice.Object obj___)
+            {
+                FourFoldSingleDimensionTwoDimensionsValue obj__;
+                try
+                {
+                    obj__ = (FourFoldSingleDimensionTwoDimensionsValue)obj___;
+                }
+                catch (InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = ((QuantifierValueBaseFunctionsOperations_)obj__).ComputeValidValue(param, out valueHolder__, current__);
+                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
+                    return returnValue___;
+                }
+                catch(Ice.UserException __ex)
+                {
+                    exc__ = __ex;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            Direct direct__ = null;
+            try
+            {
+                direct__ = new Direct(current__, direct___);
+                var servant___ = direct__.servant();
+                try
+                {
+                    var status___ = servant___.collocDispatch__(direct__);
+                    if(status___ == Ice.DispatchStatus.DispatchUserException)
+                    {
+                        throw exc__;
+                    }
+                }
+                finally
+                {
+                    direct__.destroy();
+                }
+            }
+            catch (Cybera.Modules.BoxRuntimeError)
+            {
+                throw;
+            }
+            catch (Ice.SystemException)
+            {
+                throw;
+            }
+            catch (System.Exception ex)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex);
+            }
+            value = valueHolder__;
+            return result__;
+        }
+
+        public double ComputeValue(QuantifierEvaluateSetting param, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "ComputeValue", Ice.OperationMode.Idempotent, context__);
+            double result__ = 0;
+            Ice.UserException exc__ = null;
+            Direct.RunDelegate direct___ = delegate(Ice.Object obj___)
+            {
+                FourFoldSingleDimensionTwoDimensionsValue obj__;
+                try
+                {
+                    obj__ = (FourFoldSingleDimensionTwoDimensionsValue)obj___;
+                }
+                catch (InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = ((QuantifierValueFunctionsOperations_)obj__).ComputeValue(param, current__);
+                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
+                    return returnValue___;
+                }
+                catch(Ice.UserException __ex)
+                {
+                    exc__ = __ex;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            Direct direct__ = null;
+            try
+            {
+                direct__ = new Direct(current__, direct___);
+                var servant___ = direct__.servant();
+                try
+                {
+                    var status___ = servant___.collocDispatch__(direct__);
+                    if(status___ == Ice.DispatchStatus.DispatchUserException)
+                    {
+                        throw exc__;
+                    }
+                }
+                finally
+                {
+                    direct__.destroy();
+                }
+            }
+            catch (Cybera.Modules.BoxRuntimeError)
+            {
+                throw;
+            }
+            catch (Ice.SystemException)
+            {
+                throw;
+            }
+            catch (System.Exception ex)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex);
+            }
+            return result__;
+        }
+    }
+}

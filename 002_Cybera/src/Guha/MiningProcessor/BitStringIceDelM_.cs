@@ -1,0 +1,16 @@
+namespace Cybera.Guha.MiningProcessor
+{
+    using global::System;
+    using global::System.Collections;
+    using global::System.Diagnostics;
+
+    /// <summary>
+    /// Marshaled delegate for an interface with no operations of its own; it exists so the proxy
+    /// can create a delegate of the matching type.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.1")]
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    public sealed class BitStringIceDelM_ : Ice.ObjectDelM_, global::Cybera.Guha.MiningProcessor.BitStringIceDel_
+    {
+    }
+}

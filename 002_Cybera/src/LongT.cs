@@ -1,0 +1,213 @@
+namespace Cybera
+{
+    namespace Modules
+    {
+        [System.Runtime.InteropServices.ComVisible(false)]
+        public abstract class LongT : PropertyValue, LongTOperations_, LongTOperationsNC_, LongTInterface, LongTInterfaceOperations_, LongTInterfaceOperationsNC_, FloatTInterface, FloatTInterfaceOperations_, FloatTInterfaceOperationsNC_, DoubleTInterface, DoubleTInterfaceOperations_, DoubleTInterfaceOperationsNC_, StringTInterface, Ice.Object, System.ICloneable, StringTInterfaceOperations_, StringTInterfaceOperationsNC_
+        {
+            [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+            public long longValue;
+
+            [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+            public LongT()
+            {
+            }
+
+            [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+            public LongT(long longValue)
+            {
+                this.longValue = longValue;
+            }
+
+            #region Slice operations
+
+            public double getDoubleValue()
+            {
+                return getDoubleValue(Ice.ObjectImpl.defaultCurrent);
+            }
+
+            public abstract double getDoubleValue(Ice.Current current__);
+
+            public float getFloatValue()
+            {
+                return getFloatValue(Ice.ObjectImpl.defaultCurrent);
+            }
+
+            public abstract float getFloatValue(Ice.Current current__);
+
+            public long getLongValue()
+            {
+                return getLongValue(Ice.ObjectImpl.defaultCurrent);
+            }
+
+            public abstract long getLongValue(Ice.Current current__);
+
+            public string getStringValue()
+            {
+                return getStringValue(Ice.ObjectImpl.defaultCurrent);
+            }
+
+            public abstract string getStringValue(Ice.Current current__);
+            #endregion
+
+            #region Slice type-related members
+
+            [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+            public override bool ice_isA(string s)
+            {
+                return System.Array.BinarySearch(ids__, s, IceUtilInternal.StringUtil.OrdinalStringComparer) >= 0;
+            }
+
+            [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+            public override bool ice_isA(string s, Ice.Current current__)
+            {
+                return System.Array.BinarySearch(ids__, s, IceUtilInternal.StringUtil.OrdinalStringComparer) >= 0;
+            }
+
+            [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+            public override string[] ice_ids()
+            {
+                return ids__;
+            }
+
+            [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+            public override string[] ice_ids(Ice.Current current__)
+            {
+                return ids__;
+            }
+
+            [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+            public override string ice_id()
+            {
+                return ids__[2];
+            }
+
+            [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+            public override string ice_id(Ice.Current current__)
+            {
+                return ids__[2];
+            }
+
+            [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+            public static string ice_staticId()
+            {
+                return ids__[2];
+            }
+
+            [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+            public static readonly string[] ids__ = new string[] {
+                "::Cybera::Modules::DoubleTInterface",
+                "::Cybera::Modules::FloatTInterface",
+                "::Cybera::Modules::LongT",
+                "::Cybera::Modules::LongTInterface",
+                "::Cybera::Modules::PropertyValue",
+                "::Cybera::Modules::StringTInterface",
+                "::Ice::Object"
+            };
+            #endregion
+
+            #region Dispatch methods
+
+            static private string[] all__ = new string[] {
+                "getDoubleValue",
+                "getFloatValue",
+                "getLongValue",
+                "getStringValue",
+                "ice_id",
+                "ice_ids",
+                "ice_isA",
+                "ice_ping"
+            };
+            [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+            public override Ice.DispatchStatus dispatch__(IceInternal.Incoming inS__, Ice.Current current__)
+            {
+                int pos = System.Array.BinarySearch(all__, current__.operation, IceUtilInternal.StringUtil.OrdinalStringComparer);
+                if (pos < 0)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+
+                switch (pos)
+                {
+                    case 0:
+                    {
+                        return DoubleTInterfaceDisp_.getDoubleValue___(this, inS__, current__);
+                    }
+                    case 1:
+                    {
+                        return FloatTInterfaceDisp_.getFloatValue___(this, inS__, current__);
+                    }
+                    case 2:
+                    {
+                        return LongTInterfaceDisp_.getLongValue___(this, inS__, current__);
+                    }
+                    case 3:
+                    {
+                        return StringTInterfaceDisp_.getStringValue___(this, inS__, current__);
+                    }
+                    case 4:
+                    {
+                        return Ice.ObjectImpl.ice_id___(this, inS__, current__);
+                    }
+                    case 5:
+                    {
+                        return Ice.ObjectImpl.ice_ids___(this, inS__, current__);
+                    }
+                    case 6:
+                    {
+                        return Ice.ObjectImpl.ice_isA___(this, inS__, current__);
+                    }
+                    case 7:
+                    {
+                        return Ice.ObjectImpl.ice_ping___(this, inS__, current__);
+                    }
+                }
+
+                throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+            }
+            #endregion
+
+            #region Marshaling support methods
+
+            [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+            public override void write__(IceInternal.BasicStream os__)
+            {
+                os__.writeTypeId(ice_staticId());
+                os__.startWriteSlice();
+                os__.writeLong(longValue);
+                os__.endWriteSlice();
+                base.write__(os__);
+            }
+
+            [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+            public override void read__(IceInternal.BasicStream is__, bool rid__)
+            {
+                if (rid__)
+                {
+                    is__.readTypeId();
+                }
+                is__.startReadSlice();
+                longValue = is__.readLong();
+                is__.endReadSlice();
+                base.read__(is__, true);
+            }
+
+            [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+            public override void write__(Ice.OutputStream outS__)
+            {
+                Ice.MarshalException ex = new Ice.MarshalException();
+                ex.reason = "type Cybera::Modules::LongT was not generated with stream support";
+                throw ex;
+            }
+
+            [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+            public override void read__(Ice.InputStream inS__, bool rid__)
+            {
+                Ice.MarshalException ex = new Ice.MarshalException();
+                ex.reason = "type Cybera::Modules::LongT was not generated with stream support";
+                throw ex;
+            }
+            #endregion
+        }
+    }
+}

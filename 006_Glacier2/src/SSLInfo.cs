@@ -1,0 +1,5 @@
+namespace Glacier2
+{
+
+
+}
