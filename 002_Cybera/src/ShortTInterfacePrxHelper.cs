@@ -390,7 +390,7 @@ namespace Cybera
                 checkAsyncTwowayOnly__(__getDoubleValue_name);
                 // The lambda casts the result's proxy back to this helper type, so the typed
                 // completion runs on the proxy that issued the call.
-                IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_DoubleTInterface_getDoubleValue> result__ = new IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_DoubleTInterface_getDoubleValue>(this, __getDoubleValue_name, ((r__, cb, excb) => ((ShortTInterfacePrxHelper)r__.proxy__).getDoubleValue_completed__(r__, cb, excb)), cookie__);
+                IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_DoubleTInterface_getDoubleValue> result__ = new IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_DoubleTInterface_getDoubleValue>(this, __getDoubleValue_name, ((r__, cb, excb) => ((ShortTInterfacePrxHelper)r__.getProxy()).getDoubleValue_completed__(r__, cb, excb)), cookie__);
                 // A plain AsyncCallback is only registered when one was given. A null value leaves
                 // the result to be polled or ended by the caller.
                 if(cb__ != null)
@@ -507,7 +507,7 @@ namespace Cybera
             begin_getFloatValue(global::System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
             {
                 checkAsyncTwowayOnly__(__getFloatValue_name);
-                IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_FloatTInterface_getFloatValue> result__ = new IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_FloatTInterface_getFloatValue>(this, __getFloatValue_name, ((r__, cb, excb) => ((ShortTInterfacePrxHelper)r__.proxy__).getFloatValue_completed__(r__, cb, excb)), cookie__);
+                IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_FloatTInterface_getFloatValue> result__ = new IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_FloatTInterface_getFloatValue>(this, __getFloatValue_name, ((r__, cb, excb) => ((ShortTInterfacePrxHelper)r__.getProxy()).getFloatValue_completed__(r__, cb, excb)), cookie__);
                 if(cb__ != null)
                 {
                     result__.whenCompletedWithAsyncCallback(cb__);
@@ -613,7 +613,7 @@ namespace Cybera
             begin_getIntValue(global::System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
             {
                 checkAsyncTwowayOnly__(__getIntValue_name);
-                IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_IntTInterface_getIntValue> result__ = new IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_IntTInterface_getIntValue>(this, __getIntValue_name, ((r__, cb, excb) => ((ShortTInterfacePrxHelper)r__.proxy__).getIntValue_completed__(r__, cb, excb)), cookie__);
+                IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_IntTInterface_getIntValue> result__ = new IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_IntTInterface_getIntValue>(this, __getIntValue_name, ((r__, cb, excb) => ((ShortTInterfacePrxHelper)r__.getProxy()).getIntValue_completed__(r__, cb, excb)), cookie__);
                 if(cb__ != null)
                 {
                     result__.whenCompletedWithAsyncCallback(cb__);
@@ -719,7 +719,7 @@ namespace Cybera
             begin_getLongValue(global::System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
             {
                 checkAsyncTwowayOnly__(__getLongValue_name);
-                IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_LongTInterface_getLongValue> result__ = new IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_LongTInterface_getLongValue>(this, __getLongValue_name, ((r__, cb, excb) => ((ShortTInterfacePrxHelper)r__.proxy__).getLongValue_completed__(r__, cb, excb)), cookie__);
+                IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_LongTInterface_getLongValue> result__ = new IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_LongTInterface_getLongValue>(this, __getLongValue_name, ((r__, cb, excb) => ((ShortTInterfacePrxHelper)r__.getProxy()).getLongValue_completed__(r__, cb, excb)), cookie__);
                 if(cb__ != null)
                 {
                     result__.whenCompletedWithAsyncCallback(cb__);
@@ -825,7 +825,7 @@ namespace Cybera
             begin_getShortValue(global::System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
             {
                 checkAsyncTwowayOnly__(__getShortValue_name);
-                IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_ShortTInterface_getShortValue> result__ = new IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_ShortTInterface_getShortValue>(this, __getShortValue_name, ((r__, cb, excb) => ((ShortTInterfacePrxHelper)r__.proxy__).getShortValue_completed__(r__, cb, excb)), cookie__);
+                IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_ShortTInterface_getShortValue> result__ = new IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_ShortTInterface_getShortValue>(this, __getShortValue_name, ((r__, cb, excb) => ((ShortTInterfacePrxHelper)r__.getProxy()).getShortValue_completed__(r__, cb, excb)), cookie__);
                 if(cb__ != null)
                 {
                     result__.whenCompletedWithAsyncCallback(cb__);
@@ -931,7 +931,7 @@ namespace Cybera
             begin_getStringValue(global::System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
             {
                 checkAsyncTwowayOnly__(__getStringValue_name);
-                IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_StringTInterface_getStringValue> result__ = new IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_StringTInterface_getStringValue>(this, __getStringValue_name, ((r__, cb, excb) => ((ShortTInterfacePrxHelper)r__.proxy__).getStringValue_completed__(r__, cb, excb)), cookie__);
+                IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_StringTInterface_getStringValue> result__ = new IceInternal.TwowayOutgoingAsync<Cybera.Modules.Callback_StringTInterface_getStringValue>(this, __getStringValue_name, ((r__, cb, excb) => ((ShortTInterfacePrxHelper)r__.getProxy()).getStringValue_completed__(r__, cb, excb)), cookie__);
                 if(cb__ != null)
                 {
                     result__.whenCompletedWithAsyncCallback(cb__);

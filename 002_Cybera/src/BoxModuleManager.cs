@@ -1,0 +1,7 @@
+namespace Cybera.ModulesManager
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.1")]
+    public interface BoxModuleManager : Ice.Object, BoxModuleManagerOperations_, BoxModuleManagerOperationsNC_
+    {
+    }
+}

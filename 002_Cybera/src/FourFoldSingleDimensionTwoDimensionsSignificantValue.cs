@@ -1,0 +1,7 @@
+namespace Cybera.Guha.Math.Quantifiers
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.1")]
+    public interface FourFoldSingleDimensionTwoDimensionsSignificantValue : Ice.Object, FourFoldSingleDimensionTwoDimensionsSignificantValueOperations_, FourFoldSingleDimensionTwoDimensionsSignificantValueOperationsNC_, QuantifierSignificantValueFunctions
+    {
+    }
+}

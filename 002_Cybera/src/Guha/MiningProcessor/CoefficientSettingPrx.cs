@@ -1,0 +1,7 @@
+namespace Cybera.Guha.MiningProcessor
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.1")]
+    public interface CoefficientSettingPrx : ILeafEntitySettingPrx
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Cybera.Modules
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.1")]
+    public interface IntTOperationsNC_ : IntTInterfaceOperationsNC_
+    {
+    }
+}

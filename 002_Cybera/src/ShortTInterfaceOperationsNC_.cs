@@ -1,0 +1,8 @@
+namespace Cybera.Modules
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.1")]
+    public interface ShortTInterfaceOperationsNC_ : IntTInterfaceOperationsNC_
+    {
+        short getShortValue();
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cybera.Modules
+{
+    public abstract class ValueT
+    {
+    }
+}
