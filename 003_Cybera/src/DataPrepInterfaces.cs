@@ -91,7 +91,7 @@ namespace Cybera
                                 }
                                 IceInternal.BasicStream istr__ = outgoing__.istr();
                                 istr__.startReadEncaps();
-                                Cybera.Guha.Data.CardinalityEnum ret__ = (Cybera.Guha.Data.CardinalityEnum)istr__.readByte(3);
+                                Cybera.Guha.Data.CardinalityEnum ret__ = (Cybera.Guha.Data.CardinalityEnum)istr__.readByte(4);
                                 istr__.endReadEncaps();
                                 return ret__;
                             }

@@ -318,7 +318,7 @@ namespace Cybera
                             {
                                 outAsync__.throwUserException__();
                             }
-                            catch(global::Cybera.Modules.Boxes.BoxRuntimeError)
+                            catch(global::Cybera.Modules.BoxRuntimeError)
                             {
                                 // BoxRuntimeError is the only user exception these operations
                                 // declare, so it reaches the caller unchanged.
@@ -452,7 +452,7 @@ namespace Cybera
                             {
                                 outAsync__.throwUserException__();
                             }
-                            catch(global::Cybera.Modules.Boxes.BoxRuntimeError)
+                            catch(global::Cybera.Modules.BoxRuntimeError)
                             {
                                 throw;
                             }
@@ -570,7 +570,7 @@ namespace Cybera
                             {
                                 outAsync__.throwUserException__();
                             }
-                            catch(global::Cybera.Modules.Boxes.BoxRuntimeError)
+                            catch(global::Cybera.Modules.BoxRuntimeError)
                             {
                                 throw;
                             }
@@ -679,7 +679,7 @@ namespace Cybera
                             {
                                 outAsync__.throwUserException__();
                             }
-                            catch(global::Cybera.Modules.Boxes.BoxRuntimeError)
+                            catch(global::Cybera.Modules.BoxRuntimeError)
                             {
                                 throw;
                             }
@@ -789,7 +789,7 @@ namespace Cybera
                             {
                                 outAsync__.throwUserException__();
                             }
-                            catch(global::Cybera.Modules.Boxes.BoxRuntimeError)
+                            catch(global::Cybera.Modules.BoxRuntimeError)
                             {
                                 throw;
                             }

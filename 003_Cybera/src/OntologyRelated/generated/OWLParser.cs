@@ -549,4 +549,9 @@ namespace Cybera.OntologyRelated.generated
             throw ex;
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.4.1")]
+    public interface OWLParser : Ice.Object, OWLParserOperations_, OWLParserOperationsNC_
+    {
+    }
 }

@@ -17,7 +17,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
 
         public abstract global::Cybera.Guha.Data.CardinalityEnum GetAttributeCardinality(global::Ice.Current current__);
 
-        public abstract global::GuidStruct GetAttributeId(global::Ice.Current current__);
+        public abstract global::Cybera.Modules.GuidStruct GetAttributeId(global::Ice.Current current__);
 
         public abstract global::Cybera.Guha.MiningProcessor.BitStringIce GetBitString(string categoryId, global::Ice.Current current__);
 
@@ -61,7 +61,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
             return GetAttributeCardinality(global::Ice.ObjectImpl.defaultCurrent);
         }
 
-        public global::GuidStruct GetAttributeId()
+        public global::Cybera.Modules.GuidStruct GetAttributeId()
         {
             return GetAttributeId(global::Ice.ObjectImpl.defaultCurrent);
         }

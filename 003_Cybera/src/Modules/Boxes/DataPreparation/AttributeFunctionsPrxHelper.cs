@@ -96,7 +96,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.BoxRuntimeError ex__)
+                catch(Cybera.Modules.BoxRuntimeError ex__)
                 {
                     throw;
                 }
@@ -363,7 +363,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.BoxRuntimeError ex__)
+                catch(Cybera.Modules.BoxRuntimeError ex__)
                 {
                     throw;
                 }
@@ -493,7 +493,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.BoxRuntimeError ex__)
+                catch(Cybera.Modules.BoxRuntimeError ex__)
                 {
                     throw;
                 }
@@ -629,7 +629,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.BoxRuntimeError ex__)
+                catch(Cybera.Modules.BoxRuntimeError ex__)
                 {
                     throw;
                 }
@@ -762,7 +762,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.BoxRuntimeError ex__)
+                catch(Cybera.Modules.BoxRuntimeError ex__)
                 {
                     throw;
                 }
@@ -892,7 +892,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.BoxRuntimeError ex__)
+                catch(Cybera.Modules.BoxRuntimeError ex__)
                 {
                     throw;
                 }
@@ -1022,7 +1022,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.BoxRuntimeError ex__)
+                catch(Cybera.Modules.BoxRuntimeError ex__)
                 {
                     throw;
                 }
@@ -1152,7 +1152,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.BoxRuntimeError ex__)
+                catch(Cybera.Modules.BoxRuntimeError ex__)
                 {
                     throw;
                 }
@@ -1290,7 +1290,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.BoxRuntimeError ex__)
+                catch(Cybera.Modules.BoxRuntimeError ex__)
                 {
                     throw;
                 }
@@ -1420,7 +1420,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.BoxRuntimeError ex__)
+                catch(Cybera.Modules.BoxRuntimeError ex__)
                 {
                     throw;
                 }
@@ -1550,7 +1550,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.BoxRuntimeError ex__)
+                catch(Cybera.Modules.BoxRuntimeError ex__)
                 {
                     throw;
                 }
@@ -1681,7 +1681,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.BoxRuntimeError ex__)
+                catch(Cybera.Modules.BoxRuntimeError ex__)
                 {
                     throw;
                 }
@@ -1819,7 +1819,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.BoxRuntimeError ex__)
+                catch(Cybera.Modules.BoxRuntimeError ex__)
                 {
                     throw;
                 }
@@ -1949,7 +1949,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.BoxRuntimeError ex__)
+                catch(Cybera.Modules.BoxRuntimeError ex__)
                 {
                     throw;
                 }
@@ -2084,7 +2084,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.BoxRuntimeError ex__)
+                catch(Cybera.Modules.BoxRuntimeError ex__)
                 {
                     throw;
                 }

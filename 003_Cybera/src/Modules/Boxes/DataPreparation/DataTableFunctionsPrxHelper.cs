@@ -215,7 +215,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.DataPreparation.BoxRuntimeError)
+                catch(Cybera.Modules.BoxRuntimeError)
                 {
                     throw;
                 }
@@ -307,7 +307,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.DataPreparation.BoxRuntimeError)
+                catch(Cybera.Modules.BoxRuntimeError)
                 {
                     throw;
                 }
@@ -412,7 +412,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.DataPreparation.BoxRuntimeError)
+                catch(Cybera.Modules.BoxRuntimeError)
                 {
                     throw;
                 }
@@ -505,7 +505,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 {
                     outAsync__.throwUserException__();
                 }
-                catch(Cybera.Modules.Boxes.DataPreparation.BoxRuntimeError)
+                catch(Cybera.Modules.BoxRuntimeError)
                 {
                     throw;
                 }

@@ -20,7 +20,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                         {
                             outS__.throwUserException();
                         }
-                        catch(Cybera.Modules.Boxes.BoxRuntimeError)
+                        catch(Cybera.Modules.BoxRuntimeError)
                         {
                             throw;
                         }
@@ -70,7 +70,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                         {
                             outS__.throwUserException();
                         }
-                        catch(Cybera.Modules.Boxes.BoxRuntimeError)
+                        catch(Cybera.Modules.BoxRuntimeError)
                         {
                             throw;
                         }
@@ -107,7 +107,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                         {
                             outS__.throwUserException();
                         }
-                        catch(Cybera.Modules.Boxes.BoxRuntimeError)
+                        catch(Cybera.Modules.BoxRuntimeError)
                         {
                             throw;
                         }
@@ -161,7 +161,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                         {
                             outS__.throwUserException();
                         }
-                        catch(Cybera.Modules.Boxes.BoxRuntimeError)
+                        catch(Cybera.Modules.BoxRuntimeError)
                         {
                             throw;
                         }
@@ -211,7 +211,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                         {
                             outS__.throwUserException();
                         }
-                        catch(Cybera.Modules.Boxes.BoxRuntimeError)
+                        catch(Cybera.Modules.BoxRuntimeError)
                         {
                             throw;
                         }
@@ -261,7 +261,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                         {
                             outS__.throwUserException();
                         }
-                        catch(Cybera.Modules.Boxes.BoxRuntimeError)
+                        catch(Cybera.Modules.BoxRuntimeError)
                         {
                             throw;
                         }
@@ -341,7 +341,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                     direct__.destroy();
                 }
             }
-            catch(Cybera.Modules.Boxes.BoxRuntimeError)
+            catch(Cybera.Modules.BoxRuntimeError)
             {
                 throw;
             }
@@ -404,7 +404,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                     direct__.destroy();
                 }
             }
-            catch(Cybera.Modules.Boxes.BoxRuntimeError)
+            catch(Cybera.Modules.BoxRuntimeError)
             {
                 throw;
             }
@@ -466,7 +466,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                     direct__.destroy();
                 }
             }
-            catch(Cybera.Modules.Boxes.BoxRuntimeError)
+            catch(Cybera.Modules.BoxRuntimeError)
             {
                 throw;
             }
@@ -530,7 +530,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                     direct__.destroy();
                 }
             }
-            catch(Cybera.Modules.Boxes.BoxRuntimeError)
+            catch(Cybera.Modules.BoxRuntimeError)
             {
                 throw;
             }
@@ -594,7 +594,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                     direct__.destroy();
                 }
             }
-            catch(Cybera.Modules.Boxes.BoxRuntimeError)
+            catch(Cybera.Modules.BoxRuntimeError)
             {
                 throw;
             }
@@ -658,7 +658,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                     direct__.destroy();
                 }
             }
-            catch(Cybera.Modules.Boxes.BoxRuntimeError)
+            catch(Cybera.Modules.BoxRuntimeError)
             {
                 throw;
             }

@@ -25,7 +25,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                 os__.writeBool(ret__);
                 return Ice.DispatchStatus.DispatchOK;
             }
-            catch(Cybera.Modules.Boxes.BoxRuntimeError ex)
+            catch(Cybera.Modules.BoxRuntimeError ex)
             {
                 os__.writeUserException(ex);
                 return Ice.DispatchStatus.DispatchUserException;
@@ -53,7 +53,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                 obj__.LoadOntologyWithParameter(innerOntologyPath, current__);
                 return Ice.DispatchStatus.DispatchOK;
             }
-            catch(Cybera.Modules.Boxes.BoxRuntimeError ex)
+            catch(Cybera.Modules.BoxRuntimeError ex)
             {
                 os__.writeUserException(ex);
                 return Ice.DispatchStatus.DispatchUserException;
@@ -86,7 +86,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                 }
                 return Ice.DispatchStatus.DispatchOK;
             }
-            catch(Cybera.Modules.Boxes.BoxRuntimeError ex)
+            catch(Cybera.Modules.BoxRuntimeError ex)
             {
                 os__.writeUserException(ex);
                 return Ice.DispatchStatus.DispatchUserException;
@@ -115,7 +115,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                 Cybera.OntologyRelated.generated.OntologyData.StrSeqMapHelper.write(os__, ret__);
                 return Ice.DispatchStatus.DispatchOK;
             }
-            catch(Cybera.Modules.Boxes.BoxRuntimeError ex)
+            catch(Cybera.Modules.BoxRuntimeError ex)
             {
                 os__.writeUserException(ex);
                 return Ice.DispatchStatus.DispatchUserException;
@@ -144,7 +144,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                 os__.writeStringSeq(ret__);
                 return Ice.DispatchStatus.DispatchOK;
             }
-            catch(Cybera.Modules.Boxes.BoxRuntimeError ex)
+            catch(Cybera.Modules.BoxRuntimeError ex)
             {
                 os__.writeUserException(ex);
                 return Ice.DispatchStatus.DispatchUserException;
@@ -173,7 +173,7 @@ namespace Cybera.Modules.Boxes.OntologyRelated.Ontology
                 os__.writeStringSeq(ret__);
                 return Ice.DispatchStatus.DispatchOK;
             }
-            catch(Cybera.Modules.Boxes.BoxRuntimeError ex)
+            catch(Cybera.Modules.BoxRuntimeError ex)
             {
                 os__.writeUserException(ex);
                 return Ice.DispatchStatus.DispatchUserException;

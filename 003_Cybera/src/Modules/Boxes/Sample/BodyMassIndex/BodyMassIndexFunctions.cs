@@ -664,4 +664,9 @@ namespace Cybera.Modules.Boxes.Sample.BodyMassIndex {
 			"ice_ping"
 		};
 	}
+
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.1")]
+	public interface BodyMassIndexFunctions : Ice.Object, Cybera.Modules.Boxes.DataPreparation.ColumnFunctions
+	{
+	}
 }

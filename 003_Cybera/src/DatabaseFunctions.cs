@@ -1,0 +1,16 @@
+namespace Cybera
+{
+    namespace Modules
+    {
+        namespace Boxes
+        {
+            namespace DataPreparation
+            {
+                [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.1")]
+                public interface DatabaseFunctions : Ice.Object, DatabaseFunctionsOperations_, DatabaseFunctionsOperationsNC_
+                {
+                }
+            }
+        }
+    }
+}

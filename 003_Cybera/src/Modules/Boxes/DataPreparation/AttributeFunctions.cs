@@ -1,0 +1,7 @@
+namespace Cybera.Modules.Boxes.DataPreparation
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.1")]
+    public interface AttributeFunctions : Ice.Object, Cybera.Guha.MiningProcessor.BitStringGenerator
+    {
+    }
+}
