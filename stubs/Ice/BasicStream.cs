@@ -243,8 +243,8 @@ namespace IceInternal
         }
 
         //
-        // An enumerator is written and read as a byte, a short or an int according to its count
-        // (limit); a value outside the enumeration is refused.
+        // An enumerator is written and read as a byte; its count (limit) refuses a value outside the
+        // enumeration.
         //
         public void writeByte(byte v, int limit)
         {
@@ -260,32 +260,6 @@ namespace IceInternal
         public byte readByte(int limit)
         {
             byte v = readByte();
-            checkEnum(v, limit);
-            return v;
-        }
-
-        public void writeShort(short v, int limit)
-        {
-            checkEnum(v, limit);
-            writeShort(v);
-        }
-
-        public short readShort(int limit)
-        {
-            short v = readShort();
-            checkEnum(v, limit);
-            return v;
-        }
-
-        public void writeInt(int v, int limit)
-        {
-            checkEnum(v, limit);
-            writeInt(v);
-        }
-
-        public int readInt(int limit)
-        {
-            int v = readInt();
             checkEnum(v, limit);
             return v;
         }

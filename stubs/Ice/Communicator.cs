@@ -46,11 +46,6 @@ namespace Ice
             return new ObjectPrxHelperBase(new IceInternal.Reference(this, Util.stringToIdentity(str), facet));
         }
 
-        public string proxyToString(ObjectPrx proxy)
-        {
-            return proxy == null ? "" : proxy.ToString();
-        }
-
         public void addObjectFactory(ObjectFactory factory, string id)
         {
             lock(this)
@@ -63,7 +58,7 @@ namespace Ice
             }
         }
 
-        public ObjectFactory findObjectFactory(string id)
+        internal ObjectFactory findObjectFactory(string id)
         {
             lock(this)
             {
@@ -94,11 +89,6 @@ namespace Ice
             {
                 factory.destroy();
             }
-        }
-
-        public bool isShutdown()
-        {
-            return destroyed_;
         }
 
         internal void checkDestroyed()
@@ -151,22 +141,18 @@ namespace Ice
         }
     }
 
+    //
+    // An adapter holds servants under their identities; they have no facets other than the default
+    // one, so a proxy to another facet of a held identity finds no facet.
+    //
     public sealed class ObjectAdapter
     {
         private readonly Communicator communicator_;
-        private readonly string name_;
-        private readonly Dictionary<Identity, Dictionary<string, Object>> servants_ =
-            new Dictionary<Identity, Dictionary<string, Object>>();
+        private readonly Dictionary<Identity, Object> servants_ = new Dictionary<Identity, Object>();
 
         internal ObjectAdapter(Communicator communicator, string name)
         {
             communicator_ = communicator;
-            name_ = name;
-        }
-
-        public string getName()
-        {
-            return name_;
         }
 
         public Communicator getCommunicator()
@@ -178,11 +164,6 @@ namespace Ice
         {
         }
 
-        public void deactivate()
-        {
-            destroy();
-        }
-
         public void destroy()
         {
             clear();
@@ -191,30 +172,19 @@ namespace Ice
 
         public ObjectPrx add(Object servant, Identity id)
         {
-            return addFacet(servant, id, "");
-        }
-
-        public ObjectPrx addFacet(Object servant, Identity id, string facet)
-        {
             if(string.IsNullOrEmpty(id.name))
             {
                 throw new System.ArgumentException("an identity needs a name");
             }
             lock(this)
             {
-                Dictionary<string, Object> facets;
-                if(!servants_.TryGetValue(id, out facets))
-                {
-                    facets = new Dictionary<string, Object>();
-                    servants_[id] = facets;
-                }
-                if(facets.ContainsKey(facet ?? ""))
+                if(servants_.ContainsKey(id))
                 {
                     throw new AlreadyRegisteredException("servant", Util.identityToString(id));
                 }
-                facets[facet ?? ""] = servant;
+                servants_[id] = servant;
             }
-            return new ObjectPrxHelperBase(new IceInternal.Reference(communicator_, id, facet ?? ""));
+            return createProxy(id);
         }
 
         public ObjectPrx addWithUUID(Object servant)
@@ -224,24 +194,14 @@ namespace Ice
 
         public Object remove(Identity id)
         {
-            return removeFacet(id, "");
-        }
-
-        public Object removeFacet(Identity id, string facet)
-        {
             lock(this)
             {
-                Dictionary<string, Object> facets;
                 Object servant;
-                if(!servants_.TryGetValue(id, out facets) || !facets.TryGetValue(facet ?? "", out servant))
+                if(!servants_.TryGetValue(id, out servant))
                 {
                     throw new NotRegisteredException("servant", Util.identityToString(id));
                 }
-                facets.Remove(facet ?? "");
-                if(facets.Count == 0)
-                {
-                    servants_.Remove(id);
-                }
+                servants_.Remove(id);
                 return servant;
             }
         }
@@ -261,14 +221,9 @@ namespace Ice
         {
             lock(this)
             {
-                Dictionary<string, Object> facets;
-                Object servant = null;
-                has = servants_.TryGetValue(id, out facets);
-                if(has)
-                {
-                    facets.TryGetValue(facet ?? "", out servant);
-                }
-                return servant;
+                Object servant;
+                has = servants_.TryGetValue(id, out servant);
+                return facet.Length == 0 ? servant : null;
             }
         }
 
@@ -284,11 +239,6 @@ namespace Ice
     public static class Util
     {
         public static Communicator initialize()
-        {
-            return new Communicator();
-        }
-
-        public static Communicator initialize(ref string[] args)
         {
             return new Communicator();
         }

@@ -315,22 +315,15 @@ namespace IceInternal
     public class LocalExceptionWrapper : System.Exception
     {
         private readonly Ice.LocalException ex_;
-        private readonly bool retry_;
 
         public LocalExceptionWrapper(Ice.LocalException ex, bool retry) : base("", ex)
         {
             ex_ = ex;
-            retry_ = retry;
         }
 
         public Ice.LocalException get()
         {
             return ex_;
-        }
-
-        public bool retry()
-        {
-            return retry_;
         }
 
         //

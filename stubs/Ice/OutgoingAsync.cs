@@ -13,13 +13,7 @@ namespace Ice
 
     public interface AsyncResult
     {
-        Communicator getCommunicator();
         ObjectPrx getProxy();
-        string getOperation();
-        object AsyncState { get; }
-        bool IsCompleted { get; }
-        void waitForCompleted();
-        bool isSent();
         bool sentSynchronously();
         AsyncResult whenSent(AsyncCallback cb);
     }
@@ -27,7 +21,6 @@ namespace Ice
     public interface AsyncResult<T> : AsyncResult
     {
         AsyncResult<T> whenCompleted(T cb, ExceptionCallback excb);
-        AsyncResult<T> whenCompleted(ExceptionCallback excb);
         new AsyncResult<T> whenSent(AsyncCallback cb);
     }
 
@@ -62,7 +55,6 @@ namespace IceInternal
     {
         protected readonly Ice.ObjectPrxHelperBase proxy_;
         protected readonly string operation_;
-        private readonly object cookie_;
         protected readonly List<System.Action> completedCallbacks_ = new List<System.Action>();
         private readonly List<System.Action> sentCallbacks_ = new List<System.Action>();
         private bool sent_;
@@ -77,12 +69,6 @@ namespace IceInternal
         {
             proxy_ = (Ice.ObjectPrxHelperBase)proxy;
             operation_ = operation;
-            cookie_ = cookie;
-        }
-
-        public Ice.Communicator getCommunicator()
-        {
-            return proxy_.ice_getCommunicator();
         }
 
         public Ice.ObjectPrx getProxy()
@@ -90,22 +76,7 @@ namespace IceInternal
             return proxy_;
         }
 
-        public string getOperation()
-        {
-            return operation_;
-        }
-
-        public object AsyncState
-        {
-            get { return cookie_; }
-        }
-
-        public bool IsCompleted
-        {
-            get { lock(this) { return completed_; } }
-        }
-
-        public void waitForCompleted()
+        private void waitForCompleted()
         {
             lock(this)
             {
@@ -113,14 +84,6 @@ namespace IceInternal
                 {
                     System.Threading.Monitor.Wait(this);
                 }
-            }
-        }
-
-        public bool isSent()
-        {
-            lock(this)
-            {
-                return sent_;
             }
         }
 
@@ -307,11 +270,6 @@ namespace IceInternal
             return this;
         }
 
-        public Ice.AsyncResult<T> whenCompleted(Ice.ExceptionCallback excb)
-        {
-            return whenCompleted(default(T), excb);
-        }
-
         public new Ice.AsyncResult<T> whenSent(Ice.AsyncCallback cb)
         {
             base.whenSent(cb);
@@ -348,11 +306,6 @@ namespace IceInternal
                 completed_(cb);
             }, false);
             return this;
-        }
-
-        public Ice.AsyncResult<T> whenCompleted(Ice.ExceptionCallback excb)
-        {
-            return whenCompleted(default(T), excb);
         }
 
         public new Ice.AsyncResult<T> whenSent(Ice.AsyncCallback cb)

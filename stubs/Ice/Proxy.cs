@@ -70,8 +70,6 @@ namespace Ice
 {
     public interface ObjectPrx
     {
-        Communicator ice_getCommunicator();
-
         bool ice_isA(string id__);
         bool ice_isA(string id__, Dictionary<string, string> context__);
 
@@ -89,15 +87,9 @@ namespace Ice
         ObjectPrx ice_facet(string newFacet);
         string ice_getFacet();
 
-        ObjectPrx ice_context(Dictionary<string, string> newContext);
-        Dictionary<string, string> ice_getContext();
-
         ObjectPrx ice_oneway();
-        ObjectPrx ice_twoway();
-        bool ice_isTwoway();
 
         ObjectPrx ice_collocationOptimized(bool b);
-        bool ice_isCollocationOptimized();
     }
 
     public interface ObjectDel_
@@ -126,11 +118,6 @@ namespace Ice
         internal IceInternal.Reference reference__()
         {
             return reference_;
-        }
-
-        public Communicator ice_getCommunicator()
-        {
-            return reference_.communicator;
         }
 
         public bool ice_isA(string id__)
@@ -207,18 +194,6 @@ namespace Ice
             return reference_.facet;
         }
 
-        public ObjectPrx ice_context(Dictionary<string, string> newContext)
-        {
-            IceInternal.Reference r = reference_.copy();
-            r.context = newContext == null ? new Dictionary<string, string>() : new Dictionary<string, string>(newContext);
-            return newInstance(r);
-        }
-
-        public Dictionary<string, string> ice_getContext()
-        {
-            return new Dictionary<string, string>(reference_.context);
-        }
-
         public ObjectPrx ice_oneway()
         {
             IceInternal.Reference r = reference_.copy();
@@ -226,28 +201,11 @@ namespace Ice
             return newInstance(r);
         }
 
-        public ObjectPrx ice_twoway()
-        {
-            IceInternal.Reference r = reference_.copy();
-            r.oneway = false;
-            return newInstance(r);
-        }
-
-        public bool ice_isTwoway()
-        {
-            return !reference_.oneway;
-        }
-
         public ObjectPrx ice_collocationOptimized(bool b)
         {
             IceInternal.Reference r = reference_.copy();
             r.collocationOptimized = b;
             return newInstance(r);
-        }
-
-        public bool ice_isCollocationOptimized()
-        {
-            return reference_.collocationOptimized;
         }
 
         public override bool Equals(object r)
