@@ -442,6 +442,25 @@ namespace IceInternal
             return v;
         }
 
+        public void writeFloatSeq(float[] v)
+        {
+            writeSize(v == null ? 0 : v.Length);
+            foreach(float e in v ?? new float[0])
+            {
+                writeFloat(e);
+            }
+        }
+
+        public float[] readFloatSeq()
+        {
+            float[] v = new float[readAndCheckSeqSize(4)];
+            for(int i = 0; i < v.Length; ++i)
+            {
+                v[i] = readFloat();
+            }
+            return v;
+        }
+
         public void writeDoubleSeq(double[] v)
         {
             writeSize(v == null ? 0 : v.Length);

@@ -14,6 +14,7 @@ namespace Ice
     public interface AsyncResult
     {
         ObjectPrx getProxy();
+        object AsyncState { get; }
         bool sentSynchronously();
         AsyncResult whenSent(AsyncCallback cb);
     }
@@ -61,6 +62,7 @@ namespace IceInternal
         private bool completed_;
         private bool ok_;
         private Ice.Exception exception_;
+        private readonly object cookie_;
 
         public BasicStream ostr__;
         public BasicStream istr__;
@@ -69,11 +71,23 @@ namespace IceInternal
         {
             proxy_ = (Ice.ObjectPrxHelperBase)proxy;
             operation_ = operation;
+            cookie_ = cookie;
         }
 
         public Ice.ObjectPrx getProxy()
         {
             return proxy_;
+        }
+
+        //
+        // The cookie given to begin_, handed back unchanged.
+        //
+        public object AsyncState
+        {
+            get
+            {
+                return cookie_;
+            }
         }
 
         private void waitForCompleted()
