@@ -1,8 +1,8 @@
 using System;
 
 // The example: a permissions verifier servant of our own, reached through a PermissionsVerifierPrx
-// as the Glacier2 router would reach it.
-internal sealed class OneUserVerifier : Ice.ObjectImpl, Glacier2.PermissionsVerifier
+// across the marshalled path, as the Glacier2 router would reach it.
+internal sealed class OneUserVerifier : Glacier2.PermissionsVerifierDisp_
 {
     private readonly string user_;
     private readonly string password_;
@@ -13,12 +13,7 @@ internal sealed class OneUserVerifier : Ice.ObjectImpl, Glacier2.PermissionsVeri
         password_ = password;
     }
 
-    public override bool ice_isA(string s, Ice.Current current__)
-    {
-        return s == "::Glacier2::PermissionsVerifier" || base.ice_isA(s, current__);
-    }
-
-    public bool checkPermissions(string userId, string password, out string reason, Ice.Current current__)
+    public override bool checkPermissions(string userId, string password, out string reason, Ice.Current current__)
     {
         if(userId != user_)
         {
@@ -46,8 +41,8 @@ internal static class Program
             adapter.add(new OneUserVerifier("alice", "wonderland"), Ice.Util.stringToIdentity("verifier"));
             adapter.activate();
 
-            Glacier2.PermissionsVerifierPrx verifier =
-                Glacier2.PermissionsVerifierPrxHelper.checkedCast(communicator.stringToProxy("verifier"));
+            Glacier2.PermissionsVerifierPrx verifier = Glacier2.PermissionsVerifierPrxHelper.checkedCast(
+                communicator.stringToProxy("verifier").ice_collocationOptimized(false));
             foreach(string[] login in new[] { new[] { "alice", "wonderland" }, new[] { "bob", "builder" } })
             {
                 string reason;
