@@ -1,5 +1,5 @@
 // Stand-in for the Ice 3.4 run time: small helpers that the generated code calls (type id order,
-// sequence equality, the base of Slice dictionaries).
+// sequence equality, the base of Slice dictionaries, the Slice checksum dictionary).
 
 using System.Collections.Generic;
 
@@ -121,6 +121,34 @@ namespace Ice
         public override int GetHashCode()
         {
             return Count;
+        }
+    }
+
+    //
+    // Marshals Ice::SliceChecksumDict (type id to checksum); a null map goes out as an empty one.
+    //
+    public sealed class SliceChecksumDictHelper
+    {
+        public static void write(IceInternal.BasicStream os__, Dictionary<string, string> v__)
+        {
+            os__.writeSize(v__ == null ? 0 : v__.Count);
+            foreach(KeyValuePair<string, string> e__ in v__ ?? new Dictionary<string, string>())
+            {
+                os__.writeString(e__.Key);
+                os__.writeString(e__.Value);
+            }
+        }
+
+        public static Dictionary<string, string> read(IceInternal.BasicStream is__)
+        {
+            int sz__ = is__.readSize();
+            Dictionary<string, string> r__ = new Dictionary<string, string>();
+            for(int i__ = 0; i__ < sz__; ++i__)
+            {
+                string key = is__.readString();
+                r__[key] = is__.readString();
+            }
+            return r__;
         }
     }
 }
