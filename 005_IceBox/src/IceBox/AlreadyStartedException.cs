@@ -1,0 +1,92 @@
+namespace IceBox
+{
+    /// <summary>
+    /// Thrown by startService for a service that is already running.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.1")]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public class AlreadyStartedException : Ice.UserException
+    {
+        public AlreadyStartedException()
+        {
+        }
+
+        public AlreadyStartedException(System.Exception ex__)
+            : base(ex__)
+        {
+        }
+
+        public override string ice_name()
+        {
+            return "IceBox::AlreadyStartedException";
+        }
+
+        public override int GetHashCode()
+        {
+            int h__ = 0;
+            return h__;
+        }
+
+        public override bool Equals(object other__)
+        {
+            if(other__ == null)
+            {
+                return false;
+            }
+            if(object.ReferenceEquals(this, other__))
+            {
+                return true;
+            }
+            AlreadyStartedException o__ = other__ as AlreadyStartedException;
+            if(o__ == null)
+            {
+                return false;
+            }
+            return true;
+        }
+
+        public static bool operator==(AlreadyStartedException lhs__, AlreadyStartedException rhs__)
+        {
+            return object.Equals(lhs__, rhs__);
+        }
+
+        public static bool operator!=(AlreadyStartedException lhs__, AlreadyStartedException rhs__)
+        {
+            return !object.Equals(lhs__, rhs__);
+        }
+
+        #region Marshaling support
+
+        public override void write__(IceInternal.BasicStream os__)
+        {
+            os__.writeString("::IceBox::AlreadyStartedException");
+            os__.startWriteSlice();
+            os__.endWriteSlice();
+        }
+
+        public override void read__(IceInternal.BasicStream is__, bool rid__)
+        {
+            if(rid__)
+            {
+                is__.readString();
+            }
+            is__.startReadSlice();
+            is__.endReadSlice();
+        }
+
+        public override void write__(Ice.OutputStream outS__)
+        {
+            Ice.MarshalException ex = new Ice.MarshalException();
+            ex.reason = "exception IceBox::AlreadyStartedException was not generated with stream support";
+            throw ex;
+        }
+
+        public override void read__(Ice.InputStream inS__, bool rid__)
+        {
+            Ice.MarshalException ex = new Ice.MarshalException();
+            ex.reason = "exception IceBox::AlreadyStartedException was not generated with stream support";
+            throw ex;
+        }
+        #endregion
+    }
+}
