@@ -10,34 +10,29 @@ using GuidStruct = global::Cybera.Modules.GuidStruct;
 
 namespace Tests.Boxes
 {
-    // A database box over a fixed set of tables; it has no dispatcher, so it is reached collocated.
-    internal sealed class DatabaseBox : Ice.ObjectImpl, Prep.DatabaseFunctions
+    // A database box over a fixed set of tables.
+    internal sealed class DatabaseBox : Prep.DatabaseFunctionsDisp_
     {
         private readonly string[] tables;
 
         public DatabaseBox(params string[] tables) { this.tables = tables; }
 
-        public override bool ice_isA(string s, Ice.Current current__)
-        {
-            return s == "::Cybera::Modules::Boxes::DataPreparation::DatabaseFunctions" || base.ice_isA(s, current__);
-        }
-
-        public Data.DatabaseConnectionSetting getDatabaseConnectionSetting(Ice.Current current__)
+        public override Data.DatabaseConnectionSetting getDatabaseConnectionSetting(Ice.Current current__)
         {
             return new Data.DatabaseConnectionSetting("System.Data.Odbc", "DSN=" + current__.id.name, null);
         }
 
-        public Data.ConnectionInfo getConnectionInfo(Ice.Current current__)
+        public override Data.ConnectionInfo getConnectionInfo(Ice.Current current__)
         {
             return new Data.ConnectionInfo("DSN=" + current__.id.name, tables.Length, current__.id.name, "local", "odbc", "1.0");
         }
 
-        public Data.DataTableExplain[] getDataTableExplainSeq(Ice.Current current__)
+        public override Data.DataTableExplain[] getDataTableExplainSeq(Ice.Current current__)
         {
             return tables.Select(t => new Data.DataTableExplain(t, "TABLE", "", t.Length)).ToArray();
         }
 
-        public string[] getDataTablesNames(Ice.Current current__)
+        public override string[] getDataTablesNames(Ice.Current current__)
         {
             if(tables.Length == 0)
             {
@@ -45,42 +40,28 @@ namespace Tests.Boxes
             }
             return tables;
         }
-
-        public Data.DatabaseConnectionSetting getDatabaseConnectionSetting() { return getDatabaseConnectionSetting(defaultCurrent); }
-        public Data.ConnectionInfo getConnectionInfo() { return getConnectionInfo(defaultCurrent); }
-        public Data.DataTableExplain[] getDataTableExplainSeq() { return getDataTableExplainSeq(defaultCurrent); }
-        public string[] getDataTablesNames() { return getDataTablesNames(defaultCurrent); }
     }
 
-    internal sealed class DataTableBox : Ice.ObjectImpl, Prep.DataTableFunctions
+    internal sealed class DataTableBox : Prep.DataTableFunctionsDisp_
     {
         private readonly string table;
         private readonly string[] columns;
 
         public DataTableBox(string table, params string[] columns) { this.table = table; this.columns = columns; }
 
-        public override bool ice_isA(string s, Ice.Current current__)
-        {
-            return s == "::Cybera::Modules::Boxes::DataPreparation::DataTableFunctions" || base.ice_isA(s, current__);
-        }
-
-        public Prep.DataTableInfo getDataTableInfo(Ice.Current current__)
+        public override Prep.DataTableInfo getDataTableInfo(Ice.Current current__)
         {
             return new Prep.DataTableInfo(null, table, "TABLE", "", columns.Take(1).ToArray(), columns.Length * 10);
         }
 
-        public Data.ColumnExplain[] getColumnExplainSeq(Ice.Current current__)
+        public override Data.ColumnExplain[] getColumnExplainSeq(Ice.Current current__)
         {
             return columns.Select((c, i) => new Data.ColumnExplain(c, i, c.Length, 0, 0, Data.DbDataTypeEnum.StringType,
                 0, false, true, false, false, i == 0, i == 0, false)).ToArray();
         }
 
-        public string[] getColumnsNames(Ice.Current current__) { return columns; }
-        public string GetSourceDataTableId(Ice.Current current__) { return current__.id.name + "/" + table; }
-        public Prep.DataTableInfo getDataTableInfo() { return getDataTableInfo(defaultCurrent); }
-        public Data.ColumnExplain[] getColumnExplainSeq() { return getColumnExplainSeq(defaultCurrent); }
-        public string[] getColumnsNames() { return getColumnsNames(defaultCurrent); }
-        public string GetSourceDataTableId() { return GetSourceDataTableId(defaultCurrent); }
+        public override string[] getColumnsNames(Ice.Current current__) { return columns; }
+        public override string GetSourceDataTableId(Ice.Current current__) { return current__.id.name + "/" + table; }
     }
 
     // A column box over the values it was given.
@@ -223,30 +204,46 @@ namespace Tests.Boxes
         }
 
         [Fact]
-        public void DatabaseBoxDescribesItsTables()
+        public void DatabaseBoxDescribesItsTablesOnAllThreePaths()
         {
-            var prx = Prep.DatabaseFunctionsPrxHelper.checkedCast(communicator.stringToProxy("database"));
-            Assert.Equal("DSN=database", prx.getDatabaseConnectionSetting().connectionString);
-            Assert.Equal(2, prx.getConnectionInfo().connectionTimeout);
-            Assert.Equal(new[] { "patients", "visits" }, prx.getDataTablesNames());
-            var explain = prx.getDataTableExplainSeq(new Dictionary<string, string>());
-            Assert.Equal(new[] { "patients", "visits" }, explain.Select(e => e.name));
-            Assert.Equal(new[] { 8L, 6L }, explain.Select(e => e.recordsCount));
+            foreach(var prx in threeWays(Prep.DatabaseFunctionsPrxHelper.checkedCast, "database"))
+            {
+                Assert.Equal("DSN=database", prx.getDatabaseConnectionSetting().connectionString);
+                Assert.Equal(2, prx.getConnectionInfo().connectionTimeout);
+                Assert.Equal(new[] { "patients", "visits" }, prx.getDataTablesNames());
+                var explain = prx.getDataTableExplainSeq(new Dictionary<string, string>());
+                Assert.Equal(new[] { "patients", "visits" }, explain.Select(e => e.name));
+                Assert.Equal(new[] { 8L, 6L }, explain.Select(e => e.recordsCount));
+            }
+
+            var p = Prep.DatabaseFunctionsPrxHelper.checkedCast(communicator.stringToProxy("database"));
+            Assert.Equal("System.Data.Odbc", p.end_getDatabaseConnectionSetting(p.begin_getDatabaseConnectionSetting()).providerInvariantName);
+            Assert.Equal("odbc", p.end_getConnectionInfo(p.begin_getConnectionInfo()).driver);
+            Assert.Equal(new[] { "patients", "visits" }, p.end_getDataTablesNames(p.begin_getDataTablesNames()));
+            Assert.Equal("visits", p.end_getDataTableExplainSeq(p.begin_getDataTableExplainSeq())[1].name);
         }
 
         [Fact]
-        public void DataTableBoxDescribesItsColumns()
+        public void DataTableBoxDescribesItsColumnsOnAllThreePaths()
         {
-            var prx = Prep.DataTableFunctionsPrxHelper.checkedCast(communicator.stringToProxy("table"));
-            var info = prx.getDataTableInfo();
-            Assert.Equal("patients", info.dataTableName);
-            Assert.Equal(new[] { "id" }, info.primaryKeyColumns);
-            Assert.Equal(30L, info.recordsCount);
-            Assert.Equal(new[] { "id", "name", "weight" }, prx.getColumnsNames());
-            var explain = prx.getColumnExplainSeq();
-            Assert.Equal(new[] { 0, 1, 2 }, explain.Select(e => e.columnOrdinal));
-            Assert.Equal(new[] { true, false, false }, explain.Select(e => e.isKey));
-            Assert.Equal("table/patients", prx.GetSourceDataTableId());
+            foreach(var prx in threeWays(Prep.DataTableFunctionsPrxHelper.checkedCast, "table"))
+            {
+                var info = prx.getDataTableInfo();
+                Assert.Equal("patients", info.dataTableName);
+                Assert.Equal(new[] { "id" }, info.primaryKeyColumns);
+                Assert.Equal(30L, info.recordsCount);
+                Assert.Equal(new[] { "id", "name", "weight" }, prx.getColumnsNames());
+                var explain = prx.getColumnExplainSeq();
+                Assert.Equal(new[] { 0, 1, 2 }, explain.Select(e => e.columnOrdinal));
+                Assert.Equal(new[] { true, false, false }, explain.Select(e => e.isKey));
+                Assert.Equal("table/patients", prx.GetSourceDataTableId());
+            }
+
+            var p = Prep.DataTableFunctionsPrxHelper.checkedCast(communicator.stringToProxy("table"));
+            Assert.Equal(30L, p.end_getDataTableInfo(p.begin_getDataTableInfo()).recordsCount);
+            Assert.Equal("weight", p.end_getColumnExplainSeq(p.begin_getColumnExplainSeq())[2].name);
+            Assert.Equal(new[] { "id", "name", "weight" }, p.end_getColumnsNames(p.begin_getColumnsNames()));
+            Assert.Equal("table/patients", p.end_GetSourceDataTableId(p.begin_GetSourceDataTableId()));
         }
 
         [Fact]
@@ -327,7 +324,10 @@ namespace Tests.Boxes
         {
             adapter.add(new DatabaseBox(), Ice.Util.stringToIdentity("nodatabase"));
             var database = Prep.DatabaseFunctionsPrxHelper.checkedCast(communicator.stringToProxy("nodatabase"));
+            var marshalledDatabase = Prep.DatabaseFunctionsPrxHelper.uncheckedCast(database.ice_collocationOptimized(false));
             Assert.Equal("no tables", Assert.Throws<BoxRuntimeError>(() => database.getDataTablesNames()).userMessage);
+            Assert.Equal("nodatabase", Assert.Throws<BoxRuntimeError>(() => marshalledDatabase.getDataTablesNames()).boxIdentity);
+            Assert.Throws<BoxRuntimeError>(() => database.end_getDataTablesNames(database.begin_getDataTablesNames()));
 
             adapter.add(new ColumnBox(), Ice.Util.stringToIdentity("nocolumn"));
             var column = Prep.ColumnFunctionsPrxHelper.checkedCast(communicator.stringToProxy("nocolumn"));
