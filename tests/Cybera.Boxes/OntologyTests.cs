@@ -102,15 +102,10 @@ namespace Tests.Boxes
         }
     }
 
-    // The mapping box has no dispatcher here: it is reached on the collocated path.
-    internal sealed class MappingBox : Ice.ObjectImpl, Mapping.OntologyMappingFunctions
+    // The mapping box: the patients table, its id column mapped to Person and the rest to Patient.
+    internal sealed class MappingBox : Mapping.OntologyMappingFunctionsDisp_
     {
         private readonly OntologyData.OntologyStructure ontology = Ontologies.Make("http://hospital", "Person", "Patient");
-
-        public override bool ice_isA(string s, Ice.Current current__)
-        {
-            return s == "::Cybera::Modules::Boxes::OntologyRelated::OntologyMapping::OntologyMappingFunctions" || base.ice_isA(s, current__);
-        }
 
         private string mapped(string dataTableName, string columnName, Ice.Current current__)
         {
@@ -121,61 +116,44 @@ namespace Tests.Boxes
             return columnName == "id" ? "Person" : "Patient";
         }
 
-        public OntologyData.StrSeqMap getOntologyEntityProperties(string dataTableName, string columnName, Ice.Current current__)
+        public override OntologyData.StrSeqMap getOntologyEntityProperties(string dataTableName, string columnName, Ice.Current current__)
         {
             return ontology.ontologyClassMap[mapped(dataTableName, columnName, current__)].dataTypeProperties;
         }
 
-        public string[] getOntologyEntityAnnotations(string dataTableName, string columnName, Ice.Current current__)
+        public override string[] getOntologyEntityAnnotations(string dataTableName, string columnName, Ice.Current current__)
         {
             return ontology.ontologyClassMap[mapped(dataTableName, columnName, current__)].annotations;
         }
 
-        public string[] getOntologyEntitySuperClasses(string entityName, Ice.Current current__)
+        public override string[] getOntologyEntitySuperClasses(string entityName, Ice.Current current__)
         {
             return ontology.ontologyClassMap[entityName].superClasses;
         }
 
-        public Prep.DataTableInfo getDataTableInfo(string dataTableName, Ice.Current current__)
+        public override Prep.DataTableInfo getDataTableInfo(string dataTableName, Ice.Current current__)
         {
             return new Prep.DataTableInfo(null, dataTableName, "TABLE", mapped(dataTableName, "id", current__), new[] { "id" }, 2);
         }
 
-        public string[] getDataTablesNames(Ice.Current current__) { return new[] { "patients" }; }
-        public string[] getColumnsNames(string dataTableName, Ice.Current current__) { return new[] { "id", dataTableName + "_name" }; }
-        public string getMapping(Ice.Current current__) { return "patients" + getMappingSeparatorOuter(current__) + "id" + getMappingSeparatorInner(current__) + "Person"; }
-        public string getMappingSeparatorInner(Ice.Current current__) { return "="; }
-        public string getMappingSeparatorOuter(Ice.Current current__) { return ";"; }
-        public string GetSourceDataTableId(string dataTableColumnName, Ice.Current current__) { return "hospital." + dataTableColumnName; }
-
-        public OntologyData.StrSeqMap getOntologyEntityProperties(string dataTableName, string columnName) { return getOntologyEntityProperties(dataTableName, columnName, defaultCurrent); }
-        public string[] getOntologyEntityAnnotations(string dataTableName, string columnName) { return getOntologyEntityAnnotations(dataTableName, columnName, defaultCurrent); }
-        public string[] getOntologyEntitySuperClasses(string entityName) { return getOntologyEntitySuperClasses(entityName, defaultCurrent); }
-        public Prep.DataTableInfo getDataTableInfo(string dataTableName) { return getDataTableInfo(dataTableName, defaultCurrent); }
-        public string[] getDataTablesNames() { return getDataTablesNames(defaultCurrent); }
-        public string[] getColumnsNames(string dataTableName) { return getColumnsNames(dataTableName, defaultCurrent); }
-        public string getMapping() { return getMapping(defaultCurrent); }
-        public string getMappingSeparatorInner() { return getMappingSeparatorInner(defaultCurrent); }
-        public string getMappingSeparatorOuter() { return getMappingSeparatorOuter(defaultCurrent); }
-        public string GetSourceDataTableId(string dataTableColumnName) { return GetSourceDataTableId(dataTableColumnName, defaultCurrent); }
+        public override string[] getDataTablesNames(Ice.Current current__) { return new[] { "patients" }; }
+        public override string[] getColumnsNames(string dataTableName, Ice.Current current__) { return new[] { "id", dataTableName + "_name" }; }
+        public override string getMapping(Ice.Current current__) { return "patients" + getMappingSeparatorOuter(current__) + "id" + getMappingSeparatorInner(current__) + "Person"; }
+        public override string getMappingSeparatorInner(Ice.Current current__) { return "="; }
+        public override string getMappingSeparatorOuter(Ice.Current current__) { return ";"; }
+        public override string GetSourceDataTableId(string dataTableColumnName, Ice.Current current__) { return "hospital." + dataTableColumnName; }
     }
 
-    // A column that knows its ontology entity; its column operations come from the column dispatcher.
-    internal sealed class OntologyColumnBox : Prep.ColumnFunctionsDisp_, Related.OntologyEnablingColumnFunctions
+    // A column that knows its ontology entity.
+    internal sealed class OntologyColumnBox : Related.OntologyEnablingColumnFunctionsDisp_
     {
-        public override bool ice_isA(string s, Ice.Current current__)
-        {
-            return s == "::Cybera::Modules::Boxes::OntologyRelated::OntologyEnablingColumnFunctions" || base.ice_isA(s, current__);
-        }
-
-        public OntologyData.StrSeqMap getOntologyEntityProperties(Ice.Current current__)
+        public override OntologyData.StrSeqMap getOntologyEntityProperties(Ice.Current current__)
         {
             var map = new OntologyData.StrSeqMap();
             map[current__.id.name] = new[] { "Person", "hasName" };
             return map;
         }
 
-        public OntologyData.StrSeqMap getOntologyEntityProperties() { return getOntologyEntityProperties(defaultCurrent); }
         public override string GetSourceDataTableId(Ice.Current current__) { return "patients"; }
         public override Prep.ColumnInfo getColumnInfo(Ice.Current current__) { return new Prep.ColumnInfo(null, current__.id.name, Data.DbDataTypeEnum.StringType, Data.CardinalityEnum.Nominal, Prep.ColumnTypeEnum.SimpleColumn, "", "", ""); }
         public override Data.ColumnStatistics getColumnStatistics(Ice.Current current__) { return new Data.ColumnStatistics("Ann", "Bob", "", 0, 0, 2); }
@@ -252,30 +230,53 @@ namespace Tests.Boxes
         }
 
         [Fact]
-        public void MappingBoxMapsColumnsToEntities()
+        public void MappingBoxMapsColumnsToEntitiesOnAllThreePaths()
         {
             var prx = Mapping.OntologyMappingFunctionsPrxHelper.checkedCast(communicator.stringToProxy("mapping"));
-            Assert.Equal("patients;id=Person", prx.getMapping());
-            Assert.Equal("=", prx.getMappingSeparatorInner());
-            Assert.Equal(";", prx.getMappingSeparatorOuter());
-            Assert.Equal(new[] { "patients" }, prx.getDataTablesNames());
-            Assert.Equal("Person", prx.getDataTableInfo("patients").remarks);
-            Assert.Equal(new[] { "id", "patients_name" }, prx.getColumnsNames("patients"));
-            Assert.Equal(new[] { "hasPatient" }, prx.getOntologyEntityProperties("patients", "name").Keys);
-            Assert.Equal(new[] { "label:Person" }, prx.getOntologyEntityAnnotations("patients", "id"));
-            Assert.Equal(new[] { "Person" }, prx.getOntologyEntitySuperClasses("Patient"));
-            Assert.Equal("hospital.patients.id", prx.GetSourceDataTableId("patients.id"));
+            foreach(var p in new[] { prx, Mapping.OntologyMappingFunctionsPrxHelper.uncheckedCast(prx.ice_collocationOptimized(false)) })
+            {
+                Assert.Equal("patients;id=Person", p.getMapping());
+                Assert.Equal("=", p.getMappingSeparatorInner());
+                Assert.Equal(";", p.getMappingSeparatorOuter());
+                Assert.Equal(new[] { "patients" }, p.getDataTablesNames());
+                Assert.Equal("Person", p.getDataTableInfo("patients").remarks);
+                Assert.Equal(new[] { "id", "patients_name" }, p.getColumnsNames("patients"));
+                Assert.Equal(new[] { "hasPatient" }, p.getOntologyEntityProperties("patients", "name").Keys);
+                Assert.Equal(new[] { "label:Person" }, p.getOntologyEntityAnnotations("patients", "id"));
+                Assert.Equal(new[] { "Person" }, p.getOntologyEntitySuperClasses("Patient"));
+                Assert.Equal("hospital.patients.id", p.GetSourceDataTableId("patients.id"));
+            }
+
+            Assert.Equal("patients;id=Person", prx.end_getMapping(prx.begin_getMapping()));
+            Assert.Equal("=", prx.end_getMappingSeparatorInner(prx.begin_getMappingSeparatorInner()));
+            Assert.Equal(";", prx.end_getMappingSeparatorOuter(prx.begin_getMappingSeparatorOuter()));
+            Assert.Equal(new[] { "patients" }, prx.end_getDataTablesNames(prx.begin_getDataTablesNames()));
+            Assert.Equal(new[] { "id" }, prx.end_getDataTableInfo(prx.begin_getDataTableInfo("patients")).primaryKeyColumns);
+            Assert.Equal(new[] { "id", "visits_name" }, prx.end_getColumnsNames(prx.begin_getColumnsNames("visits")));
+            Assert.Equal(new[] { "hasPerson" }, prx.end_getOntologyEntityProperties(prx.begin_getOntologyEntityProperties("patients", "id")).Keys);
+            Assert.Equal(new[] { "label:Patient" }, prx.end_getOntologyEntityAnnotations(prx.begin_getOntologyEntityAnnotations("patients", "name")));
+            Assert.Empty(prx.end_getOntologyEntitySuperClasses(prx.begin_getOntologyEntitySuperClasses("Person")));
+            Assert.Equal("hospital.visits.id", prx.end_GetSourceDataTableId(prx.begin_GetSourceDataTableId("visits.id")));
         }
 
         [Fact]
-        public void OntologyEnablingColumnGivesItsEntityAndColumn()
+        public void OntologyEnablingColumnGivesItsEntityAndColumnOnAllThreePaths()
         {
             var prx = Related.OntologyEnablingColumnFunctionsPrxHelper.checkedCast(communicator.stringToProxy("name"));
-            Assert.Equal(new[] { "Person", "hasName" }, prx.getOntologyEntityProperties()["name"]);
-            Assert.Equal("name", prx.getColumnInfo().columnSelectExpression);
-            Assert.Equal("Bob", prx.getColumnStatistics().valueMax);
-            Assert.Equal("Ann", prx.getDistinctsAndFrequencies().data.Single().value);
-            Assert.Equal("patients", prx.GetSourceDataTableId());
+            foreach(var p in new[] { prx, Related.OntologyEnablingColumnFunctionsPrxHelper.uncheckedCast(prx.ice_collocationOptimized(false)) })
+            {
+                Assert.Equal(new[] { "Person", "hasName" }, p.getOntologyEntityProperties()["name"]);
+                Assert.Equal("name", p.getColumnInfo().columnSelectExpression);
+                Assert.Equal("Bob", p.getColumnStatistics().valueMax);
+                Assert.Equal("Ann", p.getDistinctsAndFrequencies().data.Single().value);
+                Assert.Equal("patients", p.GetSourceDataTableId());
+            }
+
+            Assert.Equal(new[] { "name" }, prx.end_getOntologyEntityProperties(prx.begin_getOntologyEntityProperties()).Keys);
+            Assert.Equal(Data.CardinalityEnum.Nominal, prx.end_getColumnInfo(prx.begin_getColumnInfo()).cardinality);
+            Assert.Equal("Ann", prx.end_getColumnStatistics(prx.begin_getColumnStatistics()).valueMin);
+            Assert.Equal(1.0, prx.end_getDistinctsAndFrequencies(prx.begin_getDistinctsAndFrequencies()).data.Single().frequency);
+            Assert.Equal("patients", prx.end_GetSourceDataTableId(prx.begin_GetSourceDataTableId()));
         }
 
         [Fact]
@@ -293,6 +294,8 @@ namespace Tests.Boxes
             Assert.Throws<BoxRuntimeError>(() => ontology.end_LoadOntologyWithParameter(ontology.begin_LoadOntologyWithParameter("")));
             var mapping = Mapping.OntologyMappingFunctionsPrxHelper.checkedCast(communicator.stringToProxy("mapping"));
             Assert.Equal("unmapped table visits", Assert.Throws<BoxRuntimeError>(() => mapping.getDataTableInfo("visits")).userMessage);
+            Assert.Equal("mapping", Assert.Throws<BoxRuntimeError>(() => Mapping.OntologyMappingFunctionsPrxHelper.uncheckedCast(mapping.ice_collocationOptimized(false)).getOntologyEntityAnnotations("visits", "id")).boxIdentity);
+            Assert.Throws<BoxRuntimeError>(() => mapping.end_getOntologyEntityProperties(mapping.begin_getOntologyEntityProperties("visits", "id")));
 
             Assert.Null(Generated.OWLParserPrxHelper.checkedCast(communicator.stringToProxy("ontology")));
             var wrong = Ontology.OntologyFunctionsPrxHelper.uncheckedCast(communicator.stringToProxy("parser").ice_collocationOptimized(false));
