@@ -51,33 +51,43 @@ namespace Tests.Boxes
         }
     }
 
-    // The language box's output stream and the PMML builder have no dispatchers here: their
-    // servants implement the servant interfaces and are reached on the collocated path.
-    internal sealed class TextCollector : Ice.ObjectImpl, Language.CommandTextStream
+    // A text stream of the language box: keeps what is written to it, tagged with the operation.
+    internal sealed class TextCollector : Language.CommandTextStreamDisp_
     {
         public readonly List<string> Lines = new List<string>();
         public bool Closed;
 
-        public override bool ice_isA(string s, Ice.Current current__)
-        {
-            return s == "::Cybera::Modules::Boxes::Language::CommandTextStream" || base.ice_isA(s, current__);
-        }
-
-        public void write(string text, Ice.Current current__) { Lines.Add(current__.operation + ":" + text); }
-        public void closeStream(Ice.Current current__) { Closed = true; }
-        public void write(string text) { write(text, defaultCurrent); }
-        public void closeStream() { closeStream(defaultCurrent); }
+        public override void write(string text, Ice.Current current__) { Lines.Add(current__.operation + ":" + text); }
+        public override void closeStream(Ice.Current current__) { Closed = true; }
     }
 
-    internal sealed class PmmlBuilder : Ice.ObjectImpl, Pmml.PMMLBuilderFunctions
+    // A command that prints its lines, those starting with '!' as errors; the exit code counts the errors.
+    internal sealed class CommandBox : Language.CommandFunctionsDisp_
     {
-        public override bool ice_isA(string s, Ice.Current current__)
-        {
-            return s == "::Cybera::Modules::Boxes::SemanticWeb::PMMLBuilder::PMMLBuilderFunctions" || base.ice_isA(s, current__);
-        }
+        private readonly string[] lines;
 
-        public string getPMML(Ice.Current current__) { return "<PMML><Header description=\"" + current__.id.name + "\"/></PMML>"; }
-        public string getPMML() { return getPMML(defaultCurrent); }
+        public CommandBox(params string[] lines) { this.lines = lines; }
+
+        public override int ExecuteCommand(Language.CommandTextStreamPrx standardOutput, Language.CommandTextStreamPrx errorOutput, Ice.Current current__)
+        {
+            var errors = lines.Where(l => l.StartsWith("!")).ToArray();
+            foreach(var line in lines.Except(errors))
+            {
+                standardOutput.write(line);
+            }
+            foreach(var error in errors)
+            {
+                errorOutput.end_write(errorOutput.begin_write(error.Substring(1)));
+            }
+            standardOutput.closeStream();
+            errorOutput.closeStream();
+            return errors.Length;
+        }
+    }
+
+    internal sealed class PmmlBuilder : Pmml.PMMLBuilderFunctionsDisp_
+    {
+        public override string getPMML(Ice.Current current__) { return "<PMML><Header description=\"" + current__.id.name + "\"/></PMML>"; }
     }
 
     public class SampleAndLanguageTests : IDisposable
@@ -128,24 +138,53 @@ namespace Tests.Boxes
         }
 
         [Fact]
-        public void LanguageStreamGetsTheWrittenTextAndTheClose()
+        public void LanguageStreamGetsTheWrittenTextAndTheCloseOnAllThreePaths()
         {
             var collector = new TextCollector();
             adapter.add(collector, Ice.Util.stringToIdentity("stdout"));
             var stream = Language.CommandTextStreamPrxHelper.checkedCast(communicator.stringToProxy("stdout"));
+            var marshalled = Language.CommandTextStreamPrxHelper.uncheckedCast(stream.ice_collocationOptimized(false));
             stream.write("first line");
-            stream.write("second line", new Dictionary<string, string>());
-            stream.closeStream();
-            Assert.Equal(new[] { "write:first line", "write:second line" }, collector.Lines);
+            marshalled.write("second line", new Dictionary<string, string>());
+            stream.end_write(stream.begin_write("third line"));
+            Assert.Equal(new[] { "write:first line", "write:second line", "write:third line" }, collector.Lines);
+            marshalled.closeStream();
+            Assert.True(collector.Closed);
+            collector.Closed = false;
+            stream.end_closeStream(stream.begin_closeStream());
             Assert.True(collector.Closed);
         }
 
         [Fact]
-        public void PmmlBuilderReturnsItsDocument()
+        public void CommandBoxWritesToTheCallersStreamsAndReturnsItsExitCode()
+        {
+            adapter.add(new CommandBox("compiling", "!warning: unused x", "done"), Ice.Util.stringToIdentity("command"));
+            var command = Language.CommandFunctionsPrxHelper.checkedCast(communicator.stringToProxy("command"));
+            var marshalled = Language.CommandFunctionsPrxHelper.uncheckedCast(command.ice_collocationOptimized(false));
+            var calls = new Func<Language.CommandTextStreamPrx, Language.CommandTextStreamPrx, int>[]
+            {
+                command.ExecuteCommand, marshalled.ExecuteCommand, (o, e) => command.end_ExecuteCommand(command.begin_ExecuteCommand(o, e))
+            };
+            for(int i = 0; i < calls.Length; ++i)
+            {
+                var standardOutput = new TextCollector();
+                var errorOutput = new TextCollector();
+                Assert.Equal(1, calls[i](Language.CommandTextStreamPrxHelper.uncheckedCast(adapter.add(standardOutput, Ice.Util.stringToIdentity("out" + i))),
+                    Language.CommandTextStreamPrxHelper.uncheckedCast(adapter.add(errorOutput, Ice.Util.stringToIdentity("err" + i)))));
+                Assert.Equal(new[] { "write:compiling", "write:done" }, standardOutput.Lines);
+                Assert.Equal(new[] { "write:warning: unused x" }, errorOutput.Lines);
+                Assert.True(standardOutput.Closed && errorOutput.Closed);
+            }
+        }
+
+        [Fact]
+        public void PmmlBuilderReturnsItsDocumentOnAllThreePaths()
         {
             adapter.add(new PmmlBuilder(), Ice.Util.stringToIdentity("model"));
             var pmml = Pmml.PMMLBuilderFunctionsPrxHelper.checkedCast(communicator.stringToProxy("model"));
             Assert.Equal("<PMML><Header description=\"model\"/></PMML>", pmml.getPMML());
+            Assert.Equal("<PMML><Header description=\"model\"/></PMML>", Pmml.PMMLBuilderFunctionsPrxHelper.uncheckedCast(pmml.ice_collocationOptimized(false)).getPMML());
+            Assert.Equal("<PMML><Header description=\"model\"/></PMML>", pmml.end_getPMML(pmml.begin_getPMML()));
         }
 
         [Fact]
