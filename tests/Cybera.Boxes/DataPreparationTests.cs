@@ -135,7 +135,7 @@ namespace Tests.Boxes
             {
                 throw new BoxRuntimeError(name, "no category " + category);
             }
-            return new Mining.BitStringIce(new GuidStruct(name + ":" + category));
+            return new Mining.BitStringIce(new GuidStruct(name + ":" + category), values.Length);
         }
 
         public override Mining.GuidAttributeNamePair[] GetAttributeNames(Ice.Current current__)

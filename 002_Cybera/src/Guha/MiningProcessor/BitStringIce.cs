@@ -15,14 +15,18 @@ public class BitStringIce : Ice.ObjectImpl
     public Cybera.Modules.GuidStruct id;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.1")]
+    public int count;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.1")]
     public BitStringIce()
     {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.1")]
-    public BitStringIce(Cybera.Modules.GuidStruct id)
+    public BitStringIce(Cybera.Modules.GuidStruct id, int count)
     {
         this.id = id;
+        this.count = count;
     }
 
     #region Slice operations
@@ -95,6 +99,7 @@ public class BitStringIce : Ice.ObjectImpl
         {
             id.write__(os__);
         }
+        os__.writeInt(count);
         os__.endWriteSlice();
         base.write__(os__);
     }
@@ -113,6 +118,7 @@ public class BitStringIce : Ice.ObjectImpl
             id = new Cybera.Modules.GuidStruct();
         }
         id.read__(is__);
+        count = is__.readInt();
         is__.endReadSlice();
         base.read__(is__, true);
     }

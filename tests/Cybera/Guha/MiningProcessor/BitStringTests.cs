@@ -21,8 +21,12 @@ namespace Tests.Cybera.Guha.MiningProcessor
         public static GuidAttributeNamePair[] Names() => new[] { new GuidAttributeNamePair(Id(Name), Name), new GuidAttributeNamePair(Id("sex"), "sex") };
         public static ValuesAndFrequencies Frequencies() =>
             new ValuesAndFrequencies(DbDataTypeEnum.ShortIntegerType, Categories.Select((c, i) => new ValueFrequencyPair(c, i + 0.5)).ToArray());
+        public static readonly string[] Rows = { "low", "high", "mid", "high", "low" };
+        // The middle category is fuzzy: each row is in it to a degree; the others are crisp, one bit a row.
         public static BitStringIce BitString(string categoryId) =>
-            Array.IndexOf(Categories, categoryId) >= 0 ? new BitStringIce(new GuidStruct(Name + ":" + categoryId)) : throw new BoxRuntimeError(Name, "no category " + categoryId);
+            Array.IndexOf(Categories, categoryId) < 0 ? throw new BoxRuntimeError(Name, "no category " + categoryId)
+            : categoryId == "mid" ? new FuzzyBitStringIce(new GuidStruct(Name + ":" + categoryId), Rows.Length, Rows.Select(r => r == categoryId ? 1f : 0.25f).ToArray())
+            : new CrispBitStringIce(new GuidStruct(Name + ":" + categoryId), Rows.Length, new[] { Rows.Select((r, i) => r == categoryId ? 1L << i : 0).Sum() });
         public static bool Next(int skipFirstN, out BitStringIceWithCategoryId bitString)
         {
             bitString = skipFirstN < Categories.Length ? new BitStringIceWithCategoryId(BitString(Categories[skipFirstN]), Categories[skipFirstN]) : null;
@@ -94,7 +98,8 @@ namespace Tests.Cybera.Guha.MiningProcessor
             Assert.Equal(expected, end(prx, begin(prx)));
         }
 
-        internal static string Show(BitStringIceWithCategoryId b) => b.categoryId + "=" + b.bitString.id.value;
+        internal static string Show(BitStringIceWithCategoryId b) => b.categoryId + "=" + Show(b.bitString);
+        internal static string Show(BitStringIce b) => b.id.value + " " + b.count + " " + (b is CrispBitStringIce c ? "crisp " + string.Join(",", c.value) : "fuzzy " + string.Join(",", ((FuzzyBitStringIce)b).value));
         internal static string Show(ValuesAndFrequencies v) => v.dataType + " " + string.Join(" ", v.data.Select(p => p.value + ":" + p.frequency));
         internal static string Show(GuidAttributeNamePair[] n) => string.Join(" ", n.Select(p => p.id.value + "=" + p.attributeName));
 
@@ -109,7 +114,7 @@ namespace Tests.Cybera.Guha.MiningProcessor
             ThreePaths(g, cast, p => string.Join(",", p.GetCategoriesIds()), p => p.begin_GetCategoriesIds(), (p, r) => string.Join(",", p.end_GetCategoriesIds(r)), "low,mid,high");
             ThreePaths(g, cast, p => string.Join(",", p.GetCategoriesNumericValues()), p => p.begin_GetCategoriesNumericValues(),
                 (p, r) => string.Join(",", p.end_GetCategoriesNumericValues(r)), "10,40,70");
-            ThreePaths(g, cast, p => p.GetBitString("high").id.value, p => p.begin_GetBitString("high"), (p, r) => p.end_GetBitString(r).id.value, "age:high");
+            ThreePaths(g, cast, p => Show(p.GetBitString("high")), p => p.begin_GetBitString("high"), (p, r) => Show(p.end_GetBitString(r)), "age:high 5 crisp 10");
             ThreePaths(g, cast, p => p.GetMissingInformationCategoryId().Single(), p => p.begin_GetMissingInformationCategoryId(),
                 (p, r) => p.end_GetMissingInformationCategoryId(r).Single(), "mid");
             ThreePaths(g, cast, p => Show(p.getCategoriesAndFrequencies()), p => p.begin_getCategoriesAndFrequencies(), (p, r) => Show(p.end_getCategoriesAndFrequencies(r)),
@@ -118,7 +123,7 @@ namespace Tests.Cybera.Guha.MiningProcessor
             ThreePaths(g, cast, p => string.Join(",", p.GetCountVector("id", "master", "detail_id")), p => p.begin_GetCountVector("id", "master", "detail_id"),
                 (p, r) => string.Join(",", p.end_GetCountVector(r)), "2,6,9");
             ThreePaths(g, cast, p => p.GetNextBitString(1, out var b) + " " + Show(b), p => p.begin_GetNextBitString(1),
-                (p, r) => p.end_GetNextBitString(out var b, r) + " " + Show(b), "True mid=age:mid");
+                (p, r) => p.end_GetNextBitString(out var b, r) + " " + Show(b), "True mid=age:mid 5 fuzzy 0.25,0.25,1,0.25,0.25");
             ThreePaths(g, cast, p => p.GetNextBitString(3, out var b), p => p.begin_GetNextBitString(3), (p, r) => p.end_GetNextBitString(out var b, r), false);
             ThreePaths(g, cast, p => p.GetMaxBitStringCount(), p => p.begin_GetMaxBitStringCount(), (p, r) => p.end_GetMaxBitStringCount(r), 3L << 33);
             ThreePaths(g, cast, p => Show(p.GetAttributeNames()), p => p.begin_GetAttributeNames(), (p, r) => Show(p.end_GetAttributeNames(r)), "guid-age=age guid-sex=sex");
@@ -179,7 +184,7 @@ namespace Tests.Cybera.Guha.MiningProcessor
             Ice.Communicator other = Ice.Util.initialize();
             try
             {
-                other.addObjectFactory(new WrongFactory(), BitStringIce.ice_staticId());
+                other.addObjectFactory(new WrongFactory(), CrispBitStringIce.ice_staticId());
                 other.createObjectAdapter("Other").add(new Generator(), Ice.Util.stringToIdentity("g"));
                 var wrong = BitStringGeneratorPrxHelper.uncheckedCast(other.stringToProxy("g").ice_collocationOptimized(false));
                 Assert.Throws<Ice.UnexpectedObjectException>(() => wrong.GetBitString("low"));

@@ -89,28 +89,30 @@ namespace Tests.Cybera.Guha.MiningProcessor
     }
 
     // The mining processor: it reads back what it is given and reports it.
-    internal sealed class Processor : Ice.ObjectImpl, MiningProcessorFunctions, ETreeClassifierFunctions
+    internal sealed class Processor : MiningProcessorFunctionsDisp_
     {
-        public override bool ice_isA(string s, Ice.Current c) => s.StartsWith("::Cybera::Guha::MiningProcessor::");
-        public string Run(BoxModulePrx taskBoxModule, BooleanAttribute[] booleanAttributes, CategorialAttribute[] categorialAttributes, QuantifierBaseFunctionsPrx[] quantifiers,
+        public override string Run(BoxModulePrx taskBoxModule, BooleanAttribute[] booleanAttributes, CategorialAttribute[] categorialAttributes, QuantifierBaseFunctionsPrx[] quantifiers,
             TaskRunParams taskParams, BitStringGeneratorProviderPrx bitStringGenerator, OutputPrx output, GuidStruct attributeId, int[] countVector, out string resultInfo, Ice.Current c)
         {
-            resultInfo = taskParams.taskType + " " + taskParams.maxSizeOfResult + " " + countVector.Sum() + " " + attributeId.value;
-            return taskBoxModule.ice_getIdentity().name + ": " + string.Join(" ", booleanAttributes.Select(a => a.mark + "=" + a.setting.id.value)) + " " +
-                string.Join(" ", categorialAttributes.Select(a => a.mark + "=" + a.setting.ice_getIdentity().name)) + " " + quantifiers.Length;
+            if(booleanAttributes.Length == 0)
+            {
+                throw new BoxRuntimeError(taskBoxModule.ice_getIdentity().name, "no Boolean attributes");
+            }
+            resultInfo = taskParams.taskType + " " + taskParams.maxSizeOfResult + " " + countVector.Sum() + " " + attributeId.value + " " + bitStringGenerator.ice_getIdentity().name;
+            return taskBoxModule.ice_getIdentity().name + ": " + string.Join(" ", booleanAttributes.Select(a => a.mark + "=" + Cedent.Show(a.setting))) + " " +
+                string.Join(" ", categorialAttributes.Select(a => a.mark + "=" + a.setting.ice_getIdentity().name)) + " " + string.Join(",", quantifiers.Select(q => q.ice_getIdentity().name));
         }
-        public BitStringIceWithCategoryId GetNextBitString(Ice.Current c) => new BitStringIceWithCategoryId(Column.BitString("low"), "low");
-        public string ETreeRun(BoxModulePrx taskBoxModule, ETreeTaskRunParams taskParams, OutputPrx output, out string resultInfo, Ice.Current c)
+        public override BitStringIceWithCategoryId GetNextBitString(Ice.Current c) => new BitStringIceWithCategoryId(Column.BitString("low"), "low");
+        public override string ETreeRun(BoxModulePrx taskBoxModule, ETreeTaskRunParams taskParams, OutputPrx output, out string resultInfo, Ice.Current c)
         {
-            resultInfo = taskParams.branchingStoppingCriterion + " " + taskParams.maximalTreeDepth;
+            resultInfo = taskParams.branchingStoppingCriterion + " " + taskParams.maximalTreeDepth + " " + taskParams.minimalLeafPurity;
             return taskBoxModule.ice_getIdentity().name + " " + taskParams.targetClassificationAttribute.setting.ice_getIdentity().name;
         }
-        public string HelloWorld(Ice.Current c) => "hello from " + c.id.name;
-        public string Run(BoxModulePrx t, BooleanAttribute[] b, CategorialAttribute[] ca, QuantifierBaseFunctionsPrx[] q, TaskRunParams p, BitStringGeneratorProviderPrx g,
-            OutputPrx o, GuidStruct a, int[] v, out string r) => Run(t, b, ca, q, p, g, o, a, v, out r, defaultCurrent);
-        public BitStringIceWithCategoryId GetNextBitString() => GetNextBitString(defaultCurrent);
-        public string ETreeRun(BoxModulePrx t, ETreeTaskRunParams p, OutputPrx o, out string r) => ETreeRun(t, p, o, out r, defaultCurrent);
-        public string HelloWorld() => HelloWorld(defaultCurrent);
+    }
+
+    internal sealed class Classifier : ETreeClassifierFunctionsDisp_
+    {
+        public override string HelloWorld(Ice.Current c) => "hello from " + c.id.name;
     }
 
     public class MiningTaskTests : IDisposable
@@ -169,25 +171,42 @@ namespace Tests.Cybera.Guha.MiningProcessor
             BitStringTests.ThreePaths(task, tcast, p => p.GetSourceDataTableId(), p => p.begin_GetSourceDataTableId(), (p, r) => p.end_GetSourceDataTableId(r), "task table");
         }
 
-        [Fact]
-        public void TheMiningProcessorRunsTasksAndTreesCollocated()
-        {
-            adapter.add(new Processor(), Ice.Util.stringToIdentity("processor"));
-            var processor = MiningProcessorFunctionsPrxHelper.checkedCast(communicator.stringToProxy("processor"));
-            var box = BoxModulePrxHelper.uncheckedCast(communicator.stringToProxy("task-box"));
-            var quantifiers = new[] { QuantifierBaseFunctionsPrxHelper.uncheckedCast(communicator.stringToProxy("founded")) };
-            string result = processor.Run(box, new[] { new BooleanAttribute(MarkEnum.Antecedent, Cedent.Setting(communicator)) },
-                new[] { new CategorialAttribute(MarkEnum.RowAttribute, Cedent.Generator(communicator, "age")) }, quantifiers,
+        private string Run(MiningProcessorFunctionsPrx p, BooleanAttribute[] booleanAttributes, out string info) =>
+            p.Run(BoxModulePrxHelper.uncheckedCast(communicator.stringToProxy("task-box")), booleanAttributes,
+                new[] { new CategorialAttribute(MarkEnum.RowAttribute, Cedent.Generator(communicator, "age")) }, Quantifiers(),
                 new TaskRunParams(TaskTypeEnum.SDFourFold, ResultTypeEnum.TraceBoolean, TaskEvaluationTypeEnum.FirstN, 500, 0, WorkingWithSecondSetModeEnum.Cedent2),
-                BitStringGeneratorProviderPrxHelper.uncheckedCast(communicator.stringToProxy("provider")), null, new GuidStruct("age"), new[] { 1, 2, 3 }, out string info);
-            Assert.Equal("task-box: Antecedent=and RowAttribute=age 1", result);
-            Assert.Equal("SDFourFold 500 6 age", info);
-            Assert.Equal("low=age:low", BitStringTests.Show(processor.GetNextBitString()));
-            var tree = new ETreeTaskRunParams(new CategorialAttribute[0], new CategorialAttribute(MarkEnum.Attribute, Cedent.Generator(communicator, "sex")), quantifiers,
+                BitStringGeneratorProviderPrxHelper.uncheckedCast(communicator.stringToProxy("provider")), null, new GuidStruct("age"), new[] { 1, 2, 3 }, out info);
+
+        private Ice.AsyncResult BeginRun(MiningProcessorFunctionsPrx p, BooleanAttribute[] booleanAttributes) =>
+            p.begin_Run(BoxModulePrxHelper.uncheckedCast(communicator.stringToProxy("task-box")), booleanAttributes,
+                new[] { new CategorialAttribute(MarkEnum.RowAttribute, Cedent.Generator(communicator, "age")) }, Quantifiers(),
+                new TaskRunParams(TaskTypeEnum.SDFourFold, ResultTypeEnum.TraceBoolean, TaskEvaluationTypeEnum.FirstN, 500, 0, WorkingWithSecondSetModeEnum.Cedent2),
+                BitStringGeneratorProviderPrxHelper.uncheckedCast(communicator.stringToProxy("provider")), null, new GuidStruct("age"), new[] { 1, 2, 3 });
+
+        private QuantifierBaseFunctionsPrx[] Quantifiers() =>
+            new[] { "founded", "support" }.Select(q => QuantifierBaseFunctionsPrxHelper.uncheckedCast(communicator.stringToProxy(q))).ToArray();
+
+        [Fact]
+        public void TheMiningProcessorRunsTasksAndTreesOnAllThreePaths()
+        {
+            var processor = MiningProcessorFunctionsPrxHelper.checkedCast(adapter.add(new Processor(), Ice.Util.stringToIdentity("processor")));
+            Func<Ice.ObjectPrx, MiningProcessorFunctionsPrx> cast = MiningProcessorFunctionsPrxHelper.uncheckedCast;
+            var antecedent = new[] { new BooleanAttribute(MarkEnum.Antecedent, Cedent.Setting(communicator)) };
+            BitStringTests.ThreePaths(processor, cast, p => Run(p, antecedent, out string info) + " | " + info, p => BeginRun(p, antecedent),
+                (p, r) => p.end_Run(out string info, r) + " | " + info,
+                "task-box: Antecedent=" + SettingShown + " RowAttribute=age founded,support | SDFourFold 500 6 age provider");
+            BitStringTests.ThreePaths(processor, cast, p => BitStringTests.Show(p.GetNextBitString()), p => p.begin_GetNextBitString(),
+                (p, r) => BitStringTests.Show(p.end_GetNextBitString(r)), "low=age:low 5 crisp 17");
+            var box = BoxModulePrxHelper.uncheckedCast(communicator.stringToProxy("task-box"));
+            var tree = new ETreeTaskRunParams(new CategorialAttribute[0], new CategorialAttribute(MarkEnum.Attribute, Cedent.Generator(communicator, "sex")), Quantifiers(),
                 0.9f, 10, BranchingStoppingCriterionEnum.MinimalNodeFrequencyORMinimalLeafPurity, 4, 2, 100, true, false);
-            Assert.Equal("task-box sex", processor.ETreeRun(box, tree, null, out info));
-            Assert.Equal("MinimalNodeFrequencyORMinimalLeafPurity 4", info);
-            Assert.Equal("hello from processor", ETreeClassifierFunctionsPrxHelper.checkedCast(communicator.stringToProxy("processor")).HelloWorld());
+            BitStringTests.ThreePaths(processor, cast, p => p.ETreeRun(box, tree, null, out string info) + " | " + info, p => p.begin_ETreeRun(box, tree, null),
+                (p, r) => p.end_ETreeRun(out string info, r) + " | " + info, "task-box sex | MinimalNodeFrequencyORMinimalLeafPurity 4 0.9");
+
+            var classifier = ETreeClassifierFunctionsPrxHelper.checkedCast(adapter.add(new Classifier(), Ice.Util.stringToIdentity("classifier")));
+            BitStringTests.ThreePaths(classifier, ETreeClassifierFunctionsPrxHelper.uncheckedCast, p => p.HelloWorld(), p => p.begin_HelloWorld(),
+                (p, r) => p.end_HelloWorld(r), "hello from classifier");
+            Assert.Null(ETreeClassifierFunctionsPrxHelper.checkedCast(processor));
         }
 
         // A setting box's failure crosses as its own type, and a task is no setting box.
@@ -203,6 +222,11 @@ namespace Tests.Cybera.Guha.MiningProcessor
             var remote = BooleanAttributeSettingWithBSGenerationAbilityFunctionsPrxHelper.uncheckedCast(generating.ice_collocationOptimized(false));
             Assert.Equal("no category x", Assert.Throws<BoxRuntimeError>(() => remote.GetBitString("x")).userMessage);
             Assert.Throws<BoxRuntimeError>(() => generating.GetBitString("x"));
+
+            var processor = MiningProcessorFunctionsPrxHelper.checkedCast(adapter.add(new Processor(), Ice.Util.stringToIdentity("processor")));
+            var none = new BooleanAttribute[0];
+            Assert.Equal("no Boolean attributes", Assert.Throws<BoxRuntimeError>(() => Run(MiningProcessorFunctionsPrxHelper.uncheckedCast(processor.ice_collocationOptimized(false)), none, out string info)).userMessage);
+            Assert.Equal("task-box", Assert.Throws<BoxRuntimeError>(() => processor.end_Run(out string info, BeginRun(processor, none))).boxIdentity);
         }
     }
 }

@@ -1,0 +1,161 @@
+namespace Cybera.Guha.MiningProcessor
+{
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.1")]
+    public abstract class ETreeClassifierFunctionsDisp_ : global::Ice.ObjectImpl, ETreeClassifierFunctions
+    {
+        protected ETreeClassifierFunctionsDisp_()
+        {
+        }
+
+        #region Slice operations
+
+        public string HelloWorld()
+        {
+            return HelloWorld(global::Ice.ObjectImpl.defaultCurrent);
+        }
+
+        public abstract string HelloWorld(Ice.Current current__);
+
+        #endregion
+
+        #region Slice type-related members
+
+        public override bool ice_isA(string s)
+        {
+            return global::System.Array.BinarySearch(ids__, s, global::IceUtilInternal.StringUtil.OrdinalStringComparer) >= 0;
+        }
+
+        public override bool ice_isA(string s, Ice.Current current__)
+        {
+            return global::System.Array.BinarySearch(ids__, s, global::IceUtilInternal.StringUtil.OrdinalStringComparer) >= 0;
+        }
+
+        public override string[] ice_ids()
+        {
+            return ids__;
+        }
+
+        public override string[] ice_ids(Ice.Current current__)
+        {
+            return ids__;
+        }
+
+        public override string ice_id()
+        {
+            return ids__[0];
+        }
+
+        public override string ice_id(Ice.Current current__)
+        {
+            return ids__[0];
+        }
+
+        #endregion
+
+        #region Slice operation dispatch
+
+        public static string ice_staticId()
+        {
+            return ids__[0];
+        }
+
+        public static global::Ice.DispatchStatus HelloWorld___(global::Cybera.Guha.MiningProcessor.ETreeClassifierFunctions obj__, global::IceInternal.Incoming inS__, Ice.Current current__)
+        {
+            checkMode__(global::Ice.OperationMode.Idempotent, current__.mode);
+            inS__.istr().skipEmptyEncaps();
+            global::IceInternal.BasicStream os__ = inS__.ostr();
+            string ret__ = ((global::Cybera.Guha.MiningProcessor.ETreeClassifierFunctionsOperations_)obj__).HelloWorld(current__);
+            os__.writeString(ret__);
+            return global::Ice.DispatchStatus.DispatchOK;
+        }
+
+        public static readonly string[] ids__ =
+        {
+            "::Cybera::Guha::MiningProcessor::ETreeClassifierFunctions",
+            "::Ice::Object"
+        };
+
+        private static string[] all__ =
+        {
+            "HelloWorld",
+            "ice_id",
+            "ice_ids",
+            "ice_isA",
+            "ice_ping"
+        };
+
+        public override global::Ice.DispatchStatus dispatch__(global::IceInternal.Incoming inS__, Ice.Current current__)
+        {
+            int pos = global::System.Array.BinarySearch(all__, current__.operation, global::IceUtilInternal.StringUtil.OrdinalStringComparer);
+            if(pos < 0)
+            {
+                throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+            }
+
+            switch(pos)
+            {
+                case 0:
+                {
+                    return HelloWorld___(this, inS__, current__);
+                }
+                case 1:
+                {
+                    return global::Ice.ObjectImpl.ice_id___(this, inS__, current__);
+                }
+                case 2:
+                {
+                    return global::Ice.ObjectImpl.ice_ids___(this, inS__, current__);
+                }
+                case 3:
+                {
+                    return global::Ice.ObjectImpl.ice_isA___(this, inS__, current__);
+                }
+                case 4:
+                {
+                    return global::Ice.ObjectImpl.ice_ping___(this, inS__, current__);
+                }
+            }
+
+            global::System.Diagnostics.Debug.Assert(false);
+            throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+        }
+
+        #endregion
+        #region Marshaling support
+
+        public override void write__(IceInternal.BasicStream os__)
+        {
+            os__.writeTypeId(ice_staticId());
+            os__.startWriteSlice();
+            os__.endWriteSlice();
+            base.write__(os__);
+        }
+
+        public override void read__(IceInternal.BasicStream is__, bool rid__)
+        {
+            if(rid__)
+            {
+                is__.readTypeId();
+            }
+            is__.startReadSlice();
+            is__.endReadSlice();
+            base.read__(is__, true);
+        }
+
+        public override void write__(Ice.OutputStream outS__)
+        {
+            Ice.MarshalException ex = new Ice.MarshalException();
+            ex.reason = "type Cybera::Guha::MiningProcessor::ETreeClassifierFunctions was not generated with stream support";
+            throw ex;
+        }
+
+        public override void read__(Ice.InputStream inS__, bool rid__)
+        {
+            Ice.MarshalException ex = new Ice.MarshalException();
+            ex.reason = "type Cybera::Guha::MiningProcessor::ETreeClassifierFunctions was not generated with stream support";
+            throw ex;
+        }
+        #endregion
+    }
+}
