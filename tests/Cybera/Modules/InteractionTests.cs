@@ -7,8 +7,6 @@ using ManagersEnginePrxHelper = Cybera.ModulesManager.ManagersEnginePrxHelper;
 
 namespace Tests.Cybera.Modules
 {
-    // Interaction and setting modules have no dispatchers: their servants implement the servant
-    // interfaces themselves and are reached collocated.
     public class InteractionTests : IDisposable
     {
         private readonly Ice.Communicator communicator = Ice.Util.initialize();
@@ -16,6 +14,7 @@ namespace Tests.Cybera.Modules
 
         public InteractionTests()
         {
+            ValueFactory.Register(communicator);
             adapter = communicator.createObjectAdapter("Interaction");
             adapter.activate();
         }
@@ -25,97 +24,123 @@ namespace Tests.Cybera.Modules
             communicator.destroy();
         }
 
-        private abstract class Module : Ice.ObjectImpl, Entity
-        {
-            protected abstract string[] Ids { get; }
-            public override bool ice_isA(string s, Ice.Current c) => Ids.Contains(s);
-            public string getLabel(string[] localePrefs, Ice.Current c) => GetType().Name + "@" + localePrefs[0];
-            public string getLabel(string[] localePrefs) => getLabel(localePrefs, defaultCurrent);
-        }
-
-        private sealed class Viewer : Module, ModuleForInteraction
+        private sealed class Viewer : ModuleForInteractionDisp_
         {
             public string Ran;
-            protected override string[] Ids => new[] { "::Cybera::Modules::ModuleForInteraction", "::Cybera::Modules::Entity" };
-            public BoxType[] getAcceptedBoxTypes(Ice.Current c) => new[] { new BoxType("::Cybera::Modules::StringTInterface", new[] { "in" }) };
-            public DynamicHelpItem[] getDynamicHelpItems(string[] localePrefs, Ice.Current c) => new[] { new DynamicHelpItem("view", localePrefs[0], "url") };
-            public HelpFileInfo[] getHelpFileInfoSeq(string[] localePrefs, Ice.Current c) => new[] { new HelpFileInfo("view", 2, localePrefs[0]) };
-            public byte[] getHelpFile(string identifier, Ice.Current c) => new[] { (byte)identifier.Length };
-            public byte[] getIcon(Ice.Current c) => new byte[] { 5 };
-            public string getHint(string[] localePrefs, Ice.Current c) => "views " + localePrefs[0];
-            public string[] getNeededConnectedSockets(Ice.Current c) => new[] { "in" };
-            public void run(BoxModulePrx boxModuleParam, string[] localePrefs, ManagersEnginePrx manager, Ice.Current c)
+            public override string getLabel(string[] localePrefs, Ice.Current c) => "Viewer@" + localePrefs[0];
+            public override BoxType[] getAcceptedBoxTypes(Ice.Current c) => new[] { new BoxType("::Cybera::Modules::StringTInterface", new[] { "in" }) };
+            public override DynamicHelpItem[] getDynamicHelpItems(string[] localePrefs, Ice.Current c) => new[] { new DynamicHelpItem("view", localePrefs[0], "url") };
+            public override HelpFileInfo[] getHelpFileInfoSeq(string[] localePrefs, Ice.Current c) => new[] { new HelpFileInfo("view", 2, localePrefs[0]) };
+            public override byte[] getHelpFile(string identifier, Ice.Current c) => new[] { (byte)identifier.Length };
+            public override byte[] getIcon(Ice.Current c) => new byte[] { 5 };
+            public override string getHint(string[] localePrefs, Ice.Current c) => "views " + localePrefs[0];
+            public override string[] getNeededConnectedSockets(Ice.Current c) => new[] { "in" };
+            public override void run(BoxModulePrx boxModuleParam, string[] localePrefs, ManagersEnginePrx manager, Ice.Current c)
             {
                 if(boxModuleParam == null)
                 {
                     throw new BoxRuntimeError("viewer", "no box");
                 }
-                Ran = boxModuleParam.ice_getIdentity().name + " " + manager.ice_getIdentity().name;
+                Ran = boxModuleParam.ice_getIdentity().name + " " + manager.ice_getIdentity().name + " " + localePrefs[0];
             }
-            public BoxType[] getAcceptedBoxTypes() => getAcceptedBoxTypes(defaultCurrent);
-            public DynamicHelpItem[] getDynamicHelpItems(string[] localePrefs) => getDynamicHelpItems(localePrefs, defaultCurrent);
-            public HelpFileInfo[] getHelpFileInfoSeq(string[] localePrefs) => getHelpFileInfoSeq(localePrefs, defaultCurrent);
-            public byte[] getHelpFile(string identifier) => getHelpFile(identifier, defaultCurrent);
-            public byte[] getIcon() => getIcon(defaultCurrent);
-            public string getHint(string[] localePrefs) => getHint(localePrefs, defaultCurrent);
-            public string[] getNeededConnectedSockets() => getNeededConnectedSockets(defaultCurrent);
-            public void run(BoxModulePrx boxModuleParam, string[] localePrefs, ManagersEnginePrx manager) => run(boxModuleParam, localePrefs, manager, defaultCurrent);
         }
 
-        // Turns "about" text into an int value and back.
-        private sealed class IntSetting : Module, SettingModuleWithStringAbility
+        // Turns "about" text into an int value and back; a plain setting module doubles the value,
+        // one with the string ability triples it.
+        private static PropertyValue Run(int factor, PropertyValue valueBefore, string propertyName, BoxModulePrx boxModuleParam, out string about)
         {
-            protected override string[] Ids => new[] { "::Cybera::Modules::SettingModuleWithStringAbility", "::Cybera::Modules::SettingModule", "::Cybera::Modules::Entity" };
-            public string getIdentifier(Ice.Current c) => "int-setting";
-            public string getPropertyAbout(PropertyValue value, Ice.Current c) => "about " + ((IntT)value).intValue;
-            public PropertyValue run(PropertyValue valueBefore, string propertyName, BoxModulePrx boxModuleParam, string[] localePrefs, ManagersEnginePrx manager, out string about, Ice.Current c)
-            {
-                var v = new IntV(((IntT)valueBefore).intValue * 2);
-                about = propertyName + " of " + boxModuleParam.ice_getIdentity().name + " " + getPropertyAbout(v, c);
-                return v;
-            }
-            public PropertyValue convertFromStringAbout(string about, string[] localePrefs, Ice.Current c) =>
+            var v = new IntV(((IntT)valueBefore).intValue * factor);
+            about = propertyName + " of " + boxModuleParam.ice_getIdentity().name + " about " + v.intValue;
+            return v;
+        }
+
+        private sealed class IntSetting : SettingModuleDisp_
+        {
+            public override string getLabel(string[] localePrefs, Ice.Current c) => "IntSetting@" + localePrefs[0];
+            public override string getIdentifier(Ice.Current c) => "int-setting-2";
+            public override string getPropertyAbout(PropertyValue value, Ice.Current c) => "about " + ((IntT)value).intValue;
+            public override PropertyValue run(PropertyValue valueBefore, string propertyName, BoxModulePrx boxModuleParam, string[] localePrefs, ManagersEnginePrx manager, out string about, Ice.Current c) =>
+                Run(2, valueBefore, propertyName, boxModuleParam, out about);
+        }
+
+        private sealed class IntTextSetting : SettingModuleWithStringAbilityDisp_
+        {
+            public override string getLabel(string[] localePrefs, Ice.Current c) => "IntTextSetting@" + localePrefs[0];
+            public override string getIdentifier(Ice.Current c) => "int-setting-3";
+            public override string getPropertyAbout(PropertyValue value, Ice.Current c) => "text about " + ((IntT)value).intValue;
+            public override PropertyValue run(PropertyValue valueBefore, string propertyName, BoxModulePrx boxModuleParam, string[] localePrefs, ManagersEnginePrx manager, out string about, Ice.Current c) =>
+                Run(3, valueBefore, propertyName, boxModuleParam, out about);
+            public override PropertyValue convertFromStringAbout(string about, string[] localePrefs, Ice.Current c) =>
                 int.TryParse(about, out int n) ? new IntV(n) : throw new IsNotConvertibleError(about + " is no number");
-            public string getIdentifier() => getIdentifier(defaultCurrent);
-            public string getPropertyAbout(PropertyValue value) => getPropertyAbout(value, defaultCurrent);
-            public PropertyValue run(PropertyValue valueBefore, string propertyName, BoxModulePrx boxModuleParam, string[] localePrefs, ManagersEnginePrx manager, out string about) =>
-                run(valueBefore, propertyName, boxModuleParam, localePrefs, manager, out about, defaultCurrent);
-            public PropertyValue convertFromStringAbout(string about, string[] localePrefs) => convertFromStringAbout(about, localePrefs, defaultCurrent);
+        }
+
+        private static readonly string[] cs = { "cs-CZ" };
+
+        private BoxModulePrx Box => BoxModulePrxHelper.uncheckedCast(communicator.stringToProxy("box"));
+        private ManagersEnginePrx Engine => ManagersEnginePrxHelper.uncheckedCast(communicator.stringToProxy("engine"));
+
+        [Fact]
+        public void InteractionModulesAnswerOnAllThreePaths()
+        {
+            var viewer = new Viewer();
+            var m = ModuleForInteractionPrxHelper.checkedCast(adapter.add(viewer, Ice.Util.stringToIdentity("viewer")));
+            Func<Ice.ObjectPrx, ModuleForInteractionPrx> cast = ModuleForInteractionPrxHelper.uncheckedCast;
+            ThreePaths(m, cast, p => p.getAcceptedBoxTypes().Single(), p => p.begin_getAcceptedBoxTypes(), (p, r) => p.end_getAcceptedBoxTypes(r).Single(),
+                new BoxType("::Cybera::Modules::StringTInterface", new[] { "in" }));
+            ThreePaths(m, cast, p => p.getDynamicHelpItems(cs).Single(), p => p.begin_getDynamicHelpItems(cs), (p, r) => p.end_getDynamicHelpItems(r).Single(),
+                new DynamicHelpItem("view", "cs-CZ", "url"));
+            ThreePaths(m, cast, p => p.getHelpFileInfoSeq(cs).Single(), p => p.begin_getHelpFileInfoSeq(cs), (p, r) => p.end_getHelpFileInfoSeq(r).Single(),
+                new HelpFileInfo("view", 2, "cs-CZ"));
+            ThreePaths(m, cast, p => p.getHelpFile("help").Single(), p => p.begin_getHelpFile("help"), (p, r) => p.end_getHelpFile(r).Single(), (byte)4);
+            ThreePaths(m, cast, p => p.getIcon().Single(), p => p.begin_getIcon(), (p, r) => p.end_getIcon(r).Single(), (byte)5);
+            ThreePaths(m, cast, p => p.getHint(cs), p => p.begin_getHint(cs), (p, r) => p.end_getHint(r), "views cs-CZ");
+            ThreePaths(m, cast, p => p.getLabel(cs), p => p.begin_getLabel(cs), (p, r) => p.end_getLabel(r), "Viewer@cs-CZ");
+            ThreePaths(m, cast, p => p.getNeededConnectedSockets().Single(), p => p.begin_getNeededConnectedSockets(), (p, r) => p.end_getNeededConnectedSockets(r).Single(), "in");
+            ThreePaths(m, cast, p => { viewer.Ran = null; p.run(Box, cs, Engine); return viewer.Ran; }, p => { viewer.Ran = null; return p.begin_run(Box, cs, Engine); },
+                (p, r) => { p.end_run(r); return viewer.Ran; }, "box engine cs-CZ");
         }
 
         [Fact]
-        public void InteractionAndSettingModulesAnswerThroughTheirProxies()
+        public void SettingModulesAnswerOnAllThreePaths()
         {
-            var viewer = new Viewer();
-            adapter.add(viewer, Ice.Util.stringToIdentity("viewer"));
-            adapter.add(new IntSetting(), Ice.Util.stringToIdentity("setting"));
-            var box = BoxModulePrxHelper.uncheckedCast(communicator.stringToProxy("box"));
-            var engine = ManagersEnginePrxHelper.uncheckedCast(communicator.stringToProxy("engine"));
-            string[] cs = { "cs-CZ" };
-
-            var m = ModuleForInteractionPrxHelper.checkedCast(communicator.stringToProxy("viewer"));
-            Assert.Equal(new BoxType("::Cybera::Modules::StringTInterface", new[] { "in" }), m.getAcceptedBoxTypes().Single());
-            Assert.Equal(new DynamicHelpItem("view", "cs-CZ", "url"), m.getDynamicHelpItems(cs).Single());
-            Assert.Equal(new HelpFileInfo("view", 2, "cs-CZ"), m.getHelpFileInfoSeq(cs).Single());
-            Assert.Equal(new byte[] { 4 }, m.getHelpFile("help"));
-            Assert.Equal(new byte[] { 5 }, m.getIcon());
-            Assert.Equal("views cs-CZ", m.getHint(cs));
-            Assert.Equal("Viewer@cs-CZ", m.getLabel(cs));
-            Assert.Equal(new[] { "in" }, m.getNeededConnectedSockets());
-            m.run(box, cs, engine);
-            Assert.Equal("box engine", viewer.Ran);
-            Assert.Equal("no box", Assert.Throws<BoxRuntimeError>(() => m.run(null, cs, engine)).userMessage);
-
-            var s = SettingModuleWithStringAbilityPrxHelper.checkedCast(communicator.stringToProxy("setting"));
-            SettingModulePrx plain = SettingModulePrxHelper.checkedCast(communicator.stringToProxy("setting"));
-            Assert.Equal("int-setting", plain.getIdentifier());
-            Assert.Equal("about 6", plain.getPropertyAbout(new IntV(6)));
-            Assert.Equal(14, ((IntT)plain.run(new IntV(7), "count", box, cs, engine, out string about)).intValue);
-            Assert.Equal("count of box about 14", about);
-            Assert.Equal(21, ((IntT)s.convertFromStringAbout("21", cs)).intValue);
-            Assert.Equal("x is no number", Assert.Throws<IsNotConvertibleError>(() => s.convertFromStringAbout("x", cs)).reason);
-            Assert.Equal("IntSetting@cs-CZ", EntityPrxHelper.checkedCast(communicator.stringToProxy("setting")).getLabel(cs));
-            Assert.Null(ModuleForInteractionPrxHelper.checkedCast(communicator.stringToProxy("setting")));
+            SettingModulePrx plain = SettingModulePrxHelper.checkedCast(adapter.add(new IntSetting(), Ice.Util.stringToIdentity("setting")));
+            var text = SettingModuleWithStringAbilityPrxHelper.checkedCast(adapter.add(new IntTextSetting(), Ice.Util.stringToIdentity("text")));
+            foreach(var (s, name, about, factor) in new[] { ((SettingModulePrx)plain, "IntSetting", "about 6", 2), (text, "IntTextSetting", "text about 6", 3) })
+            {
+                Func<Ice.ObjectPrx, SettingModulePrx> cast = SettingModulePrxHelper.uncheckedCast;
+                ThreePaths(s, cast, p => p.getIdentifier(), p => p.begin_getIdentifier(), (p, r) => p.end_getIdentifier(r), "int-setting-" + factor);
+                ThreePaths(s, cast, p => p.getPropertyAbout(new IntV(6)), p => p.begin_getPropertyAbout(new IntV(6)), (p, r) => p.end_getPropertyAbout(r), about);
+                ThreePaths(s, cast, p => ((IntT)p.run(new IntV(7), "count", Box, cs, Engine, out string a)).intValue + " " + a,
+                    p => p.begin_run(new IntV(7), "count", Box, cs, Engine), (p, r) => ((IntT)p.end_run(out string a, r)).intValue + " " + a,
+                    7 * factor + " count of box about " + 7 * factor);
+                ThreePaths(s, cast, p => p.getLabel(cs), p => p.begin_getLabel(cs), (p, r) => p.end_getLabel(r), name + "@cs-CZ");
+            }
+            ThreePaths(text, SettingModuleWithStringAbilityPrxHelper.uncheckedCast, p => ((IntT)p.convertFromStringAbout("21", cs)).intValue,
+                p => p.begin_convertFromStringAbout("21", cs), (p, r) => ((IntT)p.end_convertFromStringAbout(r)).intValue, 21);
+            Assert.Null(SettingModuleWithStringAbilityPrxHelper.checkedCast(plain));
+            Assert.Null(ModuleForInteractionPrxHelper.checkedCast(text));
         }
+
+        // The declared exceptions cross as their own types on every path.
+        [Fact]
+        public void InteractionAndSettingFailuresReachTheCaller()
+        {
+            var m = ModuleForInteractionPrxHelper.checkedCast(adapter.add(new Viewer(), Ice.Util.stringToIdentity("viewer")));
+            var text = SettingModuleWithStringAbilityPrxHelper.checkedCast(adapter.add(new IntTextSetting(), Ice.Util.stringToIdentity("text")));
+            foreach(var p in new[] { m, ModuleForInteractionPrxHelper.uncheckedCast(m.ice_collocationOptimized(false)) })
+            {
+                Assert.Equal("no box", Assert.Throws<BoxRuntimeError>(() => p.run(null, cs, Engine)).userMessage);
+            }
+            Assert.Equal("viewer", Assert.Throws<BoxRuntimeError>(() => m.end_run(m.begin_run(null, cs, Engine))).boxIdentity);
+            foreach(var p in new[] { text, SettingModuleWithStringAbilityPrxHelper.uncheckedCast(text.ice_collocationOptimized(false)) })
+            {
+                Assert.Equal("x is no number", Assert.Throws<IsNotConvertibleError>(() => p.convertFromStringAbout("x", cs)).reason);
+            }
+            Assert.Throws<IsNotConvertibleError>(() => text.end_convertFromStringAbout(text.begin_convertFromStringAbout("x", cs)));
+        }
+
+        private static void ThreePaths<P, T>(P prx, Func<Ice.ObjectPrx, P> cast, Func<P, T> call, Func<P, Ice.AsyncResult> begin, Func<P, Ice.AsyncResult, T> end, T expected)
+            where P : Ice.ObjectPrx =>
+            global::Tests.Cybera.Guha.MiningProcessor.BitStringTests.ThreePaths(prx, cast, call, begin, end, expected);
     }
 }

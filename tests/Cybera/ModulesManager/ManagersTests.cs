@@ -74,64 +74,49 @@ namespace Tests.Cybera.ModulesManager
             }
         }
 
-        private sealed class Locker : Ice.ObjectImpl, BoxModuleLocker
+        private sealed class Locker : BoxModuleLockerDisp_
         {
             public readonly HashSet<string> Locked = new HashSet<string>();
-            public void lockBoxModule(string id, Ice.Current c) { Known(id); Locked.Add(id); }
-            public void unlockBoxModule(string id, Ice.Current c) { Known(id); Locked.Remove(id); }
-            public void lockBoxModule(string id) => lockBoxModule(id, defaultCurrent);
-            public void unlockBoxModule(string id) => unlockBoxModule(id, defaultCurrent);
+            public override void lockBoxModule(string id, Ice.Current c) { Known(id); Locked.Add(id); }
+            public override void unlockBoxModule(string id, Ice.Current c) { Known(id); Locked.Remove(id); }
         }
 
-        private sealed class Project : Ice.ObjectImpl, BoxModuleProjectInformation
+        private sealed class Project : BoxModuleProjectInformationDisp_
         {
-            public string getUserLabel(string id, Ice.Current c) { Known(id); return "label of " + id; }
-            public string getUserHint(string id, Ice.Current c) { Known(id); return "hint of " + id; }
-            public int getProjectIdentifier(string id, Ice.Current c) { Known(id); return id.Length; }
-            public string getUserLabel(string id) => getUserLabel(id, defaultCurrent);
-            public string getUserHint(string id) => getUserHint(id, defaultCurrent);
-            public int getProjectIdentifier(string id) => getProjectIdentifier(id, defaultCurrent);
+            public override string getUserLabel(string id, Ice.Current c) { Known(id); return "label of " + id; }
+            public override string getUserHint(string id, Ice.Current c) { Known(id); return "hint of " + id; }
+            public override int getProjectIdentifier(string id, Ice.Current c) { Known(id); return id.Length; }
         }
 
-        private sealed class Bar : Ice.ObjectImpl, ProgressBar
+        private sealed class Bar : ProgressBarDisp_
         {
             public readonly List<string> Seen = new List<string>();
-            public void setValue(float value, string message, Ice.Current c) { Seen.Add(value + " " + message); }
-            public void done(Ice.Current c) { Seen.Add("done"); }
-            public void setValue(float value, string message) => setValue(value, message, defaultCurrent);
-            public void done() => done(defaultCurrent);
+            public override void setValue(float value, string message, Ice.Current c) { Seen.Add(value + " " + message); }
+            public override void done(Ice.Current c) { Seen.Add("done"); }
         }
 
-        private sealed class Out : Ice.ObjectImpl, Output
+        private sealed class Out : OutputDisp_
         {
             public readonly List<string> Messages = new List<string>();
             public readonly Bar Bar = new Bar();
-            public void writeMsg(MsgType type, string name, string message, Ice.Current c) { Messages.Add(type + " " + name + ": " + message); }
-            public ProgressBarPrx startProgress(ProgressTaskPrx task, string name, string hint, Ice.Current c)
+            public override void writeMsg(MsgType type, string name, string message, Ice.Current c) { Messages.Add(type + " " + name + ": " + message); }
+            public override ProgressBarPrx startProgress(ProgressTaskPrx task, string name, string hint, Ice.Current c)
             {
                 Bar.Seen.Add(task.ice_getIdentity().name + " " + name + " " + hint);
-                return ProgressBarPrxHelper.uncheckedCast(c.adapter.add(Bar, Ice.Util.stringToIdentity("bar-" + name)));
+                return ProgressBarPrxHelper.uncheckedCast(c.adapter.createProxy(Ice.Util.stringToIdentity("bar-" + name)));
             }
-            public void writeMsg(MsgType type, string name, string message) => writeMsg(type, name, message, defaultCurrent);
-            public ProgressBarPrx startProgress(ProgressTaskPrx task, string name, string hint) => startProgress(task, name, hint, defaultCurrent);
         }
 
         // The engine hands out the other managers, each registered under its own name.
-        private sealed class Engine : Ice.ObjectImpl, ManagersEngine
+        private sealed class Engine : ManagersEngineDisp_
         {
             private static Ice.ObjectPrx Find(Ice.Current c, string name) => c.adapter.createProxy(Ice.Util.stringToIdentity(name));
-            public ManagersLocatorPrx getManagersLocator(Ice.Current c) => ManagersLocatorPrxHelper.uncheckedCast(Find(c, "locator"));
-            public BoxModuleManagerPrx getBoxModuleManager(Ice.Current c) => BoxModuleManagerPrxHelper.uncheckedCast(Find(c, "manager"));
-            public BoxModuleValidatorPrx getBoxModuleValidator(Ice.Current c) => BoxModuleValidatorPrxHelper.uncheckedCast(Find(c, "validator"));
-            public BoxModuleLockerPrx getBoxModuleLocker(Ice.Current c) => BoxModuleLockerPrxHelper.uncheckedCast(Find(c, "locker"));
-            public BoxModuleProjectInformationPrx getProjectInformation(Ice.Current c) => BoxModuleProjectInformationPrxHelper.uncheckedCast(Find(c, "project"));
-            public OutputPrx getOutputInterface(Ice.Current c) => OutputPrxHelper.uncheckedCast(Find(c, "output"));
-            public ManagersLocatorPrx getManagersLocator() => getManagersLocator(defaultCurrent);
-            public BoxModuleManagerPrx getBoxModuleManager() => getBoxModuleManager(defaultCurrent);
-            public BoxModuleValidatorPrx getBoxModuleValidator() => getBoxModuleValidator(defaultCurrent);
-            public BoxModuleLockerPrx getBoxModuleLocker() => getBoxModuleLocker(defaultCurrent);
-            public BoxModuleProjectInformationPrx getProjectInformation() => getProjectInformation(defaultCurrent);
-            public OutputPrx getOutputInterface() => getOutputInterface(defaultCurrent);
+            public override ManagersLocatorPrx getManagersLocator(Ice.Current c) => ManagersLocatorPrxHelper.uncheckedCast(Find(c, "locator"));
+            public override BoxModuleManagerPrx getBoxModuleManager(Ice.Current c) => BoxModuleManagerPrxHelper.uncheckedCast(Find(c, "manager"));
+            public override BoxModuleValidatorPrx getBoxModuleValidator(Ice.Current c) => BoxModuleValidatorPrxHelper.uncheckedCast(Find(c, "validator"));
+            public override BoxModuleLockerPrx getBoxModuleLocker(Ice.Current c) => BoxModuleLockerPrxHelper.uncheckedCast(Find(c, "locker"));
+            public override BoxModuleProjectInformationPrx getProjectInformation(Ice.Current c) => BoxModuleProjectInformationPrxHelper.uncheckedCast(Find(c, "project"));
+            public override OutputPrx getOutputInterface(Ice.Current c) => OutputPrxHelper.uncheckedCast(Find(c, "output"));
         }
 
         private readonly Locker locker = new Locker();
@@ -145,6 +130,7 @@ namespace Tests.Cybera.ModulesManager
             adapter.add(locker, Ice.Util.stringToIdentity("locker"));
             adapter.add(new Project(), Ice.Util.stringToIdentity("project"));
             adapter.add(output, Ice.Util.stringToIdentity("output"));
+            adapter.add(output.Bar, Ice.Util.stringToIdentity("bar-mining"));
             return ManagersEnginePrxHelper.uncheckedCast(adapter.add(new Engine(), Ice.Util.stringToIdentity("engine")));
         }
 
@@ -161,32 +147,43 @@ namespace Tests.Cybera.ModulesManager
         [Fact]
         public void TheEngineHandsOutEveryManagerUsableThroughItsOwnProxy()
         {
-            var engine = Start();
+            var engine = ManagersEnginePrxHelper.checkedCast(Start());
+            Func<Ice.ObjectPrx, ManagersEnginePrx> cast = ManagersEnginePrxHelper.uncheckedCast;
+            ThreePaths(engine, cast, p => Name(p.getManagersLocator()), p => p.begin_getManagersLocator(), (p, r) => Name(p.end_getManagersLocator(r)), "locator");
+            ThreePaths(engine, cast, p => Name(p.getBoxModuleManager()), p => p.begin_getBoxModuleManager(), (p, r) => Name(p.end_getBoxModuleManager(r)), "manager");
+            ThreePaths(engine, cast, p => Name(p.getBoxModuleValidator()), p => p.begin_getBoxModuleValidator(), (p, r) => Name(p.end_getBoxModuleValidator(r)), "validator");
+            ThreePaths(engine, cast, p => Name(p.getBoxModuleLocker()), p => p.begin_getBoxModuleLocker(), (p, r) => Name(p.end_getBoxModuleLocker(r)), "locker");
+            ThreePaths(engine, cast, p => Name(p.getProjectInformation()), p => p.begin_getProjectInformation(), (p, r) => Name(p.end_getProjectInformation(r)), "project");
+            ThreePaths(engine, cast, p => Name(p.getOutputInterface()), p => p.begin_getOutputInterface(), (p, r) => Name(p.end_getOutputInterface(r)), "output");
             Assert.True(engine.getManagersLocator().ice_isA("::Cybera::ModulesManager::ManagersLocator"));
             Assert.True(engine.getBoxModuleManager().ice_isA("::Cybera::ModulesManager::BoxModuleManager"));
             Assert.True(engine.getBoxModuleValidator().ice_isA("::Cybera::ModulesManager::BoxModuleValidator"));
 
-            BoxModuleLockerPrx l = engine.getBoxModuleLocker();
-            l.lockBoxModule("box");
-            Assert.Contains("box", locker.Locked);
-            l.unlockBoxModule("box");
-            Assert.Empty(locker.Locked);
-            Assert.Throws<BoxModuleNotExistError>(() => l.lockBoxModule("ghost"));
+            var l = BoxModuleLockerPrxHelper.checkedCast(engine.getBoxModuleLocker());
+            ThreePaths(l, BoxModuleLockerPrxHelper.uncheckedCast, p => { locker.Locked.Clear(); p.lockBoxModule("box"); return locker.Locked.Single(); },
+                p => { locker.Locked.Clear(); return p.begin_lockBoxModule("box"); }, (p, r) => { p.end_lockBoxModule(r); return locker.Locked.Single(); }, "box");
+            ThreePaths(l, BoxModuleLockerPrxHelper.uncheckedCast, p => { p.unlockBoxModule("box"); return locker.Locked.Count; },
+                p => { locker.Locked.Add("box"); return p.begin_unlockBoxModule("box"); }, (p, r) => { p.end_unlockBoxModule(r); return locker.Locked.Count; }, 0);
 
-            BoxModuleProjectInformationPrx p = engine.getProjectInformation();
-            Assert.Equal("label of box", p.getUserLabel("box"));
-            Assert.Equal("hint of lonely", p.getUserHint("lonely"));
-            Assert.Equal(6, p.getProjectIdentifier("lonely"));
-            Assert.Throws<BoxModuleNotExistError>(() => p.getUserHint("ghost"));
+            var project = BoxModuleProjectInformationPrxHelper.checkedCast(engine.getProjectInformation());
+            Func<Ice.ObjectPrx, BoxModuleProjectInformationPrx> pcast = BoxModuleProjectInformationPrxHelper.uncheckedCast;
+            ThreePaths(project, pcast, p => p.getUserLabel("box"), p => p.begin_getUserLabel("box"), (p, r) => p.end_getUserLabel(r), "label of box");
+            ThreePaths(project, pcast, p => p.getUserHint("lonely"), p => p.begin_getUserHint("lonely"), (p, r) => p.end_getUserHint(r), "hint of lonely");
+            ThreePaths(project, pcast, p => p.getProjectIdentifier("lonely"), p => p.begin_getProjectIdentifier("lonely"), (p, r) => p.end_getProjectIdentifier(r), 6);
 
-            OutputPrx o = engine.getOutputInterface();
-            o.writeMsg(MsgType.Warning, "box", "almost full");
-            Assert.Equal("Warning box: almost full", output.Messages.Single());
-            ProgressBarPrx bar = o.startProgress(ProgressTaskPrxHelper.uncheckedCast(communicator.stringToProxy("task")), "mining", "hypotheses");
-            bar.setValue(0.5f, "half way");
-            bar.done();
-            Assert.Equal(new[] { "task mining hypotheses", "0.5 half way", "done" }, output.Bar.Seen);
-            Assert.Equal("bar-mining", bar.ice_getIdentity().name);
+            var o = OutputPrxHelper.checkedCast(engine.getOutputInterface());
+            ThreePaths(o, OutputPrxHelper.uncheckedCast, p => { output.Messages.Clear(); p.writeMsg(MsgType.Warning, "box", "almost full"); return output.Messages.Single(); },
+                p => { output.Messages.Clear(); return p.begin_writeMsg(MsgType.Warning, "box", "almost full"); }, (p, r) => { p.end_writeMsg(r); return output.Messages.Single(); },
+                "Warning box: almost full");
+            var task = ProgressTaskPrxHelper.uncheckedCast(communicator.stringToProxy("task"));
+            ThreePaths(o, OutputPrxHelper.uncheckedCast, p => Name(p.startProgress(task, "mining", "hypotheses")), p => p.begin_startProgress(task, "mining", "hypotheses"),
+                (p, r) => Name(p.end_startProgress(r)), "bar-mining");
+            Assert.Equal(Enumerable.Repeat("task mining hypotheses", 3), output.Bar.Seen);
+
+            var bar = ProgressBarPrxHelper.checkedCast(o.startProgress(task, "mining", "hypotheses"));
+            ThreePaths(bar, ProgressBarPrxHelper.uncheckedCast, p => { output.Bar.Seen.Clear(); p.setValue(0.5f, "half way"); p.done(); return string.Join(", ", output.Bar.Seen); },
+                p => { output.Bar.Seen.Clear(); p.end_setValue(p.begin_setValue(0.5f, "half way")); return p.begin_done(); }, (p, r) => { p.end_done(r); return string.Join(", ", output.Bar.Seen); },
+                "0.5 half way, done");
         }
 
         [Fact]
@@ -226,8 +223,9 @@ namespace Tests.Cybera.ModulesManager
             ThreePaths(validator, BoxModuleValidatorPrxHelper.uncheckedCast, p => { p.validate("box"); return true; }, p => p.begin_validate("box"), (p, r) => { p.end_validate(r); return true; }, true);
         }
 
-        // The validator's declared exceptions cross as their own types; a call on a manager that
-        // is not there, or for an operation it lacks, fails as in Ice.
+        // The declared exceptions of the validator, locker and project information cross as their
+        // own types; a call on a manager that is not there, or for an operation it lacks, fails as
+        // in Ice.
         [Fact]
         public void ManagerFailuresReachTheCaller()
         {
@@ -241,6 +239,15 @@ namespace Tests.Cybera.ModulesManager
                 Assert.Throws<BoxModuleNotExistError>(() => v.validate("ghost"));
             }
             Assert.Throws<BoxModuleNotExistError>(() => validator.end_validate(validator.begin_validate("ghost")));
+            var l = engine.getBoxModuleLocker();
+            var p = engine.getProjectInformation();
+            foreach(var (lp, pp) in new[] { (l, p), (BoxModuleLockerPrxHelper.uncheckedCast(l.ice_collocationOptimized(false)), BoxModuleProjectInformationPrxHelper.uncheckedCast(p.ice_collocationOptimized(false))) })
+            {
+                Assert.Throws<BoxModuleNotExistError>(() => lp.lockBoxModule("ghost"));
+                Assert.Throws<BoxModuleNotExistError>(() => pp.getUserHint("ghost"));
+            }
+            Assert.Throws<BoxModuleNotExistError>(() => l.end_unlockBoxModule(l.begin_unlockBoxModule("ghost")));
+            Assert.Throws<BoxModuleNotExistError>(() => p.end_getProjectIdentifier(p.begin_getProjectIdentifier("ghost")));
 
             Assert.Null(ManagersLocatorPrxHelper.checkedCast(engine.getBoxModuleManager()));
             var wrong = ManagersLocatorPrxHelper.uncheckedCast(engine.getBoxModuleManager().ice_collocationOptimized(false));
