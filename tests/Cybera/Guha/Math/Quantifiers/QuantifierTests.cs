@@ -133,6 +133,42 @@ namespace Tests.Cybera.Guha.Math.Quantifiers
         public override string GetLocalizedUserBoxLabel(string[] l, Ice.Current c) => Founded.UserLabel(l);
     }
 
+    internal sealed class FourFoldTwoDimensionsValidQuantifier : FourFoldTwoDimensionsValidDisp_
+    {
+        public override QuantifierSetting GetQuantifierSetting(Ice.Current c) => Founded.Setting();
+        public override void BeginOfUse(Ice.Current c) { Founded.Uses++; }
+        public override void EndOfUse(Ice.Current c) { Founded.Uses--; }
+        public override bool Compute(QuantifierEvaluateSetting p, Ice.Current c) => Founded.Compute(p);
+        public override bool[] ComputeBatch(QuantifierEvaluateSetting[] p, Ice.Current c) => Founded.ComputeBatch(p);
+        public override string GetLocalizedBoxLabel(string[] l, Ice.Current c) => Founded.Label(l);
+        public override string GetLocalizedUserBoxLabel(string[] l, Ice.Current c) => Founded.UserLabel(l);
+    }
+
+    internal sealed class FourFoldValueQuantifier : FourFoldValueDisp_
+    {
+        public override QuantifierSetting GetQuantifierSetting(Ice.Current c) => Founded.Setting();
+        public override void BeginOfUse(Ice.Current c) { Founded.Uses++; }
+        public override void EndOfUse(Ice.Current c) { Founded.Uses--; }
+        public override bool Compute(QuantifierEvaluateSetting p, Ice.Current c) => Founded.Compute(p);
+        public override bool[] ComputeBatch(QuantifierEvaluateSetting[] p, Ice.Current c) => Founded.ComputeBatch(p);
+        public override string GetLocalizedBoxLabel(string[] l, Ice.Current c) => Founded.Label(l);
+        public override string GetLocalizedUserBoxLabel(string[] l, Ice.Current c) => Founded.UserLabel(l);
+        public override bool ComputeValidValue(QuantifierEvaluateSetting p, out double value, Ice.Current c) => Founded.ComputeValidValue(p, out value);
+        public override double ComputeValue(QuantifierEvaluateSetting p, Ice.Current c) => Founded.Value(p);
+    }
+
+    internal sealed class FourFoldSignificantQuantifier : FourFoldSignificantValueDisp_
+    {
+        public override QuantifierSetting GetQuantifierSetting(Ice.Current c) => Founded.Setting();
+        public override void BeginOfUse(Ice.Current c) { Founded.Uses++; }
+        public override void EndOfUse(Ice.Current c) { Founded.Uses--; }
+        public override bool Compute(QuantifierEvaluateSetting p, Ice.Current c) => Founded.Compute(p);
+        public override bool[] ComputeBatch(QuantifierEvaluateSetting[] p, Ice.Current c) => Founded.ComputeBatch(p);
+        public override string GetLocalizedBoxLabel(string[] l, Ice.Current c) => Founded.Label(l);
+        public override string GetLocalizedUserBoxLabel(string[] l, Ice.Current c) => Founded.UserLabel(l);
+        public override bool ComputeValidValue(QuantifierEvaluateSetting p, out double value, Ice.Current c) => Founded.ComputeValidValue(p, out value);
+    }
+
     internal sealed class SingleDimensionTwoDimensionsSignificantQuantifier : SingleDimensionTwoDimensionsSignificantValueDisp_
     {
         public override QuantifierSetting GetQuantifierSetting(Ice.Current c) => Founded.Setting();
@@ -281,7 +317,10 @@ namespace Tests.Cybera.Guha.Math.Quantifiers
                 SingleDimensionValidPrxHelper.checkedCast(Add(new SingleDimensionValidQuantifier(), "single")),
                 SingleDimensionTwoDimensionsSignificantValuePrxHelper.checkedCast(Add(new SingleDimensionTwoDimensionsSignificantQuantifier(), "sdtd")),
                 FourFoldSingleDimensionTwoDimensionsSignificantValuePrxHelper.checkedCast(Add(new FourFoldSingleDimensionTwoDimensionsSignificantQuantifier(), "ffsdtd")),
-                QuantifierValueFunctionsPrxHelper.checkedCast(Add(new ValueQuantifier(), "value")) })
+                QuantifierValueFunctionsPrxHelper.checkedCast(Add(new ValueQuantifier(), "value")),
+                FourFoldTwoDimensionsValidPrxHelper.checkedCast(Add(new FourFoldTwoDimensionsValidQuantifier(), "fftd")),
+                FourFoldValuePrxHelper.checkedCast(Add(new FourFoldValueQuantifier(), "ffvalue")),
+                FourFoldSignificantValuePrxHelper.checkedCast(Add(new FourFoldSignificantQuantifier(), "ffsignificant")) })
             {
                 Assert.NotNull(p);
                 Base((QuantifierBaseFunctionsPrx)p.ice_collocationOptimized(false));
@@ -307,8 +346,8 @@ namespace Tests.Cybera.Guha.Math.Quantifiers
         [Fact]
         public void FailuresOfAQuantifierReachItsCaller()
         {
-            var q = QuantifierValueFunctionsPrxHelper.checkedCast(adapter.add(new ValueQuantifier(), Ice.Util.stringToIdentity("value")));
-            var remote = (QuantifierValueFunctionsPrx)q.ice_collocationOptimized(false);
+            var q = FourFoldValuePrxHelper.checkedCast(adapter.add(new FourFoldValueQuantifier(), Ice.Util.stringToIdentity("value")));
+            var remote = (FourFoldValuePrx)q.ice_collocationOptimized(false);
             var empty = new QuantifierEvaluateSetting(new[] { new[] { 0.0, 0.0 } }, 0, new GuidStruct("empty"), null);
             Assert.Equal("empty", Assert.Throws<BoxRuntimeError>(() => remote.Compute(empty)).boxIdentity);
             Assert.Equal("empty table", Assert.Throws<BoxRuntimeError>(() => q.end_ComputeValue(q.begin_ComputeValue(empty))).userMessage);
