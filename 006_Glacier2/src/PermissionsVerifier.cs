@@ -56,9 +56,9 @@ public sealed class PermissionsVerifierPrxHelper : Ice.ObjectPrxHelperBase, Perm
             }
             catch(IceInternal.LocalExceptionWrapper ex__)
             {
-                // A wrapped exception means the request may already have reached the server. The
-                // relaxed handler still allows a retry, because the third argument is true.
-                handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
+                // A wrapped exception means the request may already have reached the server. This
+                // operation is not idempotent, so it is retried only when it surely did not run.
+                handleExceptionWrapper__(delBase__, ex__);
             }
             catch(Ice.LocalException ex__)
             {
