@@ -46,9 +46,9 @@ public sealed class SSLPermissionsVerifierPrxHelper : Ice.ObjectPrxHelperBase, S
             }
             catch(IceInternal.LocalExceptionWrapper ex__)
             {
-                // The request may have reached the server. The relaxed handler still allows a
-                // retry.
-                handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
+                // The request may have reached the server, so it is retried only if it was not
+                // sent.
+                handleExceptionWrapper__(delBase__, ex__);
             }
             catch(Ice.LocalException ex__)
             {
