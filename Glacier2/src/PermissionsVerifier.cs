@@ -111,13 +111,13 @@ public sealed class PermissionsVerifierPrxHelper : Ice.ObjectPrxHelperBase, Perm
             }
         }
         bool ret__;
-        IceInternal.BasicStream iss__ = outAsync__.istr__;
+        IceInternal.BasicStream is__ = outAsync__.istr__;
         // Out parameters are written before the return value, so reason has to be read before the
         // bool. Changing this order would misread the reply.
-        iss__.startReadEncaps();
-        reason = iss__.readString();
-        ret__ = iss__.readBool();
-        iss__.endReadEncaps();
+        is__.startReadEncaps();
+        reason = is__.readString();
+        ret__ = is__.readBool();
+        is__.endReadEncaps();
         return ret__;
     }
     
@@ -192,12 +192,12 @@ public sealed class PermissionsVerifierPrxHelper : Ice.ObjectPrxHelperBase, Perm
             checkTwowayOnly__(__checkPermissions_name);
             result__ = begin_checkPermissions(userId, password);
         }
-        catch(Ice.TwowayOnlyException exc)
+        catch(Ice.TwowayOnlyException ex__)
         {
             // Builds a failed result so that cb__.exception__ reports the oneway error through the
             // normal completion path.
             result__ = new IceInternal.TwowayOutgoingAsync<Callback_PermissionsVerifier_checkPermissions>(this, __checkPermissions_name, checkPermissions_completed__, null);
-            ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(exc);
+            ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
         }
         result__.whenCompleted(cb__.response__, cb__.exception__);
         // Sent notifications are hooked up only when the callback implements AMISentCallback.
@@ -216,10 +216,10 @@ public sealed class PermissionsVerifierPrxHelper : Ice.ObjectPrxHelperBase, Perm
             checkTwowayOnly__(__checkPermissions_name);
             result__ = begin_checkPermissions(userId, password, ctx__);
         }
-        catch(Ice.TwowayOnlyException exc)
+        catch(Ice.TwowayOnlyException ex__)
         {
             result__ = new IceInternal.TwowayOutgoingAsync<Callback_PermissionsVerifier_checkPermissions>(this, __checkPermissions_name, checkPermissions_completed__, null);
-            ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(exc);
+            ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
         }
         result__.whenCompleted(cb__.response__, cb__.exception__);
         if(cb__ is Ice.AMISentCallback)
@@ -387,20 +387,20 @@ public sealed class PermissionsVerifierDelM_ : Ice.ObjectDelM_, PermissionsVerif
     /// </summary>
     public bool checkPermissions(string userId, string password, out string reason, Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outAsync__ = handler__.getOutgoing("checkPermissions", Ice.OperationMode.Normal, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("checkPermissions", Ice.OperationMode.Normal, context__);
         try
         {
             try
             {
-                IceInternal.BasicStream os__ = outAsync__.ostr();
+                IceInternal.BasicStream os__ = og__.ostr();
                 os__.writeString(userId);
                 os__.writeString(password);
             }
             catch(Ice.LocalException ex__)
             {
-                outAsync__.abort(ex__);
+                og__.abort(ex__);
             }
-            bool ok__ = outAsync__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 // Reply parsing follows the same order as end_checkPermissions: an undeclared user
@@ -409,18 +409,18 @@ public sealed class PermissionsVerifierDelM_ : Ice.ObjectDelM_, PermissionsVerif
                 {
                     try
                     {
-                        outAsync__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(Ice.UserException ex__)
                     {
                         throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                     }
                 }
-                IceInternal.BasicStream iss__ = outAsync__.istr();
-                iss__.startReadEncaps();
-                reason = iss__.readString();
-                bool ret__ = iss__.readBool();
-                iss__.endReadEncaps();
+                IceInternal.BasicStream is__ = og__.istr();
+                is__.startReadEncaps();
+                reason = is__.readString();
+                bool ret__ = is__.readBool();
+                is__.endReadEncaps();
                 return ret__;
             }
             catch(Ice.LocalException ex__)
@@ -434,7 +434,7 @@ public sealed class PermissionsVerifierDelM_ : Ice.ObjectDelM_, PermissionsVerif
         {
             // Always returns the outgoing object to the handler for reuse, whether the call
             // succeeded or not.
-            handler__.reclaimOutgoing(outAsync__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 }
@@ -454,7 +454,7 @@ public sealed class PermissionsVerifierDelD_ : Ice.ObjectDelD_, PermissionsVerif
         // locals and copied out at the end.
         string reasonHolder__ = null;
         var result__ = default(bool);
-        var __direct_checkPermissions = new IceInternal.Direct.RunDelegate(
+        var run__ = new IceInternal.Direct.RunDelegate(
             delegate(Ice.Object obj__)
             {
                 PermissionsVerifier obj;
@@ -472,13 +472,13 @@ public sealed class PermissionsVerifierDelD_ : Ice.ObjectDelD_, PermissionsVerif
                 return Ice.DispatchStatus.DispatchOK;
             }
         );
-        IceInternal.Direct __direct = null;
+        IceInternal.Direct direct__ = null;
         try
         {
-            __direct = new IceInternal.Direct(current__, __direct_checkPermissions);
+            direct__ = new IceInternal.Direct(current__, run__);
             try
             {
-                Ice.DispatchStatus status__ = ((Ice.Object)__direct.servant()).collocDispatch__(__direct);
+                Ice.DispatchStatus status__ = ((Ice.Object)direct__.servant()).collocDispatch__(direct__);
                 // Only checked in debug builds. The delegate above can only return DispatchOK.
                 Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
  
@@ -486,7 +486,7 @@ public sealed class PermissionsVerifierDelD_ : Ice.ObjectDelD_, PermissionsVerif
             finally
             {
                 // The Direct object is always destroyed, whether the dispatch succeeded or threw.
-                __direct.destroy();
+                direct__.destroy();
             }
         }
         catch(Ice.SystemException)

@@ -97,12 +97,12 @@ public sealed class SSLPermissionsVerifierPrxHelper : Ice.ObjectPrxHelperBase, S
             }
         }
         bool ret__;
-        IceInternal.BasicStream iss__ = outAsync__.istr__;
+        IceInternal.BasicStream is__ = outAsync__.istr__;
         // reason comes before the bool in the reply and must be read in that order.
-        iss__.startReadEncaps();
-        reason = iss__.readString();
-        ret__ = iss__.readBool();
-        iss__.endReadEncaps();
+        is__.startReadEncaps();
+        reason = is__.readString();
+        ret__ = is__.readBool();
+        is__.endReadEncaps();
         return ret__;
     }
     
@@ -182,10 +182,10 @@ public sealed class SSLPermissionsVerifierPrxHelper : Ice.ObjectPrxHelperBase, S
             checkTwowayOnly__(__authorize_name);
             result__ = begin_authorize(info);
         }
-        catch(Ice.TwowayOnlyException exc)
+        catch(Ice.TwowayOnlyException ex__)
         {
             result__ = new IceInternal.TwowayOutgoingAsync<Callback_SSLPermissionsVerifier_authorize>(this, __authorize_name, authorize_completed__, null);
-            ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(exc);
+            ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
         }
         result__.whenCompleted(cb__.response__, cb__.exception__);
         // The sent notification is hooked up only for callbacks that implement AMISentCallback.
@@ -204,10 +204,10 @@ public sealed class SSLPermissionsVerifierPrxHelper : Ice.ObjectPrxHelperBase, S
             checkTwowayOnly__(__authorize_name);
             result__ = begin_authorize(info, ctx__);
         }
-        catch(Ice.TwowayOnlyException exc)
+        catch(Ice.TwowayOnlyException ex__)
         {
             result__ = new IceInternal.TwowayOutgoingAsync<Callback_SSLPermissionsVerifier_authorize>(this, __authorize_name, authorize_completed__, null);
-            ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(exc);
+            ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
         }
         result__.whenCompleted(cb__.response__, cb__.exception__);
         if(cb__ is Ice.AMISentCallback)
@@ -374,12 +374,12 @@ public sealed class SSLPermissionsVerifierDelM_ : Ice.ObjectDelM_, SSLPermission
     /// </summary>
     public bool authorize(SSLInfo info, out string reason, Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outAsync__ = handler__.getOutgoing("authorize", Ice.OperationMode.Normal, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("authorize", Ice.OperationMode.Normal, context__);
         try
         {
             try
             {
-                IceInternal.BasicStream os__ = outAsync__.ostr();
+                IceInternal.BasicStream os__ = og__.ostr();
                 if(info == null)
                 {
                     Glacier2.SSLInfo tmp = new Glacier2.SSLInfo();
@@ -392,29 +392,29 @@ public sealed class SSLPermissionsVerifierDelM_ : Ice.ObjectDelM_, SSLPermission
             }
             catch(Ice.LocalException ex__)
             {
-                outAsync__.abort(ex__);
+                og__.abort(ex__);
             }
             // false means the server answered with a user exception. This operation declares none,
             // so it becomes UnknownUserException.
-            bool ok__ = outAsync__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 if(!ok__)
                 {
                     try
                     {
-                        outAsync__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(Ice.UserException ex__)
                     {
                         throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                     }
                 }
-                IceInternal.BasicStream iss__ = outAsync__.istr();
-                iss__.startReadEncaps();
-                reason = iss__.readString();
-                bool ret__ = iss__.readBool();
-                iss__.endReadEncaps();
+                IceInternal.BasicStream is__ = og__.istr();
+                is__.startReadEncaps();
+                reason = is__.readString();
+                bool ret__ = is__.readBool();
+                is__.endReadEncaps();
                 return ret__;
             }
             catch(Ice.LocalException ex__)
@@ -427,7 +427,7 @@ public sealed class SSLPermissionsVerifierDelM_ : Ice.ObjectDelM_, SSLPermission
         finally
         {
             // The outgoing object is always handed back to the handler.
-            handler__.reclaimOutgoing(outAsync__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 }
@@ -443,7 +443,7 @@ public sealed class SSLPermissionsVerifierDelD_ : Ice.ObjectDelD_, SSLPermission
         // parameters.
         string reasonHolder__ = null;
         var result__ = default(bool);
-        var __direct_authorize = new IceInternal.Direct.RunDelegate(
+        var run__ = new IceInternal.Direct.RunDelegate(
             delegate(Ice.Object obj__)
             {
                 SSLPermissionsVerifier obj;
@@ -462,19 +462,19 @@ public sealed class SSLPermissionsVerifierDelD_ : Ice.ObjectDelD_, SSLPermission
                 return Ice.DispatchStatus.DispatchOK;
             }
         );
-        IceInternal.Direct __direct = null;
+        IceInternal.Direct direct__ = null;
         try
         {
-            __direct = new IceInternal.Direct(current__, __direct_authorize);
+            direct__ = new IceInternal.Direct(current__, run__);
             try
             {
-                Ice.DispatchStatus status__ = ((Ice.Object)__direct.servant()).collocDispatch__(__direct);
+                Ice.DispatchStatus status__ = ((Ice.Object)direct__.servant()).collocDispatch__(direct__);
                 Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
  
             }
             finally
             {
-                __direct.destroy();
+                direct__.destroy();
             }
         }
         catch(Ice.SystemException)
