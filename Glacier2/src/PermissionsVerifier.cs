@@ -478,7 +478,7 @@ public sealed class PermissionsVerifierDelD_ : Ice.ObjectDelD_, PermissionsVerif
             direct__ = new IceInternal.Direct(current__, run__);
             try
             {
-                Ice.DispatchStatus status__ = ((Ice.Object)direct__.servant()).collocDispatch__(direct__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 // Only checked in debug builds. The delegate above can only return DispatchOK.
                 Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
  

@@ -468,7 +468,7 @@ public sealed class SSLPermissionsVerifierDelD_ : Ice.ObjectDelD_, SSLPermission
             direct__ = new IceInternal.Direct(current__, run__);
             try
             {
-                Ice.DispatchStatus status__ = ((Ice.Object)direct__.servant()).collocDispatch__(direct__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
  
             }
