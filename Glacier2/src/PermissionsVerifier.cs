@@ -492,7 +492,7 @@ public sealed class PermissionsVerifierDelD_ : Ice.ObjectDelD_, PermissionsVerif
         catch(Ice.SystemException)
         {
             // Ice system exceptions propagate unchanged. Every other exception is wrapped, so the
-            // proxy's relaxed retry logic sees it.
+            // proxy's wrapper handler sees it.
             throw;
         }
         catch(System.Exception ex)
