@@ -68,8 +68,8 @@ namespace IceBox
         Dictionary<string, string> end_getSliceChecksums(Ice.AsyncResult r__);
 
         /// <summary>
-        /// The exceptions declared for this operation are listed in the checksum table, not in this
-        /// signature.
+        /// Throws AlreadyStartedException or NoSuchServiceException, which this signature cannot
+        /// declare.
         /// </summary>
         void startService(string service);
 
