@@ -20,7 +20,7 @@ namespace Cybera
             initCurrent__(ref current__, "lockBoxModule", global::Ice.OperationMode.Idempotent, context__);
             // This carries a user exception out of the delegate, whose return value is only a
             // status.
-            global::Ice.UserException ex__ = null;
+            global::Ice.UserException userEx__ = null;
             global::IceInternal.Direct.RunDelegate del__ = delegate(global::Ice.Object obj__)
             {
                 BoxModuleLocker servant__ = null;
@@ -39,7 +39,7 @@ namespace Cybera
                 }
                 catch(global::Ice.UserException ex)
                 {
-                    ex__ = ex;
+                    userEx__ = ex;
                 }
                 return global::Ice.DispatchStatus.DispatchUserException;
             };
@@ -55,7 +55,7 @@ namespace Cybera
                     {
                         // This is rethrown inside the try, so the Direct is still destroyed before
                         // the exception leaves.
-                        throw ex__;
+                        throw userEx__;
                     }
                     System.Diagnostics.Debug.Assert(status__ == global::Ice.DispatchStatus.DispatchOK);
                 }
@@ -74,9 +74,9 @@ namespace Cybera
             {
                 throw;
             }
-            catch(global::System.Exception ex__1)
+            catch(global::System.Exception ex__)
             {
-                IceInternal.LocalExceptionWrapper.throwWrapper(ex__1);
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
             }
         }
 
@@ -88,7 +88,7 @@ namespace Cybera
             // Also idempotent, so a repeated unlock for the same identity has to be harmless as
             // well.
             initCurrent__(ref current__, "unlockBoxModule", global::Ice.OperationMode.Idempotent, context__);
-            global::Ice.UserException ex__ = null;
+            global::Ice.UserException userEx__ = null;
             global::IceInternal.Direct.RunDelegate del__ = delegate(global::Ice.Object obj__)
             {
                 BoxModuleLocker servant__ = null;
@@ -107,7 +107,7 @@ namespace Cybera
                 }
                 catch(global::Ice.UserException ex)
                 {
-                    ex__ = ex;
+                    userEx__ = ex;
                 }
                 return global::Ice.DispatchStatus.DispatchUserException;
             };
@@ -121,7 +121,7 @@ namespace Cybera
                     global::Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     if(status__ == global::Ice.DispatchStatus.DispatchUserException)
                     {
-                        throw ex__;
+                        throw userEx__;
                     }
                     System.Diagnostics.Debug.Assert(status__ == global::Ice.DispatchStatus.DispatchOK);
                 }
@@ -138,9 +138,9 @@ namespace Cybera
             {
                 throw;
             }
-            catch(global::System.Exception ex__1)
+            catch(global::System.Exception ex__)
             {
-                IceInternal.LocalExceptionWrapper.throwWrapper(ex__1);
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
             }
         }
     }

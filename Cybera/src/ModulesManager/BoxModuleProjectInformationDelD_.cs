@@ -22,7 +22,7 @@ namespace Cybera
             int result__ = default(int);
             // The delegate returns a status, not an exception, so a user exception from the
             // servant is parked here and thrown after dispatch.
-            global::Ice.UserException ex__ = null;
+            global::Ice.UserException userEx__ = null;
             global::IceInternal.Direct.RunDelegate del__ = delegate(global::Ice.Object obj__)
             {
                 BoxModuleProjectInformation servant__ = null;
@@ -43,7 +43,7 @@ namespace Cybera
                 }
                 catch(global::Ice.UserException ex)
                 {
-                    ex__ = ex;
+                    userEx__ = ex;
                 }
                 return global::Ice.DispatchStatus.DispatchUserException;
             };
@@ -59,7 +59,7 @@ namespace Cybera
                     // catches below sort the exception.
                     if(status__ == global::Ice.DispatchStatus.DispatchUserException)
                     {
-                        throw ex__;
+                        throw userEx__;
                     }
                     System.Diagnostics.Debug.Assert(status__ == global::Ice.DispatchStatus.DispatchOK);
                 }
@@ -78,12 +78,12 @@ namespace Cybera
             {
                 throw;
             }
-            catch(global::System.Exception ex__1)
+            catch(global::System.Exception ex__)
             {
                 // Any other exception, including a user exception that is not declared, is
-                // wrapped. The variable is named ex__1 because ex__ already names the parked
+                // wrapped. ex__ is a separate variable from userEx__, which names the parked
                 // exception.
-                IceInternal.LocalExceptionWrapper.throwWrapper(ex__1);
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
             }
             return result__;
         }
@@ -97,7 +97,7 @@ namespace Cybera
             // unchanged.
             initCurrent__(ref current__, "getUserHint", global::Ice.OperationMode.Idempotent, context__);
             string result__ = null;
-            global::Ice.UserException ex__ = null;
+            global::Ice.UserException userEx__ = null;
             global::IceInternal.Direct.RunDelegate del__ = delegate(global::Ice.Object obj__)
             {
                 BoxModuleProjectInformation servant__ = null;
@@ -116,7 +116,7 @@ namespace Cybera
                 }
                 catch(global::Ice.UserException ex)
                 {
-                    ex__ = ex;
+                    userEx__ = ex;
                 }
                 return global::Ice.DispatchStatus.DispatchUserException;
             };
@@ -130,7 +130,7 @@ namespace Cybera
                     global::Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     if(status__ == global::Ice.DispatchStatus.DispatchUserException)
                     {
-                        throw ex__;
+                        throw userEx__;
                     }
                     System.Diagnostics.Debug.Assert(status__ == global::Ice.DispatchStatus.DispatchOK);
                 }
@@ -147,9 +147,9 @@ namespace Cybera
             {
                 throw;
             }
-            catch(global::System.Exception ex__1)
+            catch(global::System.Exception ex__)
             {
-                IceInternal.LocalExceptionWrapper.throwWrapper(ex__1);
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
             }
             return result__;
         }
@@ -163,7 +163,7 @@ namespace Cybera
             // method differ.
             initCurrent__(ref current__, "getUserLabel", global::Ice.OperationMode.Idempotent, context__);
             string result__ = null;
-            global::Ice.UserException ex__ = null;
+            global::Ice.UserException userEx__ = null;
             global::IceInternal.Direct.RunDelegate del__ = delegate(global::Ice.Object obj__)
             {
                 BoxModuleProjectInformation servant__ = null;
@@ -182,7 +182,7 @@ namespace Cybera
                 }
                 catch(global::Ice.UserException ex)
                 {
-                    ex__ = ex;
+                    userEx__ = ex;
                 }
                 return global::Ice.DispatchStatus.DispatchUserException;
             };
@@ -196,7 +196,7 @@ namespace Cybera
                     global::Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     if(status__ == global::Ice.DispatchStatus.DispatchUserException)
                     {
-                        throw ex__;
+                        throw userEx__;
                     }
                     System.Diagnostics.Debug.Assert(status__ == global::Ice.DispatchStatus.DispatchOK);
                 }
@@ -213,9 +213,9 @@ namespace Cybera
             {
                 throw;
             }
-            catch(global::System.Exception ex__1)
+            catch(global::System.Exception ex__)
             {
-                IceInternal.LocalExceptionWrapper.throwWrapper(ex__1);
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
             }
             return result__;
         }

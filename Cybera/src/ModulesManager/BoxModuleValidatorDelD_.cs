@@ -16,7 +16,7 @@ namespace Cybera
         {
             Ice.Current current__ = new Ice.Current();
             initCurrent__(ref current__, "validate", global::Ice.OperationMode.Idempotent, context__);
-            global::Ice.UserException ex__ = null;
+            global::Ice.UserException userEx__ = null;
             global::IceInternal.Direct.RunDelegate del__ = delegate(global::Ice.Object obj__)
             {
                 BoxModuleValidator servant__ = null;
@@ -35,7 +35,7 @@ namespace Cybera
                 }
                 catch(global::Ice.UserException ex)
                 {
-                    ex__ = ex;
+                    userEx__ = ex;
                 }
                 return global::Ice.DispatchStatus.DispatchUserException;
             };
@@ -50,7 +50,7 @@ namespace Cybera
                     if(status__ == global::Ice.DispatchStatus.DispatchUserException)
                     {
                         // This is thrown inside the try, so destroy in the finally runs first.
-                        throw ex__;
+                        throw userEx__;
                     }
                     System.Diagnostics.Debug.Assert(status__ == global::Ice.DispatchStatus.DispatchOK);
                 }
@@ -86,9 +86,9 @@ namespace Cybera
             {
                 throw;
             }
-            catch(global::System.Exception ex__1)
+            catch(global::System.Exception ex__)
             {
-                IceInternal.LocalExceptionWrapper.throwWrapper(ex__1);
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
             }
         }
     }
