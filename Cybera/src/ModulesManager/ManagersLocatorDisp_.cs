@@ -199,9 +199,9 @@ namespace Cybera
                     // The size is written first and then each element; a null element is written
                     // as a null proxy.
                     ostr__.writeSize(__ret.Length);
-                    for(int ___ret = 0; ___ret < __ret.Length; ___ret++)
+                    for(int ix__ = 0; ix__ < __ret.Length; ix__++)
                     {
-                        Cybera.Modules.BoxModuleFactoryCreatorPrxHelper.write__(ostr__, __ret[___ret]);
+                        Cybera.Modules.BoxModuleFactoryCreatorPrxHelper.write__(ostr__, __ret[ix__]);
                     }
                 }
                 return Ice.DispatchStatus.DispatchOK;
@@ -255,9 +255,9 @@ namespace Cybera
                 else
                 {
                     ostr__.writeSize(__ret.Length);
-                    for(int ___ret = 0; ___ret < __ret.Length; ___ret++)
+                    for(int ix__ = 0; ix__ < __ret.Length; ix__++)
                     {
-                        Cybera.Modules.ModuleForInteractionPrxHelper.write__(ostr__, __ret[___ret]);
+                        Cybera.Modules.ModuleForInteractionPrxHelper.write__(ostr__, __ret[ix__]);
                     }
                 }
                 return Ice.DispatchStatus.DispatchOK;
@@ -280,11 +280,11 @@ namespace Cybera
                 else
                 {
                     ostr__.writeSize(__ret.Length);
-                    for(int ___ret = 0; ___ret < __ret.Length; ___ret++)
+                    for(int ix__ = 0; ix__ < __ret.Length; ix__++)
                     {
                         // The elements are untyped Ice::Object proxies, so they are written
                         // directly with writeProxy and need no typed helper.
-                        ostr__.writeProxy(__ret[___ret]);
+                        ostr__.writeProxy(__ret[ix__]);
                     }
                 }
                 return Ice.DispatchStatus.DispatchOK;
