@@ -46,7 +46,7 @@ namespace Cybera.ModulesManager
               throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
             }
           }
-          // Unlike the void calls sent with Normal mode, this reply is always expected to hold an
+          // Unlike void calls without user exceptions, this reply is always expected to hold an
           // empty encapsulation, so it is skipped without an isEmpty check.
           outg__.istr().skipEmptyEncaps();
         }

@@ -3,7 +3,7 @@ namespace Cybera
   namespace ModulesManager
   {
     /// <summary>
-    /// Runs ManagersLocator calls on a servant in the same process. All seven lookups share one
+    /// Runs ManagersLocator calls on a servant in the same process. All eight lookups share one
     /// shape: idempotent mode, no declared user exceptions, and the servant's result returned as it
     /// comes, null included.
     /// </summary>
