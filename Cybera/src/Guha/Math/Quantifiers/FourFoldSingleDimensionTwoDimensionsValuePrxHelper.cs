@@ -564,7 +564,7 @@ namespace Cybera.Guha.Math.Quantifiers
             {
                 result__.prepare__(__ComputeBatch_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
                 IceInternal.BasicStream os__ = result__.ostr__;
-                if (param is null) { os__.writeSize(0); } else { os__.writeSize(param.Length); for (int ix__1 = 0; ix__1 < param.Length; ++ix__1){ if (param[ix__1] is null) new QuantifierEvaluateSetting().write__(os__); else param[ix__1].write__(os__); }}
+                if (param is null) { os__.writeSize(0); } else { os__.writeSize(param.Length); for (int ix__ = 0; ix__ < param.Length; ++ix__){ if (param[ix__] is null) new QuantifierEvaluateSetting().write__(os__); else param[ix__].write__(os__); }}
                 os__.endWriteEncaps();
                 result__.send__(true);
             }

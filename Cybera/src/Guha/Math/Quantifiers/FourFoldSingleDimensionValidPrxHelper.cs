@@ -1095,13 +1095,13 @@ namespace Cybera.Guha.Math.Quantifiers
                 return null;
             }
             // ice_facet gives a new proxy, so the original one keeps its facet.
-            Ice.ObjectPrx prx2 = b.ice_facet(f);
+            Ice.ObjectPrx bb = b.ice_facet(f);
             try
             {
-                if (prx2.ice_isA("::Cybera::Guha::Math::Quantifiers::FourFoldSingleDimensionValid"))
+                if (bb.ice_isA("::Cybera::Guha::Math::Quantifiers::FourFoldSingleDimensionValid"))
                 {
                     FourFoldSingleDimensionValidPrxHelper helper = new FourFoldSingleDimensionValidPrxHelper();
-                    helper.copyFrom__(prx2);
+                    helper.copyFrom__(bb);
                     return helper;
                 }
             }
@@ -1117,13 +1117,13 @@ namespace Cybera.Guha.Math.Quantifiers
             {
                 return null;
             }
-            Ice.ObjectPrx prx2 = b.ice_facet(f);
+            Ice.ObjectPrx bb = b.ice_facet(f);
             try
             {
-                if (prx2.ice_isA("::Cybera::Guha::Math::Quantifiers::FourFoldSingleDimensionValid", ctx))
+                if (bb.ice_isA("::Cybera::Guha::Math::Quantifiers::FourFoldSingleDimensionValid", ctx))
                 {
                     FourFoldSingleDimensionValidPrxHelper helper = new FourFoldSingleDimensionValidPrxHelper();
-                    helper.copyFrom__(prx2);
+                    helper.copyFrom__(bb);
                     return helper;
                 }
             }

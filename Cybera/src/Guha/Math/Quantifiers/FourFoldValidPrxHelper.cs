@@ -433,19 +433,19 @@ namespace Cybera.Guha.Math.Quantifiers
                     // Skipping any element, including a null one, would misalign the rest of the
                     // stream.
                     ostr__.writeSize(param.Length);
-                    for(int i0__ = 0; i0__ < param.Length; i0__++)
+                    for(int ix__ = 0; ix__ < param.Length; ix__++)
                     {
                         // A null element becomes a default setting, as in the single Compute call.
                         // The returned bool array therefore keeps one entry per input position,
                         // for example 3 inputs with the middle one null still gives 3 results.
-                        if(param[i0__] == null)
+                        if(param[ix__] == null)
                         {
                             Cybera.Guha.Math.Quantifiers.QuantifierEvaluateSetting tmp__ = new Cybera.Guha.Math.Quantifiers.QuantifierEvaluateSetting();
                             tmp__.write__(ostr__);
                         }
                         else
                         {
-                            param[i0__].write__(ostr__);
+                            param[ix__].write__(ostr__);
                         }
                     }
                 }
