@@ -28,17 +28,15 @@ namespace Cybera.Guha.Math.Quantifiers
                     throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
                 }
                 ((QuantifierBaseFunctionsOperations_)obj__).BeginOfUse(current__);
-                var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                return returnValue___;
+                return Ice.DispatchStatus.DispatchOK;
             };
             Direct direct__ = null;
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    servant___.collocDispatch__(direct__);
+                    direct__.servant().collocDispatch__(direct__);
                 }
                 finally
                 {
@@ -75,8 +73,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 try
                 {
                     result__ = ((QuantifierBaseFunctionsOperations_)obj__).Compute(param, current__);
-                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                    return returnValue___;
+                    return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
                 {
@@ -88,10 +85,9 @@ namespace Cybera.Guha.Math.Quantifiers
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    var status___ = servant___.collocDispatch__(direct__);
+                    var status___ = direct__.servant().collocDispatch__(direct__);
                     if(status___ == Ice.DispatchStatus.DispatchUserException)
                     {
                         throw exc__;
@@ -137,8 +133,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 try
                 {
                     result__ = ((QuantifierBaseFunctionsOperations_)obj__).ComputeBatch(param, current__);
-                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                    return returnValue___;
+                    return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
                 {
@@ -150,10 +145,9 @@ namespace Cybera.Guha.Math.Quantifiers
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    var status___ = servant___.collocDispatch__(direct__);
+                    var status___ = direct__.servant().collocDispatch__(direct__);
                     if(status___ == Ice.DispatchStatus.DispatchUserException)
                     {
                         throw exc__;
@@ -195,17 +189,15 @@ namespace Cybera.Guha.Math.Quantifiers
                     throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
                 }
                 ((QuantifierBaseFunctionsOperations_)obj__).EndOfUse(current__);
-                var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                return returnValue___;
+                return Ice.DispatchStatus.DispatchOK;
             };
             Direct direct__ = null;
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    servant___.collocDispatch__(direct__);
+                    direct__.servant().collocDispatch__(direct__);
                 }
                 finally
                 {
@@ -242,8 +234,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 try
                 {
                     result__ = ((QuantifierBaseFunctionsOperations_)obj__).GetLocalizedBoxLabel(localePrefs, current__);
-                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                    return returnValue___;
+                    return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
                 {
@@ -255,10 +246,9 @@ namespace Cybera.Guha.Math.Quantifiers
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    var status___ = servant___.collocDispatch__(direct__);
+                    var status___ = direct__.servant().collocDispatch__(direct__);
                     if(status___ == Ice.DispatchStatus.DispatchUserException)
                     {
                         throw exc__;
@@ -304,8 +294,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 try
                 {
                     result__ = ((QuantifierBaseFunctionsOperations_)obj__).GetLocalizedUserBoxLabel(localePrefs, current__);
-                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                    return returnValue___;
+                    return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
                 {
@@ -317,10 +306,9 @@ namespace Cybera.Guha.Math.Quantifiers
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    var status___ = servant___.collocDispatch__(direct__);
+                    var status___ = direct__.servant().collocDispatch__(direct__);
                     if(status___ == Ice.DispatchStatus.DispatchUserException)
                     {
                         throw exc__;
@@ -366,8 +354,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 try
                 {
                     result__ = ((QuantifierBaseFunctionsOperations_)obj__).GetQuantifierSetting(current__);
-                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                    return returnValue___;
+                    return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
                 {
@@ -379,10 +366,9 @@ namespace Cybera.Guha.Math.Quantifiers
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    var status___ = servant___.collocDispatch__(direct__);
+                    var status___ = direct__.servant().collocDispatch__(direct__);
                     if(status___ == Ice.DispatchStatus.DispatchUserException)
                     {
                         throw exc__;
@@ -429,8 +415,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 try
                 {
                     result__ = ((QuantifierValueBaseFunctionsOperations_)obj__).ComputeValidValue(param, out valueHolder__, current__);
-                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                    return returnValue___;
+                    return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
                 {
@@ -442,10 +427,9 @@ namespace Cybera.Guha.Math.Quantifiers
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    var status___ = servant___.collocDispatch__(direct__);
+                    var status___ = direct__.servant().collocDispatch__(direct__);
                     if(status___ == Ice.DispatchStatus.DispatchUserException)
                     {
                         throw exc__;
@@ -492,8 +476,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 try
                 {
                     result__ = ((QuantifierValueFunctionsOperations_)obj__).ComputeValue(param, current__);
-                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                    return returnValue___;
+                    return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
                 {
@@ -505,10 +488,9 @@ namespace Cybera.Guha.Math.Quantifiers
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    var status___ = servant___.collocDispatch__(direct__);
+                    var status___ = direct__.servant().collocDispatch__(direct__);
                     if(status___ == Ice.DispatchStatus.DispatchUserException)
                     {
                         throw exc__;
