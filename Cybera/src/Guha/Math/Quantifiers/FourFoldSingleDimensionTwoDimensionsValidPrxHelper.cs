@@ -17,7 +17,7 @@ namespace Cybera.Guha.Math.Quantifiers
 	{
 		public void BeginOfUse()
 		{
-			BeginOfUse((Dictionary<string, string>)null, false);
+			BeginOfUse(null, false);
 		}
 
 		public void BeginOfUse(Dictionary<string, string> context__)
@@ -71,7 +71,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 		public bool Compute(QuantifierEvaluateSetting param)
 		{
-			return Compute(param, (Dictionary<string, string>)null, false);
+			return Compute(param, null, false);
 		}
 
 		public bool Compute(QuantifierEvaluateSetting param, Dictionary<string, string> context__)
@@ -117,7 +117,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 		public bool[] ComputeBatch(QuantifierEvaluateSetting[] param)
 		{
-			return ComputeBatch(param, (Dictionary<string, string>)null, false);
+			return ComputeBatch(param, null, false);
 		}
 
 		public bool[] ComputeBatch(QuantifierEvaluateSetting[] param, Dictionary<string, string> context__)
@@ -195,7 +195,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 		public void EndOfUse()
 		{
-			EndOfUse((Dictionary<string, string>)null, false);
+			EndOfUse(null, false);
 		}
 
 		public void EndOfUse(Dictionary<string, string> context__)
@@ -205,7 +205,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 		public string GetLocalizedBoxLabel(string[] localePrefs)
 		{
-			return GetLocalizedBoxLabel(localePrefs, (Dictionary<string, string>)null, false);
+			return GetLocalizedBoxLabel(localePrefs, null, false);
 		}
 
 		public string GetLocalizedBoxLabel(string[] localePrefs, Dictionary<string, string> context__)
@@ -249,7 +249,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 		public string GetLocalizedUserBoxLabel(string[] localePrefs)
 		{
-			return GetLocalizedUserBoxLabel(localePrefs, (Dictionary<string, string>)null, false);
+			return GetLocalizedUserBoxLabel(localePrefs, null, false);
 		}
 
 		public string GetLocalizedUserBoxLabel(string[] localePrefs, Dictionary<string, string> context__)
@@ -289,7 +289,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 		public Cybera.Guha.Math.Quantifiers.QuantifierSetting GetQuantifierSetting()
 		{
-			return GetQuantifierSetting((Dictionary<string, string>)null, false);
+			return GetQuantifierSetting(null, false);
 		}
 
 		public Cybera.Guha.Math.Quantifiers.QuantifierSetting GetQuantifierSetting(Dictionary<string, string> context__)
@@ -334,7 +334,7 @@ namespace Cybera.Guha.Math.Quantifiers
 		public Ice.AsyncResult<Callback_QuantifierBaseFunctions_BeginOfUse>
 		begin_BeginOfUse()
 		{
-			return begin_BeginOfUse((Dictionary<string, string>)null, false, null, null);
+			return begin_BeginOfUse(null, false, null, null);
 		}
 
 		public Ice.AsyncResult<Callback_QuantifierBaseFunctions_BeginOfUse>
@@ -345,7 +345,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 		public Ice.AsyncResult begin_BeginOfUse(Ice.AsyncCallback cb__, object cookie__)
 		{
-			return begin_BeginOfUse((Dictionary<string, string>)null, false, cb__, cookie__);
+			return begin_BeginOfUse(null, false, cb__, cookie__);
 		}
 
 		public Ice.AsyncResult begin_BeginOfUse(Dictionary<string, string> ctx__, Ice.AsyncCallback cb__, object cookie__)
@@ -402,7 +402,7 @@ namespace Cybera.Guha.Math.Quantifiers
 		public Ice.AsyncResult<Callback_QuantifierBaseFunctions_Compute>
 		begin_Compute(QuantifierEvaluateSetting param)
 		{
-			return begin_Compute(param, (Dictionary<string, string>)null, false, null, null);
+			return begin_Compute(param, null, false, null, null);
 		}
 
 		public Ice.AsyncResult<Callback_QuantifierBaseFunctions_Compute>
@@ -413,7 +413,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 		public Ice.AsyncResult begin_Compute(QuantifierEvaluateSetting param, Ice.AsyncCallback cb__, object cookie__)
 		{
-			return begin_Compute(param, (Dictionary<string, string>)null, false, cb__, cookie__);
+			return begin_Compute(param, null, false, cb__, cookie__);
 		}
 
 		public Ice.AsyncResult begin_Compute(QuantifierEvaluateSetting param, Dictionary<string, string> ctx__, Ice.AsyncCallback cb__, object cookie__)
@@ -519,7 +519,7 @@ namespace Cybera.Guha.Math.Quantifiers
 		public Ice.AsyncResult<Callback_QuantifierBaseFunctions_ComputeBatch>
 		begin_ComputeBatch(QuantifierEvaluateSetting[] param)
 		{
-			return begin_ComputeBatch(param, (Dictionary<string, string>)null, false, null, null);
+			return begin_ComputeBatch(param, null, false, null, null);
 		}
 
 		public Ice.AsyncResult<Callback_QuantifierBaseFunctions_ComputeBatch>
@@ -530,7 +530,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 		public Ice.AsyncResult begin_ComputeBatch(QuantifierEvaluateSetting[] param, Ice.AsyncCallback cb__, object cookie__)
 		{
-			return begin_ComputeBatch(param, (Dictionary<string, string>)null, false, cb__, cookie__);
+			return begin_ComputeBatch(param, null, false, cb__, cookie__);
 		}
 
 		public Ice.AsyncResult begin_ComputeBatch(QuantifierEvaluateSetting[] param, Dictionary<string, string> ctx__, Ice.AsyncCallback cb__, object cookie__)
@@ -644,7 +644,7 @@ namespace Cybera.Guha.Math.Quantifiers
 		public Ice.AsyncResult<Callback_QuantifierBaseFunctions_EndOfUse>
 		begin_EndOfUse()
 		{
-			return begin_EndOfUse((Dictionary<string, string>)null, false, null, null);
+			return begin_EndOfUse(null, false, null, null);
 		}
 
 		public Ice.AsyncResult<Callback_QuantifierBaseFunctions_EndOfUse>
@@ -655,7 +655,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 		public Ice.AsyncResult begin_EndOfUse(Ice.AsyncCallback cb__, object cookie__)
 		{
-			return begin_EndOfUse((Dictionary<string, string>)null, false, cb__, cookie__);
+			return begin_EndOfUse(null, false, cb__, cookie__);
 		}
 
 		public Ice.AsyncResult begin_EndOfUse(Dictionary<string, string> ctx__, Ice.AsyncCallback cb__, object cookie__)
@@ -704,7 +704,7 @@ namespace Cybera.Guha.Math.Quantifiers
 		public Ice.AsyncResult<Callback_QuantifierBaseFunctions_GetLocalizedBoxLabel>
 		begin_GetLocalizedBoxLabel(string[] localePrefs)
 		{
-			return begin_GetLocalizedBoxLabel(localePrefs, (Dictionary<string, string>)null, false, null, null);
+			return begin_GetLocalizedBoxLabel(localePrefs, null, false, null, null);
 		}
 
 		public Ice.AsyncResult<Callback_QuantifierBaseFunctions_GetLocalizedBoxLabel>
@@ -715,7 +715,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 		public Ice.AsyncResult begin_GetLocalizedBoxLabel(string[] localePrefs, Ice.AsyncCallback cb__, object cookie__)
 		{
-			return begin_GetLocalizedBoxLabel(localePrefs, (Dictionary<string, string>)null, false, cb__, cookie__);
+			return begin_GetLocalizedBoxLabel(localePrefs, null, false, cb__, cookie__);
 		}
 
 		public Ice.AsyncResult begin_GetLocalizedBoxLabel(string[] localePrefs, Dictionary<string, string> ctx__, Ice.AsyncCallback cb__, object cookie__)
@@ -799,7 +799,7 @@ namespace Cybera.Guha.Math.Quantifiers
 		public Ice.AsyncResult<Callback_QuantifierBaseFunctions_GetLocalizedUserBoxLabel>
 		begin_GetLocalizedUserBoxLabel(string[] localePrefs)
 		{
-			return begin_GetLocalizedUserBoxLabel(localePrefs, (Dictionary<string, string>)null, false, null, null);
+			return begin_GetLocalizedUserBoxLabel(localePrefs, null, false, null, null);
 		}
 
 		public Ice.AsyncResult<Callback_QuantifierBaseFunctions_GetLocalizedUserBoxLabel>
@@ -810,7 +810,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 		public Ice.AsyncResult begin_GetLocalizedUserBoxLabel(string[] localePrefs, Ice.AsyncCallback cb__, object cookie__)
 		{
-			return begin_GetLocalizedUserBoxLabel(localePrefs, (Dictionary<string, string>)null, false, cb__, cookie__);
+			return begin_GetLocalizedUserBoxLabel(localePrefs, null, false, cb__, cookie__);
 		}
 
 		public Ice.AsyncResult begin_GetLocalizedUserBoxLabel(string[] localePrefs, Dictionary<string, string> ctx__, Ice.AsyncCallback cb__, object cookie__)
@@ -893,7 +893,7 @@ namespace Cybera.Guha.Math.Quantifiers
 		public Ice.AsyncResult<Callback_QuantifierBaseFunctions_GetQuantifierSetting>
 		begin_GetQuantifierSetting()
 		{
-			return begin_GetQuantifierSetting((Dictionary<string, string>)null, false, null, null);
+			return begin_GetQuantifierSetting(null, false, null, null);
 		}
 
 		public Ice.AsyncResult<Callback_QuantifierBaseFunctions_GetQuantifierSetting>
@@ -904,7 +904,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 		public Ice.AsyncResult begin_GetQuantifierSetting(Ice.AsyncCallback cb__, object cookie__)
 		{
-			return begin_GetQuantifierSetting((Dictionary<string, string>)null, false, cb__, cookie__);
+			return begin_GetQuantifierSetting(null, false, cb__, cookie__);
 		}
 
 		public Ice.AsyncResult begin_GetQuantifierSetting(Dictionary<string, string> ctx__, Ice.AsyncCallback cb__, object cookie__)

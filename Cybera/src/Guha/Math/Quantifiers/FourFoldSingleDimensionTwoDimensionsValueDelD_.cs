@@ -27,7 +27,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 {
                     throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
                 }
-                ((QuantifierBaseFunctionsOperations_)obj__).BeginOfUse(current__);
+                obj__.BeginOfUse(current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
             Direct direct__ = null;
@@ -72,7 +72,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
                 try
                 {
-                    result__ = ((QuantifierBaseFunctionsOperations_)obj__).Compute(param, current__);
+                    result__ = obj__.Compute(param, current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
@@ -132,7 +132,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
                 try
                 {
-                    result__ = ((QuantifierBaseFunctionsOperations_)obj__).ComputeBatch(param, current__);
+                    result__ = obj__.ComputeBatch(param, current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
@@ -188,7 +188,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 {
                     throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
                 }
-                ((QuantifierBaseFunctionsOperations_)obj__).EndOfUse(current__);
+                obj__.EndOfUse(current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
             Direct direct__ = null;
@@ -233,7 +233,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
                 try
                 {
-                    result__ = ((QuantifierBaseFunctionsOperations_)obj__).GetLocalizedBoxLabel(localePrefs, current__);
+                    result__ = obj__.GetLocalizedBoxLabel(localePrefs, current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
@@ -293,7 +293,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
                 try
                 {
-                    result__ = ((QuantifierBaseFunctionsOperations_)obj__).GetLocalizedUserBoxLabel(localePrefs, current__);
+                    result__ = obj__.GetLocalizedUserBoxLabel(localePrefs, current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
@@ -353,7 +353,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
                 try
                 {
-                    result__ = ((QuantifierBaseFunctionsOperations_)obj__).GetQuantifierSetting(current__);
+                    result__ = obj__.GetQuantifierSetting(current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
@@ -414,7 +414,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
                 try
                 {
-                    result__ = ((QuantifierValueBaseFunctionsOperations_)obj__).ComputeValidValue(param, out valueHolder__, current__);
+                    result__ = obj__.ComputeValidValue(param, out valueHolder__, current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
@@ -475,7 +475,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
                 try
                 {
-                    result__ = ((QuantifierValueFunctionsOperations_)obj__).ComputeValue(param, current__);
+                    result__ = obj__.ComputeValue(param, current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)

@@ -39,7 +39,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 {
                     delBase__ = base.getDelegate__(false);
                     FourFoldSingleDimensionTwoDimensionsValueDel_ del__ = (FourFoldSingleDimensionTwoDimensionsValueDel_)delBase__;
-                    ((QuantifierBaseFunctionsDel_)del__).BeginOfUse(context__);
+                    del__.BeginOfUse(context__);
                     return;
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
@@ -78,7 +78,7 @@ namespace Cybera.Guha.Math.Quantifiers
                     checkTwowayOnly__(__Compute_name);
                     delBase__ = base.getDelegate__(false);
                     FourFoldSingleDimensionTwoDimensionsValueDel_ del__ = (FourFoldSingleDimensionTwoDimensionsValueDel_)delBase__;
-                    return ((QuantifierBaseFunctionsDel_)del__).Compute(param, context__);
+                    return del__.Compute(param, context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
@@ -116,7 +116,7 @@ namespace Cybera.Guha.Math.Quantifiers
                     checkTwowayOnly__(__ComputeBatch_name);
                     delBase__ = base.getDelegate__(false);
                     FourFoldSingleDimensionTwoDimensionsValueDel_ del__ = (FourFoldSingleDimensionTwoDimensionsValueDel_)delBase__;
-                    return ((QuantifierBaseFunctionsDel_)del__).ComputeBatch(param, context__);
+                    return del__.ComputeBatch(param, context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
@@ -153,7 +153,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 {
                     delBase__ = base.getDelegate__(false);
                     FourFoldSingleDimensionTwoDimensionsValueDel_ del__ = (FourFoldSingleDimensionTwoDimensionsValueDel_)delBase__;
-                    ((QuantifierBaseFunctionsDel_)del__).EndOfUse(context__);
+                    del__.EndOfUse(context__);
                     return;
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
@@ -192,7 +192,7 @@ namespace Cybera.Guha.Math.Quantifiers
                     checkTwowayOnly__(__GetLocalizedBoxLabel_name);
                     delBase__ = base.getDelegate__(false);
                     FourFoldSingleDimensionTwoDimensionsValueDel_ del__ = (FourFoldSingleDimensionTwoDimensionsValueDel_)delBase__;
-                    return ((QuantifierBaseFunctionsDel_)del__).GetLocalizedBoxLabel(localePrefs, context__);
+                    return del__.GetLocalizedBoxLabel(localePrefs, context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
@@ -230,7 +230,7 @@ namespace Cybera.Guha.Math.Quantifiers
                     checkTwowayOnly__(__GetLocalizedUserBoxLabel_name);
                     delBase__ = base.getDelegate__(false);
                     FourFoldSingleDimensionTwoDimensionsValueDel_ del__ = (FourFoldSingleDimensionTwoDimensionsValueDel_)delBase__;
-                    return ((QuantifierBaseFunctionsDel_)del__).GetLocalizedUserBoxLabel(localePrefs, context__);
+                    return del__.GetLocalizedUserBoxLabel(localePrefs, context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
@@ -268,7 +268,7 @@ namespace Cybera.Guha.Math.Quantifiers
                     checkTwowayOnly__(__GetQuantifierSetting_name);
                     delBase__ = base.getDelegate__(false);
                     FourFoldSingleDimensionTwoDimensionsValueDel_ del__ = (FourFoldSingleDimensionTwoDimensionsValueDel_)delBase__;
-                    return ((QuantifierBaseFunctionsDel_)del__).GetQuantifierSetting(context__);
+                    return del__.GetQuantifierSetting(context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
@@ -306,7 +306,7 @@ namespace Cybera.Guha.Math.Quantifiers
                     checkTwowayOnly__(__ComputeValidValue_name);
                     delBase__ = base.getDelegate__(false);
                     FourFoldSingleDimensionTwoDimensionsValueDel_ del__ = (FourFoldSingleDimensionTwoDimensionsValueDel_)delBase__;
-                    return ((QuantifierValueBaseFunctionsDel_)del__).ComputeValidValue(param, out value, context__);
+                    return del__.ComputeValidValue(param, out value, context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
@@ -344,7 +344,7 @@ namespace Cybera.Guha.Math.Quantifiers
                     checkTwowayOnly__(__ComputeValue_name);
                     delBase__ = base.getDelegate__(false);
                     FourFoldSingleDimensionTwoDimensionsValueDel_ del__ = (FourFoldSingleDimensionTwoDimensionsValueDel_)delBase__;
-                    return ((QuantifierValueFunctionsDel_)del__).ComputeValue(param, context__);
+                    return del__.ComputeValue(param, context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {

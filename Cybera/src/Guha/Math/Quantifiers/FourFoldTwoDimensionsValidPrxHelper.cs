@@ -33,7 +33,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 {
                     del__ = getDelegate__(false);
                     FourFoldTwoDimensionsValidDel_ d__ = (FourFoldTwoDimensionsValidDel_)del__;
-                    ((QuantifierBaseFunctionsDel_)d__).BeginOfUse(context__);
+                    d__.BeginOfUse(context__);
                     return;
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
@@ -73,7 +73,7 @@ namespace Cybera.Guha.Math.Quantifiers
                     checkTwowayOnly__(__Compute_name);
                     del__ = getDelegate__(false);
                     FourFoldTwoDimensionsValidDel_ d__ = (FourFoldTwoDimensionsValidDel_)del__;
-                    return ((QuantifierBaseFunctionsDel_)d__).Compute(param, context__);
+                    return d__.Compute(param, context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
@@ -112,7 +112,7 @@ namespace Cybera.Guha.Math.Quantifiers
                     checkTwowayOnly__(__ComputeBatch_name);
                     del__ = getDelegate__(false);
                     FourFoldTwoDimensionsValidDel_ d__ = (FourFoldTwoDimensionsValidDel_)del__;
-                    return ((QuantifierBaseFunctionsDel_)d__).ComputeBatch(param, context__);
+                    return d__.ComputeBatch(param, context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
@@ -150,7 +150,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 {
                     del__ = getDelegate__(false);
                     FourFoldTwoDimensionsValidDel_ d__ = (FourFoldTwoDimensionsValidDel_)del__;
-                    ((QuantifierBaseFunctionsDel_)d__).EndOfUse(context__);
+                    d__.EndOfUse(context__);
                     return;
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
@@ -190,7 +190,7 @@ namespace Cybera.Guha.Math.Quantifiers
                     checkTwowayOnly__(__GetLocalizedBoxLabel_name);
                     del__ = getDelegate__(false);
                     FourFoldTwoDimensionsValidDel_ d__ = (FourFoldTwoDimensionsValidDel_)del__;
-                    return ((QuantifierBaseFunctionsDel_)d__).GetLocalizedBoxLabel(localePrefs, context__);
+                    return d__.GetLocalizedBoxLabel(localePrefs, context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
@@ -229,7 +229,7 @@ namespace Cybera.Guha.Math.Quantifiers
                     checkTwowayOnly__(__GetLocalizedUserBoxLabel_name);
                     del__ = getDelegate__(false);
                     FourFoldTwoDimensionsValidDel_ d__ = (FourFoldTwoDimensionsValidDel_)del__;
-                    return ((QuantifierBaseFunctionsDel_)d__).GetLocalizedUserBoxLabel(localePrefs, context__);
+                    return d__.GetLocalizedUserBoxLabel(localePrefs, context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
@@ -268,7 +268,7 @@ namespace Cybera.Guha.Math.Quantifiers
                     checkTwowayOnly__(__GetQuantifierSetting_name);
                     del__ = getDelegate__(false);
                     FourFoldTwoDimensionsValidDel_ d__ = (FourFoldTwoDimensionsValidDel_)del__;
-                    return ((QuantifierBaseFunctionsDel_)d__).GetQuantifierSetting(context__);
+                    return d__.GetQuantifierSetting(context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
