@@ -13,8 +13,7 @@ namespace Cybera.Guha.Math.Quantifiers
     public sealed class FourFoldSingleDimensionValidPrxHelper : Ice.ObjectPrxHelperBase, FourFoldSingleDimensionValidPrx, QuantifierValidFunctionsPrx, QuantifierBaseFunctionsPrx, Ice.ObjectPrx
     {
         /// <summary>
-        /// Operation names as used on the wire; the methods below pass the same names as literals,
-        /// so a renamed operation must change both.
+        /// Operation names as used on the wire.
         /// </summary>
         private const string __BeginOfUse_name = "BeginOfUse";
         private const string __Compute_name = "Compute";
@@ -118,7 +117,7 @@ namespace Cybera.Guha.Math.Quantifiers
                     // This throws before any delegate is fetched if the proxy is configured as
                     // oneway or datagram, since a return value cannot come back over such a proxy.
                     // BeginOfUse and EndOfUse skip this check because they return nothing.
-                    base.checkTwowayOnly__("Compute");
+                    base.checkTwowayOnly__(__Compute_name);
                     delegate__ = this.getDelegate__(false);
                     FourFoldSingleDimensionValidDel_ _del = (FourFoldSingleDimensionValidDel_) delegate__;
                     return _del.Compute(param, context__);
@@ -165,7 +164,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 Ice.ObjectDel_ delegate__ = null;
                 try
                 {
-                    base.checkTwowayOnly__("ComputeBatch");
+                    base.checkTwowayOnly__(__ComputeBatch_name);
                     delegate__ = this.getDelegate__(false);
                     FourFoldSingleDimensionValidDel_ _del = (FourFoldSingleDimensionValidDel_) delegate__;
                     return _del.ComputeBatch(param, context__);
@@ -260,7 +259,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 Ice.ObjectDel_ delegate__ = null;
                 try
                 {
-                    base.checkTwowayOnly__("GetLocalizedBoxLabel");
+                    base.checkTwowayOnly__(__GetLocalizedBoxLabel_name);
                     delegate__ = this.getDelegate__(false);
                     FourFoldSingleDimensionValidDel_ _del = (FourFoldSingleDimensionValidDel_) delegate__;
                     return _del.GetLocalizedBoxLabel(localePrefs, context__);
@@ -300,7 +299,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 Ice.ObjectDel_ delegate__ = null;
                 try
                 {
-                    base.checkTwowayOnly__("GetLocalizedUserBoxLabel");
+                    base.checkTwowayOnly__(__GetLocalizedUserBoxLabel_name);
                     delegate__ = this.getDelegate__(false);
                     FourFoldSingleDimensionValidDel_ _del = (FourFoldSingleDimensionValidDel_) delegate__;
                     return _del.GetLocalizedUserBoxLabel(localePrefs, context__);
@@ -343,7 +342,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 Ice.ObjectDel_ delegate__ = null;
                 try
                 {
-                    base.checkTwowayOnly__("GetQuantifierSetting");
+                    base.checkTwowayOnly__(__GetQuantifierSetting_name);
                     delegate__ = this.getDelegate__(false);
                     FourFoldSingleDimensionValidDel_ _del = (FourFoldSingleDimensionValidDel_) delegate__;
                     return _del.GetQuantifierSetting(context__);
@@ -391,7 +390,7 @@ namespace Cybera.Guha.Math.Quantifiers
         {
             // BeginOfUse has no return value, so a oneway outgoing call is used and its completion
             // callback takes no result and no exception handler.
-            IceInternal.OnewayOutgoingAsync<Callback_QuantifierBaseFunctions_BeginOfUse> result = new IceInternal.OnewayOutgoingAsync<Callback_QuantifierBaseFunctions_BeginOfUse>(this, "BeginOfUse", new IceInternal.ProxyOnewayCallback<Callback_QuantifierBaseFunctions_BeginOfUse>(this.BeginOfUse_completed__), cookie__);
+            IceInternal.OnewayOutgoingAsync<Callback_QuantifierBaseFunctions_BeginOfUse> result = new IceInternal.OnewayOutgoingAsync<Callback_QuantifierBaseFunctions_BeginOfUse>(this, __BeginOfUse_name, new IceInternal.ProxyOnewayCallback<Callback_QuantifierBaseFunctions_BeginOfUse>(this.BeginOfUse_completed__), cookie__);
             // The callback is attached before sending so it cannot miss a call that completes
             // immediately.
             if (cb__ != null)
@@ -402,7 +401,7 @@ namespace Cybera.Guha.Math.Quantifiers
             {
                 // Every operation in this proxy is sent as idempotent, which is what allows the
                 // runtime to retry it automatically.
-                result.prepare__("BeginOfUse", Ice.OperationMode.Idempotent, ctx__, explicitContext__);
+                result.prepare__(__BeginOfUse_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
                 IceInternal.BasicStream os__ = result.ostr__;
                 // There are no in-parameters, so the encapsulation is closed straight after it is
                 // opened by prepare__.
@@ -439,7 +438,7 @@ namespace Cybera.Guha.Math.Quantifiers
         /// </summary>
         public void end_BeginOfUse(Ice.AsyncResult r__)
         {
-            base.end__(r__, "BeginOfUse");
+            base.end__(r__, __BeginOfUse_name);
         }
 
 
@@ -467,15 +466,15 @@ namespace Cybera.Guha.Math.Quantifiers
         {
             // This check runs before the outgoing object is created, so a oneway proxy fails here
             // synchronously and never receives an AsyncResult.
-            base.checkAsyncTwowayOnly__("Compute");
-            IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_Compute> result = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_Compute>(this, "Compute", new IceInternal.ProxyTwowayCallback<Callback_QuantifierBaseFunctions_Compute>(this.Compute_completed__), cookie__);
+            base.checkAsyncTwowayOnly__(__Compute_name);
+            IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_Compute> result = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_Compute>(this, __Compute_name, new IceInternal.ProxyTwowayCallback<Callback_QuantifierBaseFunctions_Compute>(this.Compute_completed__), cookie__);
             if (cb__ != null)
             {
                 result.whenCompletedWithAsyncCallback(cb__);
             }
             try
             {
-                result.prepare__("Compute", Ice.OperationMode.Idempotent, ctx__, explicitContext__);
+                result.prepare__(__Compute_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
                 IceInternal.BasicStream os__ = result.ostr__;
                 // A null setting is sent as a default-constructed one, because the stream has no
                 // way to encode a missing value here; the call still goes out and returns a
@@ -538,7 +537,7 @@ namespace Cybera.Guha.Math.Quantifiers
             IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync) r__;
             // This rejects a result that came from another proxy or another operation, so each
             // end_ call must be paired with the begin_ call of the same name on the same proxy.
-            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, "Compute");
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __Compute_name);
             // wait__ returns false when the server replied with a user exception rather than a
             // normal result.
             if (!outAsync__.wait__())
@@ -592,15 +591,15 @@ namespace Cybera.Guha.Math.Quantifiers
 
         private Ice.AsyncResult<Callback_QuantifierBaseFunctions_ComputeBatch> begin_ComputeBatch(QuantifierEvaluateSetting[] param, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            base.checkAsyncTwowayOnly__("ComputeBatch");
-            IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_ComputeBatch> result = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_ComputeBatch>(this, "ComputeBatch", new IceInternal.ProxyTwowayCallback<Callback_QuantifierBaseFunctions_ComputeBatch>(this.ComputeBatch_completed__), cookie__);
+            base.checkAsyncTwowayOnly__(__ComputeBatch_name);
+            IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_ComputeBatch> result = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_ComputeBatch>(this, __ComputeBatch_name, new IceInternal.ProxyTwowayCallback<Callback_QuantifierBaseFunctions_ComputeBatch>(this.ComputeBatch_completed__), cookie__);
             if (cb__ != null)
             {
                 result.whenCompletedWithAsyncCallback(cb__);
             }
             try
             {
-                result.prepare__("ComputeBatch", Ice.OperationMode.Idempotent, ctx__, explicitContext__);
+                result.prepare__(__ComputeBatch_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
                 IceInternal.BasicStream os__ = result.ostr__;
                 // A null array goes on the wire as an empty sequence, so the remote side sees zero
                 // settings and the caller gets back a result read as a bool sequence rather than a
@@ -672,7 +671,7 @@ namespace Cybera.Guha.Math.Quantifiers
             IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync) r__;
             // A result from another operation or proxy is rejected here rather than being read as
             // a bool sequence.
-            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, "ComputeBatch");
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __ComputeBatch_name);
             if (!outAsync__.wait__())
             {
                 try
@@ -722,14 +721,14 @@ namespace Cybera.Guha.Math.Quantifiers
         {
             // EndOfUse has no return value, so like BeginOfUse it uses a oneway outgoing call
             // without a result or exception callback.
-            IceInternal.OnewayOutgoingAsync<Callback_QuantifierBaseFunctions_EndOfUse> result = new IceInternal.OnewayOutgoingAsync<Callback_QuantifierBaseFunctions_EndOfUse>(this, "EndOfUse", new IceInternal.ProxyOnewayCallback<Callback_QuantifierBaseFunctions_EndOfUse>(this.EndOfUse_completed__), cookie__);
+            IceInternal.OnewayOutgoingAsync<Callback_QuantifierBaseFunctions_EndOfUse> result = new IceInternal.OnewayOutgoingAsync<Callback_QuantifierBaseFunctions_EndOfUse>(this, __EndOfUse_name, new IceInternal.ProxyOnewayCallback<Callback_QuantifierBaseFunctions_EndOfUse>(this.EndOfUse_completed__), cookie__);
             if (cb__ != null)
             {
                 result.whenCompletedWithAsyncCallback(cb__);
             }
             try
             {
-                result.prepare__("EndOfUse", Ice.OperationMode.Idempotent, ctx__, explicitContext__);
+                result.prepare__(__EndOfUse_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
                 IceInternal.BasicStream os__ = result.ostr__;
                 os__.endWriteEncaps();
                 result.send__(true);
@@ -752,7 +751,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
         public void end_EndOfUse(Ice.AsyncResult r__)
         {
-            base.end__(r__, "EndOfUse");
+            base.end__(r__, __EndOfUse_name);
         }
 
 
@@ -778,15 +777,15 @@ namespace Cybera.Guha.Math.Quantifiers
 
         private Ice.AsyncResult<Callback_QuantifierBaseFunctions_GetLocalizedBoxLabel> begin_GetLocalizedBoxLabel(string[] localePrefs, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            base.checkAsyncTwowayOnly__("GetLocalizedBoxLabel");
-            IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetLocalizedBoxLabel> result = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetLocalizedBoxLabel>(this, "GetLocalizedBoxLabel", new IceInternal.ProxyTwowayCallback<Callback_QuantifierBaseFunctions_GetLocalizedBoxLabel>(this.GetLocalizedBoxLabel_completed__), cookie__);
+            base.checkAsyncTwowayOnly__(__GetLocalizedBoxLabel_name);
+            IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetLocalizedBoxLabel> result = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetLocalizedBoxLabel>(this, __GetLocalizedBoxLabel_name, new IceInternal.ProxyTwowayCallback<Callback_QuantifierBaseFunctions_GetLocalizedBoxLabel>(this.GetLocalizedBoxLabel_completed__), cookie__);
             if (cb__ != null)
             {
                 result.whenCompletedWithAsyncCallback(cb__);
             }
             try
             {
-                result.prepare__("GetLocalizedBoxLabel", Ice.OperationMode.Idempotent, ctx__, explicitContext__);
+                result.prepare__(__GetLocalizedBoxLabel_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
                 IceInternal.BasicStream os__ = result.ostr__;
                 // A null array is written as an empty sequence by the stream, so the remote side
                 // then receives no locale preferences.
@@ -828,7 +827,7 @@ namespace Cybera.Guha.Math.Quantifiers
             IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync) r__;
             // The operation name must match the one given to begin_GetLocalizedBoxLabel, otherwise
             // the result is rejected.
-            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, "GetLocalizedBoxLabel");
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __GetLocalizedBoxLabel_name);
             if (!outAsync__.wait__())
             {
                 try
@@ -875,15 +874,15 @@ namespace Cybera.Guha.Math.Quantifiers
 
         private Ice.AsyncResult<Callback_QuantifierBaseFunctions_GetLocalizedUserBoxLabel> begin_GetLocalizedUserBoxLabel(string[] localePrefs, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            base.checkAsyncTwowayOnly__("GetLocalizedUserBoxLabel");
-            IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetLocalizedUserBoxLabel> result = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetLocalizedUserBoxLabel>(this, "GetLocalizedUserBoxLabel", new IceInternal.ProxyTwowayCallback<Callback_QuantifierBaseFunctions_GetLocalizedUserBoxLabel>(this.GetLocalizedUserBoxLabel_completed__), cookie__);
+            base.checkAsyncTwowayOnly__(__GetLocalizedUserBoxLabel_name);
+            IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetLocalizedUserBoxLabel> result = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetLocalizedUserBoxLabel>(this, __GetLocalizedUserBoxLabel_name, new IceInternal.ProxyTwowayCallback<Callback_QuantifierBaseFunctions_GetLocalizedUserBoxLabel>(this.GetLocalizedUserBoxLabel_completed__), cookie__);
             if (cb__ != null)
             {
                 result.whenCompletedWithAsyncCallback(cb__);
             }
             try
             {
-                result.prepare__("GetLocalizedUserBoxLabel", Ice.OperationMode.Idempotent, ctx__, explicitContext__);
+                result.prepare__(__GetLocalizedUserBoxLabel_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
                 IceInternal.BasicStream os__ = result.ostr__;
                 // As for the box label, a null array is sent as an empty sequence.
                 os__.writeStringSeq(localePrefs);
@@ -923,7 +922,7 @@ namespace Cybera.Guha.Math.Quantifiers
         {
             IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync) r__;
             // Pairs this end_ call with begin_GetLocalizedUserBoxLabel on the same proxy only.
-            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, "GetLocalizedUserBoxLabel");
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __GetLocalizedUserBoxLabel_name);
             if (!outAsync__.wait__())
             {
                 try
@@ -969,15 +968,15 @@ namespace Cybera.Guha.Math.Quantifiers
 
         private Ice.AsyncResult<Callback_QuantifierBaseFunctions_GetQuantifierSetting> begin_GetQuantifierSetting(Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            base.checkAsyncTwowayOnly__("GetQuantifierSetting");
-            IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetQuantifierSetting> result = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetQuantifierSetting>(this, "GetQuantifierSetting", new IceInternal.ProxyTwowayCallback<Callback_QuantifierBaseFunctions_GetQuantifierSetting>(this.GetQuantifierSetting_completed__), cookie__);
+            base.checkAsyncTwowayOnly__(__GetQuantifierSetting_name);
+            IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetQuantifierSetting> result = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetQuantifierSetting>(this, __GetQuantifierSetting_name, new IceInternal.ProxyTwowayCallback<Callback_QuantifierBaseFunctions_GetQuantifierSetting>(this.GetQuantifierSetting_completed__), cookie__);
             if (cb__ != null)
             {
                 result.whenCompletedWithAsyncCallback(cb__);
             }
             try
             {
-                result.prepare__("GetQuantifierSetting", Ice.OperationMode.Idempotent, ctx__, explicitContext__);
+                result.prepare__(__GetQuantifierSetting_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
                 IceInternal.BasicStream os__ = result.ostr__;
                 os__.endWriteEncaps();
                 result.send__(true);
@@ -1015,7 +1014,7 @@ namespace Cybera.Guha.Math.Quantifiers
         {
             IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync) r__;
             // Pairs this end_ call with begin_GetQuantifierSetting on the same proxy only.
-            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, "GetQuantifierSetting");
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __GetQuantifierSetting_name);
             if (!outAsync__.wait__())
             {
                 try
