@@ -101,8 +101,7 @@ namespace Cybera
 							{
 								// The exception is stored instead of thrown, and the returned
 								// status marks it as a declared error. If it escaped the delegate,
-								// only the catch clauses below would see it, not the status check
-								// above.
+								// only the catch clauses below would see it, not the status check.
 								userException__ = ex;
 								return Ice.DispatchStatus.DispatchUserException;
 							}

@@ -386,7 +386,7 @@ namespace Cybera.Guha.Math.Quantifiers
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "GetQuantifierSetting", Ice.OperationMode.Idempotent, context__);
-        // Starts as a new QuantifierSetting rather than null to satisfy definite assignment. The
+        // Starts as a new QuantifierSetting to satisfy definite assignment. The
         // servant's result replaces it on a normal return.
         Cybera.Guha.Math.Quantifiers.QuantifierSetting ret__ = new Cybera.Guha.Math.Quantifiers.QuantifierSetting();
         Ice.UserException userEx__ = null;
