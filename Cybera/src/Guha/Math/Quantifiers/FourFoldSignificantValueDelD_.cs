@@ -27,18 +27,16 @@ namespace Cybera.Guha.Math.Quantifiers
                 {
                     throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
                 }
-                ((QuantifierBaseFunctionsOperations_)obj__).BeginOfUse(current__);
-                var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                return returnValue___;
+                obj__.BeginOfUse(current__);
+                return Ice.DispatchStatus.DispatchOK;
             };
             Direct direct__ = null;
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    servant___.collocDispatch__(direct__);
+                    direct__.servant().collocDispatch__(direct__);
                 }
                 finally
                 {
@@ -74,9 +72,8 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
                 try
                 {
-                    result__ = ((QuantifierBaseFunctionsOperations_)obj__).Compute(param, current__);
-                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                    return returnValue___;
+                    result__ = obj__.Compute(param, current__);
+                    return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
                 {
@@ -88,10 +85,9 @@ namespace Cybera.Guha.Math.Quantifiers
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    var status___ = servant___.collocDispatch__(direct__);
+                    var status___ = direct__.servant().collocDispatch__(direct__);
                     if(status___ == Ice.DispatchStatus.DispatchUserException)
                     {
                         throw exc__;
@@ -136,9 +132,8 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
                 try
                 {
-                    result__ = ((QuantifierBaseFunctionsOperations_)obj__).ComputeBatch(param, current__);
-                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                    return returnValue___;
+                    result__ = obj__.ComputeBatch(param, current__);
+                    return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
                 {
@@ -150,10 +145,9 @@ namespace Cybera.Guha.Math.Quantifiers
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    var status___ = servant___.collocDispatch__(direct__);
+                    var status___ = direct__.servant().collocDispatch__(direct__);
                     if(status___ == Ice.DispatchStatus.DispatchUserException)
                     {
                         throw exc__;
@@ -194,18 +188,16 @@ namespace Cybera.Guha.Math.Quantifiers
                 {
                     throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
                 }
-                ((QuantifierBaseFunctionsOperations_)obj__).EndOfUse(current__);
-                var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                return returnValue___;
+                obj__.EndOfUse(current__);
+                return Ice.DispatchStatus.DispatchOK;
             };
             Direct direct__ = null;
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    servant___.collocDispatch__(direct__);
+                    direct__.servant().collocDispatch__(direct__);
                 }
                 finally
                 {
@@ -241,9 +233,8 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
                 try
                 {
-                    result__ = ((QuantifierBaseFunctionsOperations_)obj__).GetLocalizedBoxLabel(localePrefs, current__);
-                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                    return returnValue___;
+                    result__ = obj__.GetLocalizedBoxLabel(localePrefs, current__);
+                    return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
                 {
@@ -255,10 +246,9 @@ namespace Cybera.Guha.Math.Quantifiers
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    var status___ = servant___.collocDispatch__(direct__);
+                    var status___ = direct__.servant().collocDispatch__(direct__);
                     if(status___ == Ice.DispatchStatus.DispatchUserException)
                     {
                         throw exc__;
@@ -303,9 +293,8 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
                 try
                 {
-                    result__ = ((QuantifierBaseFunctionsOperations_)obj__).GetLocalizedUserBoxLabel(localePrefs, current__);
-                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                    return returnValue___;
+                    result__ = obj__.GetLocalizedUserBoxLabel(localePrefs, current__);
+                    return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
                 {
@@ -317,10 +306,9 @@ namespace Cybera.Guha.Math.Quantifiers
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    var status___ = servant___.collocDispatch__(direct__);
+                    var status___ = direct__.servant().collocDispatch__(direct__);
                     if(status___ == Ice.DispatchStatus.DispatchUserException)
                     {
                         throw exc__;
@@ -365,9 +353,8 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
                 try
                 {
-                    result__ = ((QuantifierBaseFunctionsOperations_)obj__).GetQuantifierSetting(current__);
-                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                    return returnValue___;
+                    result__ = obj__.GetQuantifierSetting(current__);
+                    return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
                 {
@@ -379,10 +366,9 @@ namespace Cybera.Guha.Math.Quantifiers
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    var status___ = servant___.collocDispatch__(direct__);
+                    var status___ = direct__.servant().collocDispatch__(direct__);
                     if(status___ == Ice.DispatchStatus.DispatchUserException)
                     {
                         throw exc__;
@@ -428,9 +414,8 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
                 try
                 {
-                    result__ = ((QuantifierValueBaseFunctionsOperations_)obj__).ComputeValidValue(param, out valueHolder__, current__);
-                    var returnValue___ = Ice.DispatchStatus.DispatchOK;
-                    return returnValue___;
+                    result__ = obj__.ComputeValidValue(param, out valueHolder__, current__);
+                    return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException __ex)
                 {
@@ -442,10 +427,9 @@ namespace Cybera.Guha.Math.Quantifiers
             try
             {
                 direct__ = new Direct(current__, direct___);
-                var servant___ = direct__.servant();
                 try
                 {
-                    var status___ = servant___.collocDispatch__(direct__);
+                    var status___ = direct__.servant().collocDispatch__(direct__);
                     if(status___ == Ice.DispatchStatus.DispatchUserException)
                     {
                         throw exc__;

@@ -11,7 +11,7 @@ namespace Cybera.Guha.Math.Quantifiers
 		{
 			Ice.Current current__ = new Ice.Current();
 			initCurrent__(ref current__, "BeginOfUse", Ice.OperationMode.Idempotent, context__);
-			IceInternal.Direct.RunDelegate _m08 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate dr__ = delegate(Ice.Object obj__)
 			{
 				FourFoldTwoDimensionsValue _obj = null;
 				try
@@ -22,14 +22,14 @@ namespace Cybera.Guha.Math.Quantifiers
 				{
 					throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
 				}
-				((QuantifierBaseFunctionsOperations_)_obj).BeginOfUse(current__);
+				_obj.BeginOfUse(current__);
 				
 				return Ice.DispatchStatus.DispatchOK;
 			};
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m08);
+				_direct__ = new IceInternal.Direct(current__, dr__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
@@ -55,7 +55,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			initCurrent__(ref current__, "Compute", Ice.OperationMode.Idempotent, context__);
 			bool result__ = false;
 			Ice.UserException userException__ = null;
-			IceInternal.Direct.RunDelegate _m09 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate dr__ = delegate(Ice.Object obj__)
 			{
 				FourFoldTwoDimensionsValue _obj = null;
 				try
@@ -69,7 +69,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 				try
 				{
-					result__ = ((QuantifierBaseFunctionsOperations_)_obj).Compute(param, current__);
+					result__ = _obj.Compute(param, current__);
 					return Ice.DispatchStatus.DispatchOK;
 				}
 				catch(Ice.UserException ex)
@@ -81,7 +81,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m09);
+				_direct__ = new IceInternal.Direct(current__, dr__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
@@ -116,7 +116,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			initCurrent__(ref current__, "ComputeBatch", Ice.OperationMode.Idempotent, context__);
 			bool[] result__ = null;
 			Ice.UserException userException__ = null;
-			IceInternal.Direct.RunDelegate _m010 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate dr__ = delegate(Ice.Object obj__)
 			{
 				FourFoldTwoDimensionsValue _obj = null;
 				try
@@ -130,7 +130,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 				try
 				{
-					result__ = ((QuantifierBaseFunctionsOperations_)_obj).ComputeBatch(param, current__);
+					result__ = _obj.ComputeBatch(param, current__);
 					return Ice.DispatchStatus.DispatchOK;
 				}
 				catch(Ice.UserException ex)
@@ -142,7 +142,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m010);
+				_direct__ = new IceInternal.Direct(current__, dr__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
@@ -175,7 +175,7 @@ namespace Cybera.Guha.Math.Quantifiers
 		{
 			Ice.Current current__ = new Ice.Current();
 			initCurrent__(ref current__, "EndOfUse", Ice.OperationMode.Idempotent, context__);
-			IceInternal.Direct.RunDelegate _m011 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate dr__ = delegate(Ice.Object obj__)
 			{
 				FourFoldTwoDimensionsValue _obj = null;
 				try
@@ -186,14 +186,14 @@ namespace Cybera.Guha.Math.Quantifiers
 				{
 					throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
 				}
-				((QuantifierBaseFunctionsOperations_)_obj).EndOfUse(current__);
+				_obj.EndOfUse(current__);
 				
 				return Ice.DispatchStatus.DispatchOK;
 			};
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m011);
+				_direct__ = new IceInternal.Direct(current__, dr__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
@@ -219,7 +219,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			initCurrent__(ref current__, "GetLocalizedBoxLabel", Ice.OperationMode.Idempotent, context__);
 			string result__ = null;
 			Ice.UserException userException__ = null;
-			IceInternal.Direct.RunDelegate _m012 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate dr__ = delegate(Ice.Object obj__)
 			{
 				FourFoldTwoDimensionsValue _obj = null;
 				try
@@ -233,7 +233,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 				try
 				{
-					result__ = ((QuantifierBaseFunctionsOperations_)_obj).GetLocalizedBoxLabel(localePrefs, current__);
+					result__ = _obj.GetLocalizedBoxLabel(localePrefs, current__);
 					return Ice.DispatchStatus.DispatchOK;
 				}
 				catch(Ice.UserException ex)
@@ -245,7 +245,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m012);
+				_direct__ = new IceInternal.Direct(current__, dr__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
@@ -280,7 +280,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			initCurrent__(ref current__, "GetLocalizedUserBoxLabel", Ice.OperationMode.Idempotent, context__);
 			string result__ = null;
 			Ice.UserException userException__ = null;
-			IceInternal.Direct.RunDelegate _m013 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate dr__ = delegate(Ice.Object obj__)
 			{
 				FourFoldTwoDimensionsValue _obj = null;
 				try
@@ -294,7 +294,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 				try
 				{
-					result__ = ((QuantifierBaseFunctionsOperations_)_obj).GetLocalizedUserBoxLabel(localePrefs, current__);
+					result__ = _obj.GetLocalizedUserBoxLabel(localePrefs, current__);
 					return Ice.DispatchStatus.DispatchOK;
 				}
 				catch(Ice.UserException ex)
@@ -306,7 +306,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m013);
+				_direct__ = new IceInternal.Direct(current__, dr__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
@@ -341,7 +341,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			initCurrent__(ref current__, "GetQuantifierSetting", Ice.OperationMode.Idempotent, context__);
 			QuantifierSetting result__ = new QuantifierSetting();
 			Ice.UserException userException__ = null;
-			IceInternal.Direct.RunDelegate _m014 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate dr__ = delegate(Ice.Object obj__)
 			{
 				FourFoldTwoDimensionsValue _obj = null;
 				try
@@ -355,7 +355,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 				try
 				{
-					result__ = ((QuantifierBaseFunctionsOperations_)_obj).GetQuantifierSetting(current__);
+					result__ = _obj.GetQuantifierSetting(current__);
 					return Ice.DispatchStatus.DispatchOK;
 				}
 				catch(Ice.UserException ex)
@@ -367,7 +367,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m014);
+				_direct__ = new IceInternal.Direct(current__, dr__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
@@ -403,7 +403,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			double valueHolder__ = 0;
 			bool result__ = false;
 			Ice.UserException userException__ = null;
-			IceInternal.Direct.RunDelegate _m015 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate dr__ = delegate(Ice.Object obj__)
 			{
 				FourFoldTwoDimensionsValue _obj = null;
 				try
@@ -417,7 +417,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 				try
 				{
-					result__ =((QuantifierValueBaseFunctionsOperations_)_obj).ComputeValidValue(param, out valueHolder__, current__);
+					result__ =_obj.ComputeValidValue(param, out valueHolder__, current__);
 					return Ice.DispatchStatus.DispatchOK;
 				}
 				catch(Ice.UserException ex)
@@ -429,7 +429,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m015);
+				_direct__ = new IceInternal.Direct(current__, dr__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
@@ -466,7 +466,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			initCurrent__(ref current__, "ComputeValue", Ice.OperationMode.Idempotent, context__);
 			double result__ = (double)0;
 			Ice.UserException userException__ = null;
-			IceInternal.Direct.RunDelegate _m016 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate dr__ = delegate(Ice.Object obj__)
 			{
 				FourFoldTwoDimensionsValue _obj = null;
 				try
@@ -480,7 +480,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 				try
 				{
-					result__ = ((QuantifierValueFunctionsOperations_)_obj).ComputeValue(param, current__);
+					result__ = _obj.ComputeValue(param, current__);
 					return Ice.DispatchStatus.DispatchOK;
 				}
 				catch(Ice.UserException ex)
@@ -492,7 +492,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m016);
+				_direct__ = new IceInternal.Direct(current__, dr__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
