@@ -172,9 +172,9 @@ namespace Cybera
                             os__.writeSize(v__.Length);
                             // Null elements are written as default-constructed ObjectProperty
                             // values, so every slot decodes as a non-null instance.
-                            for(int i__0 = 0; i__0 < v__.Length; ++i__0)
+                            for(int i__ = 0; i__ < v__.Length; ++i__)
                             {
-                                ((v__[i__0] == null) ? (new Cybera.OntologyRelated.generated.OntologyData.ObjectProperty()) : v__[i__0]).write__(os__);
+                                ((v__[i__] == null) ? (new Cybera.OntologyRelated.generated.OntologyData.ObjectProperty()) : v__[i__]).write__(os__);
                             }
                         }
                     }
@@ -186,12 +186,12 @@ namespace Cybera
                         // least 4 bytes per element, so a corrupt count fails before the array is
                         // allocated. For example, a count of 1000 needs at least 4000 bytes
                         // remaining.
-                        int sz0 = is__.readAndCheckSeqSize(4);
-                        v__ = new Cybera.OntologyRelated.generated.OntologyData.ObjectProperty[sz0];
-                        for(int i0 = 0; i0 < sz0; ++i0)
+                        int sz__ = is__.readAndCheckSeqSize(4);
+                        v__ = new Cybera.OntologyRelated.generated.OntologyData.ObjectProperty[sz__];
+                        for(int i__ = 0; i__ < sz__; ++i__)
                         {
-                            v__[i0] = new Cybera.OntologyRelated.generated.OntologyData.ObjectProperty();
-                            v__[i0].read__(is__);
+                            v__[i__] = new Cybera.OntologyRelated.generated.OntologyData.ObjectProperty();
+                            v__[i__].read__(is__);
                         }
                         return v__;
                     }
