@@ -53,8 +53,8 @@ namespace Cybera
                             os__.writeSize(v__.Count);
                             foreach(System.Collections.DictionaryEntry e__ in v__)
                             {
-                                os__.writeString(((string)(string)e__.Key));
-                                os__.writeStringSeq(((string[])(string[])e__.Value));
+                                os__.writeString(((string)e__.Key));
+                                os__.writeStringSeq(((string[])e__.Value));
                             }
                         }
                     }
@@ -105,7 +105,7 @@ namespace Cybera
                             os__.writeSize(v__.Count);
                             foreach(System.Collections.DictionaryEntry e__ in v__)
                             {
-                                os__.writeString(((string)(string)e__.Key));
+                                os__.writeString(((string)e__.Key));
                                 // A null value is written as a default-constructed OntologyClass
                                 // so the entry still has a complete encoding. The reader gets that
                                 // default instance back, never null.

@@ -12,7 +12,7 @@ namespace Cybera
 				// Registers the servant under a fresh UUID identity; the returned proxy is its
 				// only handle.
 				Ice.ObjectPrx proxy = adapter.addWithUUID(progressTaskI);
-				return (ProgressTaskPrx)ProgressTaskPrxHelper.uncheckedCast(proxy);
+				return ProgressTaskPrxHelper.uncheckedCast(proxy);
 			}
 			
 			public static void Destroy(Ice.ObjectAdapter adapter, ProgressTaskPrx prx)

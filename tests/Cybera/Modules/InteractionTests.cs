@@ -105,7 +105,7 @@ namespace Tests.Cybera.Modules
         {
             SettingModulePrx plain = SettingModulePrxHelper.checkedCast(adapter.add(new IntSetting(), Ice.Util.stringToIdentity("setting")));
             var text = SettingModuleWithStringAbilityPrxHelper.checkedCast(adapter.add(new IntTextSetting(), Ice.Util.stringToIdentity("text")));
-            foreach(var (s, name, about, factor) in new[] { ((SettingModulePrx)plain, "IntSetting", "about 6", 2), (text, "IntTextSetting", "text about 6", 3) })
+            foreach(var (s, name, about, factor) in new[] { (plain, "IntSetting", "about 6", 2), (text, "IntTextSetting", "text about 6", 3) })
             {
                 Func<Ice.ObjectPrx, SettingModulePrx> cast = SettingModulePrxHelper.uncheckedCast;
                 ThreePaths(s, cast, p => p.getIdentifier(), p => p.begin_getIdentifier(), (p, r) => p.end_getIdentifier(r), "int-setting-" + factor);
