@@ -35,21 +35,21 @@ namespace Cybera
                 int cnt__ = 0;
                 while (true)
                 {
-                    Ice.ObjectDel_ del__ = null;
+                    Ice.ObjectDel_ delBase__ = null;
                     try
                     {
                         checkTwowayOnly__(__createBoxModuleFactory_name);
-                        del__ = getDelegate__(false);
-                        BoxModuleFactoryCreatorDel_ del__2 = (BoxModuleFactoryCreatorDel_)del__;
-                        return del__2.createBoxModuleFactory(localePrefs, manager, context__);
+                        delBase__ = getDelegate__(false);
+                        BoxModuleFactoryCreatorDel_ del__ = (BoxModuleFactoryCreatorDel_)delBase__;
+                        return del__.createBoxModuleFactory(localePrefs, manager, context__);
                     }
                     catch(IceInternal.LocalExceptionWrapper ex__)
                     {
-                        handleExceptionWrapper__(del__, ex__);
+                        handleExceptionWrapper__(delBase__, ex__);
                     }
                     catch(Ice.LocalException ex__)
                     {
-                        handleException__(del__, ex__, true, ref cnt__);
+                        handleException__(delBase__, ex__, true, ref cnt__);
                     }
                 }
             }
@@ -71,21 +71,21 @@ namespace Cybera
                 int cnt__ = 0;
                 while (true)
                 {
-                    Ice.ObjectDel_ del__ = null;
+                    Ice.ObjectDel_ delBase__ = null;
                     try
                     {
                         checkTwowayOnly__(__getBoxCategories_name);
-                        del__ = getDelegate__(false);
-                        BoxModuleFactoryCreatorDel_ del__2 = (BoxModuleFactoryCreatorDel_)del__;
-                        return del__2.getBoxCategories(context__);
+                        delBase__ = getDelegate__(false);
+                        BoxModuleFactoryCreatorDel_ del__ = (BoxModuleFactoryCreatorDel_)delBase__;
+                        return del__.getBoxCategories(context__);
                     }
                     catch(IceInternal.LocalExceptionWrapper ex__)
                     {
-                        handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                        handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                     }
                     catch(Ice.LocalException ex__)
                     {
-                        handleException__(del__, ex__, true, ref cnt__);
+                        handleException__(delBase__, ex__, true, ref cnt__);
                     }
                 }
             }
@@ -107,21 +107,21 @@ namespace Cybera
                 int cnt__ = 0;
                 while (true)
                 {
-                    Ice.ObjectDel_ del__ = null;
+                    Ice.ObjectDel_ delBase__ = null;
                     try
                     {
                         checkTwowayOnly__(__getBoxCategoryLocalizedName_name);
-                        del__ = getDelegate__(false);
-                        BoxModuleFactoryCreatorDel_ del__2 = (BoxModuleFactoryCreatorDel_)del__;
-                        return del__2.getBoxCategoryLocalizedName(locale, categoryName, context__);
+                        delBase__ = getDelegate__(false);
+                        BoxModuleFactoryCreatorDel_ del__ = (BoxModuleFactoryCreatorDel_)delBase__;
+                        return del__.getBoxCategoryLocalizedName(locale, categoryName, context__);
                     }
                     catch(IceInternal.LocalExceptionWrapper ex__)
                     {
-                        handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                        handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                     }
                     catch(Ice.LocalException ex__)
                     {
-                        handleException__(del__, ex__, true, ref cnt__);
+                        handleException__(delBase__, ex__, true, ref cnt__);
                     }
                 }
             }
@@ -143,21 +143,21 @@ namespace Cybera
                 int cnt__ = 0;
                 while (true)
                 {
-                    Ice.ObjectDel_ del__ = null;
+                    Ice.ObjectDel_ delBase__ = null;
                     try
                     {
                         checkTwowayOnly__(__getBoxModuleFunctionsIceIds_name);
-                        del__ = getDelegate__(false);
-                        BoxModuleFactoryCreatorDel_ del__2 = (BoxModuleFactoryCreatorDel_)del__;
-                        return del__2.getBoxModuleFunctionsIceIds(context__);
+                        delBase__ = getDelegate__(false);
+                        BoxModuleFactoryCreatorDel_ del__ = (BoxModuleFactoryCreatorDel_)delBase__;
+                        return del__.getBoxModuleFunctionsIceIds(context__);
                     }
                     catch(IceInternal.LocalExceptionWrapper ex__)
                     {
-                        handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                        handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                     }
                     catch(Ice.LocalException ex__)
                     {
-                        handleException__(del__, ex__, true, ref cnt__);
+                        handleException__(delBase__, ex__, true, ref cnt__);
                     }
                 }
             }
@@ -179,21 +179,21 @@ namespace Cybera
                 int cnt__ = 0;
                 while (true)
                 {
-                    Ice.ObjectDel_ del__ = null;
+                    Ice.ObjectDel_ delBase__ = null;
                     try
                     {
                         checkTwowayOnly__(__getDesign_name);
-                        del__ = getDelegate__(false);
-                        BoxModuleFactoryCreatorDel_ del__2 = (BoxModuleFactoryCreatorDel_)del__;
-                        return del__2.getDesign(context__);
+                        delBase__ = getDelegate__(false);
+                        BoxModuleFactoryCreatorDel_ del__ = (BoxModuleFactoryCreatorDel_)delBase__;
+                        return del__.getDesign(context__);
                     }
                     catch(IceInternal.LocalExceptionWrapper ex__)
                     {
-                        handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                        handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                     }
                     catch(Ice.LocalException ex__)
                     {
-                        handleException__(del__, ex__, true, ref cnt__);
+                        handleException__(delBase__, ex__, true, ref cnt__);
                     }
                 }
             }
@@ -215,21 +215,21 @@ namespace Cybera
                 int cnt__ = 0;
                 while (true)
                 {
-                    Ice.ObjectDel_ del__ = null;
+                    Ice.ObjectDel_ delBase__ = null;
                     try
                     {
                         checkTwowayOnly__(__getHelpFile_name);
-                        del__ = getDelegate__(false);
-                        BoxModuleFactoryCreatorDel_ del__2 = (BoxModuleFactoryCreatorDel_)del__;
-                        return del__2.getHelpFile(identifier, context__);
+                        delBase__ = getDelegate__(false);
+                        BoxModuleFactoryCreatorDel_ del__ = (BoxModuleFactoryCreatorDel_)delBase__;
+                        return del__.getHelpFile(identifier, context__);
                     }
                     catch(IceInternal.LocalExceptionWrapper ex__)
                     {
-                        handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                        handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                     }
                     catch(Ice.LocalException ex__)
                     {
-                        handleException__(del__, ex__, true, ref cnt__);
+                        handleException__(delBase__, ex__, true, ref cnt__);
                     }
                 }
             }
@@ -251,21 +251,21 @@ namespace Cybera
                 int cnt__ = 0;
                 while (true)
                 {
-                    Ice.ObjectDel_ del__ = null;
+                    Ice.ObjectDel_ delBase__ = null;
                     try
                     {
                         checkTwowayOnly__(__getHint_name);
-                        del__ = getDelegate__(false);
-                        BoxModuleFactoryCreatorDel_ del__2 = (BoxModuleFactoryCreatorDel_)del__;
-                        return del__2.getHint(localePrefs, context__);
+                        delBase__ = getDelegate__(false);
+                        BoxModuleFactoryCreatorDel_ del__ = (BoxModuleFactoryCreatorDel_)delBase__;
+                        return del__.getHint(localePrefs, context__);
                     }
                     catch(IceInternal.LocalExceptionWrapper ex__)
                     {
-                        handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                        handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                     }
                     catch(Ice.LocalException ex__)
                     {
-                        handleException__(del__, ex__, true, ref cnt__);
+                        handleException__(delBase__, ex__, true, ref cnt__);
                     }
                 }
             }
@@ -287,21 +287,21 @@ namespace Cybera
                 int cnt__ = 0;
                 while (true)
                 {
-                    Ice.ObjectDel_ del__ = null;
+                    Ice.ObjectDel_ delBase__ = null;
                     try
                     {
                         checkTwowayOnly__(__getIcon_name);
-                        del__ = getDelegate__(false);
-                        BoxModuleFactoryCreatorDel_ del__2 = (BoxModuleFactoryCreatorDel_)del__;
-                        return del__2.getIcon(context__);
+                        delBase__ = getDelegate__(false);
+                        BoxModuleFactoryCreatorDel_ del__ = (BoxModuleFactoryCreatorDel_)delBase__;
+                        return del__.getIcon(context__);
                     }
                     catch(IceInternal.LocalExceptionWrapper ex__)
                     {
-                        handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                        handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                     }
                     catch(Ice.LocalException ex__)
                     {
-                        handleException__(del__, ex__, true, ref cnt__);
+                        handleException__(delBase__, ex__, true, ref cnt__);
                     }
                 }
             }
@@ -323,21 +323,21 @@ namespace Cybera
                 int cnt__ = 0;
                 while (true)
                 {
-                    Ice.ObjectDel_ del__ = null;
+                    Ice.ObjectDel_ delBase__ = null;
                     try
                     {
                         checkTwowayOnly__(__getIdentifier_name);
-                        del__ = getDelegate__(false);
-                        BoxModuleFactoryCreatorDel_ del__2 = (BoxModuleFactoryCreatorDel_)del__;
-                        return del__2.getIdentifier(context__);
+                        delBase__ = getDelegate__(false);
+                        BoxModuleFactoryCreatorDel_ del__ = (BoxModuleFactoryCreatorDel_)delBase__;
+                        return del__.getIdentifier(context__);
                     }
                     catch(IceInternal.LocalExceptionWrapper ex__)
                     {
-                        handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                        handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                     }
                     catch(Ice.LocalException ex__)
                     {
-                        handleException__(del__, ex__, true, ref cnt__);
+                        handleException__(delBase__, ex__, true, ref cnt__);
                     }
                 }
             }
@@ -359,21 +359,21 @@ namespace Cybera
                 int cnt__ = 0;
                 while (true)
                 {
-                    Ice.ObjectDel_ del__ = null;
+                    Ice.ObjectDel_ delBase__ = null;
                     try
                     {
                         checkTwowayOnly__(__getLabel_name);
-                        del__ = getDelegate__(false);
-                        BoxModuleFactoryCreatorDel_ del__2 = (BoxModuleFactoryCreatorDel_)del__;
-                        return del__2.getLabel(localePrefs, context__);
+                        delBase__ = getDelegate__(false);
+                        BoxModuleFactoryCreatorDel_ del__ = (BoxModuleFactoryCreatorDel_)delBase__;
+                        return del__.getLabel(localePrefs, context__);
                     }
                     catch(IceInternal.LocalExceptionWrapper ex__)
                     {
-                        handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                        handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                     }
                     catch(Ice.LocalException ex__)
                     {
-                        handleException__(del__, ex__, true, ref cnt__);
+                        handleException__(delBase__, ex__, true, ref cnt__);
                     }
                 }
             }

@@ -33,21 +33,21 @@ namespace Cybera
 				int cnt = 0;
 				while (true)
 				{
-					Ice.ObjectDel_ del__ = null;
+					Ice.ObjectDel_ delBase__ = null;
 					try
 					{
 						checkTwowayOnly__("getDoubleValue");
-						del__ = getDelegate__(false);
-						IntTInterfaceDel_ del__2 = (IntTInterfaceDel_)del__;
-						return del__2.getDoubleValue(context__);
+						delBase__ = getDelegate__(false);
+						IntTInterfaceDel_ del__ = (IntTInterfaceDel_)delBase__;
+						return del__.getDoubleValue(context__);
 					}
 					catch (IceInternal.LocalExceptionWrapper ex__)
 					{
-						handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt);
+						handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt);
 					}
 					catch (Ice.LocalException ex__)
 					{
-						handleException__(del__, ex__, true, ref cnt);
+						handleException__(delBase__, ex__, true, ref cnt);
 					}
 				}
 			}
@@ -71,21 +71,21 @@ namespace Cybera
 				int cnt = 0;
 				while (true)
 				{
-					Ice.ObjectDel_ del__ = null;
+					Ice.ObjectDel_ delBase__ = null;
 					try
 					{
 						checkTwowayOnly__("getFloatValue");
-						del__ = getDelegate__(false);
-						IntTInterfaceDel_ del__2 = (IntTInterfaceDel_)del__;
-						return del__2.getFloatValue(context__);
+						delBase__ = getDelegate__(false);
+						IntTInterfaceDel_ del__ = (IntTInterfaceDel_)delBase__;
+						return del__.getFloatValue(context__);
 					}
 					catch (IceInternal.LocalExceptionWrapper ex__)
 					{
-						handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt);
+						handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt);
 					}
 					catch (Ice.LocalException ex__)
 					{
-						handleException__(del__, ex__, true, ref cnt);
+						handleException__(delBase__, ex__, true, ref cnt);
 					}
 				}
 			}
@@ -109,21 +109,21 @@ namespace Cybera
 				int cnt = 0;
 				while (true)
 				{
-					Ice.ObjectDel_ del__ = null;
+					Ice.ObjectDel_ delBase__ = null;
 					try
 					{
 						checkTwowayOnly__("getIntValue");
-						del__ = getDelegate__(false);
-						IntTInterfaceDel_ del__2 = (IntTInterfaceDel_)del__;
-						return del__2.getIntValue(context__);
+						delBase__ = getDelegate__(false);
+						IntTInterfaceDel_ del__ = (IntTInterfaceDel_)delBase__;
+						return del__.getIntValue(context__);
 					}
 					catch (IceInternal.LocalExceptionWrapper ex__)
 					{
-						handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt);
+						handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt);
 					}
 					catch (Ice.LocalException ex__)
 					{
-						handleException__(del__, ex__, true, ref cnt);
+						handleException__(delBase__, ex__, true, ref cnt);
 					}
 				}
 			}
@@ -147,21 +147,21 @@ namespace Cybera
 				int cnt = 0;
 				while (true)
 				{
-					Ice.ObjectDel_ del__ = null;
+					Ice.ObjectDel_ delBase__ = null;
 					try
 					{
 						checkTwowayOnly__("getLongValue");
-						del__ = getDelegate__(false);
-						IntTInterfaceDel_ del__2 = (IntTInterfaceDel_)del__;
-						return del__2.getLongValue(context__);
+						delBase__ = getDelegate__(false);
+						IntTInterfaceDel_ del__ = (IntTInterfaceDel_)delBase__;
+						return del__.getLongValue(context__);
 					}
 					catch (IceInternal.LocalExceptionWrapper ex__)
 					{
-						handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt);
+						handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt);
 					}
 					catch (Ice.LocalException ex__)
 					{
-						handleException__(del__, ex__, true, ref cnt);
+						handleException__(delBase__, ex__, true, ref cnt);
 					}
 				}
 			}
@@ -185,21 +185,21 @@ namespace Cybera
 				int cnt = 0;
 				while (true)
 				{
-					Ice.ObjectDel_ del__ = null;
+					Ice.ObjectDel_ delBase__ = null;
 					try
 					{
 						checkTwowayOnly__("getStringValue");
-						del__ = getDelegate__(false);
-						IntTInterfaceDel_ del__2 = (IntTInterfaceDel_)del__;
-						return del__2.getStringValue(context__);
+						delBase__ = getDelegate__(false);
+						IntTInterfaceDel_ del__ = (IntTInterfaceDel_)delBase__;
+						return del__.getStringValue(context__);
 					}
 					catch (IceInternal.LocalExceptionWrapper ex__)
 					{
-						handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt);
+						handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt);
 					}
 					catch (Ice.LocalException ex__)
 					{
-						handleException__(del__, ex__, true, ref cnt);
+						handleException__(delBase__, ex__, true, ref cnt);
 					}
 				}
 			}
