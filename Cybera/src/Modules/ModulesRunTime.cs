@@ -356,7 +356,7 @@ namespace Cybera
             {
                 Ice.Current current__ = new Ice.Current();
                 base.initCurrent__(ref current__, "run", global::Ice.OperationMode.Idempotent, context__);
-                Ice.UserException ex__ = null;
+                Ice.UserException userEx__ = null;
                 IceInternal.Direct.RunDelegate _fn__ = delegate(Ice.Object obj__)
                 {
                     ModuleForInteraction _servant__ = null;
@@ -375,7 +375,7 @@ namespace Cybera
                     }
                     catch (Ice.UserException e)
                     {
-                        ex__ = e;
+                        userEx__ = e;
                         return global::Ice.DispatchStatus.DispatchUserException;
                     }
                 };
@@ -388,7 +388,7 @@ namespace Cybera
                         global::Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                         if (status__ == global::Ice.DispatchStatus.DispatchUserException)
                         {
-                            throw ex__;
+                            throw userEx__;
                         }
                     }
                     finally
@@ -404,9 +404,9 @@ namespace Cybera
                 {
                     throw;
                 }
-                catch (System.Exception ex2__)
+                catch (System.Exception ex__)
                 {
-                    IceInternal.LocalExceptionWrapper.throwWrapper(ex2__);
+                    IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
                 }
             }
 
@@ -553,7 +553,7 @@ namespace Cybera
                 base.initCurrent__(ref current__, "run", global::Ice.OperationMode.Normal, context__);
                 string aboutHolder__ = null;
                 global::Cybera.Modules.PropertyValue result__ = null;
-                Ice.UserException ex__ = null;
+                Ice.UserException userEx__ = null;
                 IceInternal.Direct.RunDelegate _fn__ = delegate(Ice.Object obj__)
                 {
                     SettingModule _servant__ = null;
@@ -572,7 +572,7 @@ namespace Cybera
                     }
                     catch (Ice.UserException e)
                     {
-                        ex__ = e;
+                        userEx__ = e;
                         return global::Ice.DispatchStatus.DispatchUserException;
                     }
                 };
@@ -585,7 +585,7 @@ namespace Cybera
                         global::Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                         if (status__ == global::Ice.DispatchStatus.DispatchUserException)
                         {
-                            throw ex__;
+                            throw userEx__;
                         }
                     }
                     finally
@@ -601,9 +601,9 @@ namespace Cybera
                 {
                     throw;
                 }
-                catch (System.Exception ex2__)
+                catch (System.Exception ex__)
                 {
-                    IceInternal.LocalExceptionWrapper.throwWrapper(ex2__);
+                    IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
                 }
                 about = aboutHolder__;
                 return result__;
@@ -752,7 +752,7 @@ namespace Cybera
                 base.initCurrent__(ref current__, "run", global::Ice.OperationMode.Normal, context__);
                 string aboutHolder__ = null;
                 global::Cybera.Modules.PropertyValue result__ = null;
-                Ice.UserException ex__ = null;
+                Ice.UserException userEx__ = null;
                 IceInternal.Direct.RunDelegate _fn__ = delegate(Ice.Object obj__)
                 {
                     SettingModuleWithStringAbility _servant__ = null;
@@ -771,7 +771,7 @@ namespace Cybera
                     }
                     catch (Ice.UserException e)
                     {
-                        ex__ = e;
+                        userEx__ = e;
                         return global::Ice.DispatchStatus.DispatchUserException;
                     }
                 };
@@ -784,7 +784,7 @@ namespace Cybera
                         global::Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                         if (status__ == global::Ice.DispatchStatus.DispatchUserException)
                         {
-                            throw ex__;
+                            throw userEx__;
                         }
                     }
                     finally
@@ -800,9 +800,9 @@ namespace Cybera
                 {
                     throw;
                 }
-                catch (System.Exception ex2__)
+                catch (System.Exception ex__)
                 {
-                    IceInternal.LocalExceptionWrapper.throwWrapper(ex2__);
+                    IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
                 }
                 about = aboutHolder__;
                 return result__;
@@ -813,7 +813,7 @@ namespace Cybera
                 Ice.Current current__ = new Ice.Current();
                 base.initCurrent__(ref current__, "convertFromStringAbout", global::Ice.OperationMode.Normal, context__);
                 global::Cybera.Modules.PropertyValue result__ = null;
-                Ice.UserException ex__ = null;
+                Ice.UserException userEx__ = null;
                 IceInternal.Direct.RunDelegate _fn__ = delegate(Ice.Object obj__)
                 {
                     SettingModuleWithStringAbility _servant__ = null;
@@ -832,7 +832,7 @@ namespace Cybera
                     }
                     catch (Ice.UserException e)
                     {
-                        ex__ = e;
+                        userEx__ = e;
                         return global::Ice.DispatchStatus.DispatchUserException;
                     }
                 };
@@ -845,7 +845,7 @@ namespace Cybera
                         global::Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                         if (status__ == global::Ice.DispatchStatus.DispatchUserException)
                         {
-                            throw ex__;
+                            throw userEx__;
                         }
                     }
                     finally
@@ -861,9 +861,9 @@ namespace Cybera
                 {
                     throw;
                 }
-                catch (System.Exception ex2__)
+                catch (System.Exception ex__)
                 {
-                    IceInternal.LocalExceptionWrapper.throwWrapper(ex2__);
+                    IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
                 }
                 return result__;
             }
