@@ -182,10 +182,10 @@ namespace Cybera.Modules
 
         private void getDoubleValue_completed__(Ice.AsyncResult r__, Callback_DoubleTInterface_getDoubleValue cb__, Ice.ExceptionCallback excb__)
         {
-            double obj0;
+            double ret__;
             try
             {
-                obj0 = this.end_getDoubleValue(r__);
+                ret__ = this.end_getDoubleValue(r__);
             }
             catch (Ice.Exception ex)
             {
@@ -195,7 +195,7 @@ namespace Cybera.Modules
             }
             if (cb__ == null)
                 return;
-            cb__(obj0);
+            cb__(ret__);
         }
 
         public Ice.AsyncResult<Callback_FloatTInterface_getFloatValue> begin_getFloatValue()
@@ -263,10 +263,10 @@ namespace Cybera.Modules
 
         private void getFloatValue_completed__(Ice.AsyncResult r__, Callback_FloatTInterface_getFloatValue cb__, Ice.ExceptionCallback excb__)
         {
-            float obj0;
+            float ret__;
             try
             {
-                obj0 = this.end_getFloatValue(r__);
+                ret__ = this.end_getFloatValue(r__);
             }
             catch (Ice.Exception ex)
             {
@@ -276,7 +276,7 @@ namespace Cybera.Modules
             }
             if (cb__ == null)
                 return;
-            cb__(obj0);
+            cb__(ret__);
         }
 
         public Ice.AsyncResult<Callback_StringTInterface_getStringValue> begin_getStringValue()
@@ -344,10 +344,10 @@ namespace Cybera.Modules
 
         private void getStringValue_completed__(Ice.AsyncResult r__, Callback_StringTInterface_getStringValue cb__, Ice.ExceptionCallback excb__)
         {
-            string obj0;
+            string ret__;
             try
             {
-                obj0 = this.end_getStringValue(r__);
+                ret__ = this.end_getStringValue(r__);
             }
             catch (Ice.Exception ex)
             {
@@ -357,7 +357,7 @@ namespace Cybera.Modules
             }
             if (cb__ == null)
                 return;
-            cb__(obj0);
+            cb__(ret__);
         }
 
         /// <summary>
