@@ -330,7 +330,7 @@ namespace Cybera.Guha.MiningProcessor
 			{
 				if(excb__ != null)
 				{
-					excb__((Ice.Exception)ex__);
+					excb__(ex__);
 				}
 				return;
 			}
@@ -429,7 +429,7 @@ namespace Cybera.Guha.MiningProcessor
 			{
 				if(excb__ != null)
 				{
-					excb__((Ice.Exception)ex__);
+					excb__(ex__);
 				}
 				return;
 			}
@@ -524,7 +524,7 @@ namespace Cybera.Guha.MiningProcessor
 			{
 				if(excb__ != null)
 				{
-					excb__((Ice.Exception)ex__);
+					excb__(ex__);
 				}
 				return;
 			}
@@ -619,7 +619,7 @@ namespace Cybera.Guha.MiningProcessor
 			{
 				if(excb__ != null)
 				{
-					excb__((Ice.Exception)ex__);
+					excb__(ex__);
 				}
 				return;
 			}
@@ -711,7 +711,7 @@ namespace Cybera.Guha.MiningProcessor
 			{
 				if(excb__ != null)
 				{
-					excb__((Ice.Exception)ex__);
+					excb__(ex__);
 				}
 				return;
 			}
@@ -801,7 +801,7 @@ namespace Cybera.Guha.MiningProcessor
 			{
 				if(excb__ != null)
 				{
-					excb__((Ice.Exception)ex__);
+					excb__(ex__);
 				}
 				return;
 			}

@@ -55,7 +55,7 @@ namespace Cybera
                         __direct = new IceInternal.Direct(current__, _Direct_runDelegate__);
                         try
                         {
-                            Ice.DispatchStatus status__ = (Ice.DispatchStatus)__direct.servant().collocDispatch__(__direct);
+                            Ice.DispatchStatus status__ = __direct.servant().collocDispatch__(__direct);
                             // The captured user exception is rethrown here, once dispatch is over,
                             // so the caller sees it the same way as on the remote path.
                             if(status__ == Ice.DispatchStatus.DispatchUserException)
@@ -140,7 +140,7 @@ namespace Cybera
                         {
                             // Only a normal or a user-exception status is expected back; the
                             // assert checks this in debug builds.
-                            Ice.DispatchStatus status__ = (Ice.DispatchStatus)__direct.servant().collocDispatch__(__direct);
+                            Ice.DispatchStatus status__ = __direct.servant().collocDispatch__(__direct);
                             if(status__ == Ice.DispatchStatus.DispatchUserException)
                             {
                                 throw userException__;
@@ -208,7 +208,7 @@ namespace Cybera
                         __direct = new IceInternal.Direct(current__, _Direct_runDelegate__);
                         try
                         {
-                            Ice.DispatchStatus status__ = (Ice.DispatchStatus)__direct.servant().collocDispatch__(__direct);
+                            Ice.DispatchStatus status__ = __direct.servant().collocDispatch__(__direct);
                             if(status__ == Ice.DispatchStatus.DispatchUserException)
                             {
                                 // Rethrown only after dispatch returns, which keeps user
