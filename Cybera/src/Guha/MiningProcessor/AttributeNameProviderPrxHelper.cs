@@ -41,23 +41,23 @@ namespace Cybera
 					// decide when to give up.
 					while (true)
 					{
-						Ice.ObjectDel_ del = null;
+						Ice.ObjectDel_ delBase__ = null;
 						try
 						{
 							// The call returns a value, so a oneway or datagram proxy is rejected
 							// before any delegate is fetched.
 							checkTwowayOnly__(__GetAttributeNames_name);
-							del = getDelegate__(false);
-							AttributeNameProviderDel_ tmp = (AttributeNameProviderDel_)del;
-							return tmp.GetAttributeNames(context__);
+							delBase__ = getDelegate__(false);
+							AttributeNameProviderDel_ del__ = (AttributeNameProviderDel_)delBase__;
+							return del__.GetAttributeNames(context__);
 						}
 						catch(IceInternal.LocalExceptionWrapper ex)
 						{
-							handleExceptionWrapper__(del, ex);
+							handleExceptionWrapper__(delBase__, ex);
 						}
 						catch(Ice.LocalException ex)
 						{
-							handleException__(del, ex, true, ref cnt);
+							handleException__(delBase__, ex, true, ref cnt);
 						}
 					}
 				}
@@ -81,23 +81,23 @@ namespace Cybera
 					int cnt = 0;
 					while (true)
 					{
-						Ice.ObjectDel_ del = null;
+						Ice.ObjectDel_ delBase__ = null;
 						try
 						{
 							checkTwowayOnly__(__GetSourceDataTableId_name);
-							del = getDelegate__(false);
-							AttributeNameProviderDel_ tmp = (AttributeNameProviderDel_)del;
+							delBase__ = getDelegate__(false);
+							AttributeNameProviderDel_ del__ = (AttributeNameProviderDel_)delBase__;
 							// This operation is declared on SourceDataTableIdProvider, so it is
 							// reached through that delegate interface.
-							return ((SourceDataTableIdProviderDel_)tmp).GetSourceDataTableId(context__);
+							return ((SourceDataTableIdProviderDel_)del__).GetSourceDataTableId(context__);
 						}
 						catch(IceInternal.LocalExceptionWrapper ex)
 						{
-							handleExceptionWrapper__(del, ex);
+							handleExceptionWrapper__(delBase__, ex);
 						}
 						catch(Ice.LocalException ex)
 						{
-							handleException__(del, ex, true, ref cnt);
+							handleException__(delBase__, ex, true, ref cnt);
 						}
 					}
 				}
@@ -152,12 +152,12 @@ namespace Cybera
 					// Each element needs at least 2 bytes, so a count the remaining data cannot
 					// hold is rejected before allocation. For example, a count of 1000 with 100
 					// bytes left fails here.
-					int szret__0 = inS__.readAndCheckSeqSize(2);
-					ret__ = new GuidAttributeNamePair[szret__0];
-					for(int i__1 = 0; i__1 < szret__0; ++i__1)
+					int szret__ = inS__.readAndCheckSeqSize(2);
+					ret__ = new GuidAttributeNamePair[szret__];
+					for(int i__ = 0; i__ < szret__; ++i__)
 					{
-						ret__[i__1] = new GuidAttributeNamePair();
-						ret__[i__1].read__(inS__);
+						ret__[i__] = new GuidAttributeNamePair();
+						ret__[i__].read__(inS__);
 					}
 					inS__.endReadEncaps();
 					return ret__;

@@ -393,21 +393,21 @@ namespace Cybera
                             IceInternal.BasicStream is__ = outS__.istr();
                             is__.startReadEncaps();
                             IEntitySetting ret__;
-                            IceInternal.ParamPatcher<IEntitySetting> ret____PP = new IceInternal.ParamPatcher
+                            IceInternal.ParamPatcher<IEntitySetting> ret__PP = new IceInternal.ParamPatcher
                                                                                       <IEntitySetting>
                                                                                       (
                                                                                       "::Cybera::Guha::MiningProcessor::IEntitySetting");
-                            is__.readObject(ret____PP);
+                            is__.readObject(ret__PP);
                             is__.readPendingObjects();
                             is__.endReadEncaps();
                             try
                             {
-                                ret__ = (IEntitySetting) ret____PP.value;
+                                ret__ = (IEntitySetting) ret__PP.value;
                             }
                             catch (System.InvalidCastException)
                             {
                                 ret__ = null;
-                                IceInternal.Ex.throwUOE(ret____PP.type(), ret____PP.value.ice_id());
+                                IceInternal.Ex.throwUOE(ret__PP.type(), ret__PP.value.ice_id());
                             }
                             return ret__;
                         }
