@@ -111,8 +111,7 @@ namespace Cybera
                     }
                     catch(Ice.SystemException)
                     {
-                        // Ice system exceptions also pass through unchanged. This includes
-                        // OperationNotExistException from a failed cast.
+                        // Ice system exceptions also pass through unchanged.
                         throw;
                     }
                     catch(System.Exception ex__)

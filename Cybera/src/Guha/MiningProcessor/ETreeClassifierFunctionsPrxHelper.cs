@@ -58,8 +58,7 @@ namespace Cybera.Guha.MiningProcessor
                 }
                 catch(Ice.LocalException ex__)
                 {
-                    // The true flag marks the operation as idempotent, so a failure after sending
-                    // can still be retried.
+                    // The true flag allows a pause before the next attempt.
                     handleException__(delBase__, ex__, true, ref cnt);
                 }
             }

@@ -219,8 +219,7 @@ namespace Cybera
                                     Cybera.Guha.Math.Quantifiers.QuantifierBaseFunctionsPrxHelper.write__(__os, quantifiers[ix]);
                                 }
                             }
-                            // Unlike the other struct parameters, taskParams gets no null
-                            // substitute; a null value fails right here.
+                            // taskParams is a value type, so it needs no null substitute.
                             taskParams.write__(__os);
                             Cybera.Guha.MiningProcessor.BitStringGeneratorProviderPrxHelper.write__(__os, bitStringGenerator);
                             Cybera.ModulesManager.OutputPrxHelper.write__(__os, output);
