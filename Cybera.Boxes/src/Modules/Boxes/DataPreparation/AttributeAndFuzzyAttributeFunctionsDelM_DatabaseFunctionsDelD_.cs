@@ -43,12 +43,12 @@ namespace Cybera
                                 istr__.startReadEncaps();
                                 Cybera.Guha.MiningProcessor.GuidAttributeNamePair[] ret__;
                                 {
-                                    int szx1147 = istr__.readAndCheckSeqSize(2);
-                                    ret__ = new Cybera.Guha.MiningProcessor.GuidAttributeNamePair[szx1147];
-                                    for(int ix1147 = 0; ix1147 < szx1147; ++ix1147)
+                                    int szret__0 = istr__.readAndCheckSeqSize(2);
+                                    ret__ = new Cybera.Guha.MiningProcessor.GuidAttributeNamePair[szret__0];
+                                    for(int inret__0 = 0; inret__0 < szret__0; ++inret__0)
                                     {
-                                        ret__[ix1147] = new Cybera.Guha.MiningProcessor.GuidAttributeNamePair();
-                                        ret__[ix1147].read__(istr__);
+                                        ret__[inret__0] = new Cybera.Guha.MiningProcessor.GuidAttributeNamePair();
+                                        ret__[inret__0].read__(istr__);
                                     }
                                 }
                                 istr__.endReadEncaps();

@@ -390,9 +390,9 @@ namespace Cybera
                         // array, never null.
                         Cybera.Guha.Data.DataTableExplain[] __ret;
                         {
-                            int sz1 = __is.readAndCheckSeqSize(11);
-                            __ret = new Cybera.Guha.Data.DataTableExplain[sz1];
-                            for(int i = 0; i < sz1; i++)
+                            int szret__ = __is.readAndCheckSeqSize(11);
+                            __ret = new Cybera.Guha.Data.DataTableExplain[szret__];
+                            for(int i = 0; i < szret__; i++)
                             {
                                 // Each element is a fresh object that read__ fills in place, in
                                 // the order the elements appear in the reply.
