@@ -9,10 +9,10 @@ namespace Cybera.Modules.Boxes.Wizards.WizardGenerated
 		{
 			// HelloWorld is sent as idempotent, so the Ice runtime may resend it after a failed
 			// attempt. Keep this mode matching the collocated path below.
-			IceInternal.Outgoing outAsync__ = handler__.getOutgoing("HelloWorld", global::Ice.OperationMode.Idempotent, context__);
+			IceInternal.Outgoing outS__ = handler__.getOutgoing("HelloWorld", global::Ice.OperationMode.Idempotent, context__);
 			try
 			{
-				bool ok__ = outAsync__.invoke();
+				bool ok__ = outS__.invoke();
 				try
 				{
 					if(!ok__)
@@ -21,14 +21,14 @@ namespace Cybera.Modules.Boxes.Wizards.WizardGenerated
 						{
 							// HelloWorld declares no user exceptions, so any that arrives is
 							// rethrown as UnknownUserException.
-							outAsync__.throwUserException();
+							outS__.throwUserException();
 						}
 						catch(Ice.UserException ex__)
 						{
 							throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
 						}
 					}
-					IceInternal.BasicStream is__ = outAsync__.istr();
+					IceInternal.BasicStream is__ = outS__.istr();
 					is__.startReadEncaps();
 					string ret__ = is__.readString();
 					is__.endReadEncaps();
@@ -42,7 +42,7 @@ namespace Cybera.Modules.Boxes.Wizards.WizardGenerated
 			finally
 			{
 				// Return the outgoing to the handler on every path, including failures.
-				handler__.reclaimOutgoing(outAsync__);
+				handler__.reclaimOutgoing(outS__);
 			}
 		}
 	}
@@ -55,7 +55,7 @@ namespace Cybera.Modules.Boxes.Wizards.WizardGenerated
 			Ice.Current current__ = new Ice.Current();
 			initCurrent__(ref current__, "HelloWorld", global::Ice.OperationMode.Idempotent, context__);
 			string result__ = null;
-			IceInternal.Direct.RunDelegate result__del__ = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
 			{
 				global::Cybera.Modules.Boxes.Wizards.WizardGenerated.WizardGeneratedFunctions tobj__;
 				try
@@ -74,7 +74,7 @@ namespace Cybera.Modules.Boxes.Wizards.WizardGenerated
 			IceInternal.Direct direct__ = null;
 			try
 			{
-				direct__ = new IceInternal.Direct(current__, result__del__);
+				direct__ = new IceInternal.Direct(current__, run__);
 				try
 				{
 					direct__.servant().collocDispatch__(direct__);
