@@ -192,7 +192,7 @@ namespace Cybera
                                 istr__.endReadEncaps();
                                 try
                                 {
-                                    ret__ = (Cybera.Guha.MiningProcessor.BitStringIce)retPatcher__.value;
+                                    ret__ = retPatcher__.value;
                                 }
                                 catch(System.InvalidCastException)
                                 {
