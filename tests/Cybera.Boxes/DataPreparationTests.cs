@@ -197,7 +197,7 @@ namespace Tests.Boxes
             communicator.destroy();
         }
 
-        private T[] threeWays<T>(Func<Ice.ObjectPrx, T> cast, string name)
+        private T[] collocatedAndMarshalled<T>(Func<Ice.ObjectPrx, T> cast, string name)
         {
             var prx = cast(communicator.stringToProxy(name));
             return new[] { prx, cast(communicator.stringToProxy(name).ice_collocationOptimized(false)) };
@@ -206,7 +206,7 @@ namespace Tests.Boxes
         [Fact]
         public void DatabaseBoxDescribesItsTablesOnAllThreePaths()
         {
-            foreach(var prx in threeWays(Prep.DatabaseFunctionsPrxHelper.checkedCast, "database"))
+            foreach(var prx in collocatedAndMarshalled(Prep.DatabaseFunctionsPrxHelper.checkedCast, "database"))
             {
                 Assert.Equal("DSN=database", prx.getDatabaseConnectionSetting().connectionString);
                 Assert.Equal(2, prx.getConnectionInfo().connectionTimeout);
@@ -226,7 +226,7 @@ namespace Tests.Boxes
         [Fact]
         public void DataTableBoxDescribesItsColumnsOnAllThreePaths()
         {
-            foreach(var prx in threeWays(Prep.DataTableFunctionsPrxHelper.checkedCast, "table"))
+            foreach(var prx in collocatedAndMarshalled(Prep.DataTableFunctionsPrxHelper.checkedCast, "table"))
             {
                 var info = prx.getDataTableInfo();
                 Assert.Equal("patients", info.dataTableName);
