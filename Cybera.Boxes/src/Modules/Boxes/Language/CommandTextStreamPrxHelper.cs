@@ -97,7 +97,7 @@ namespace Cybera.Modules.Boxes.Language
 
         public Ice.AsyncResult<Callback_CommandTextStream_closeStream> begin_closeStream()
         {
-            return begin_closeStream((global::System.Collections.Generic.Dictionary<string, string>)null, false, null, null);
+            return begin_closeStream(null, false, null, null);
         }
 
         public Ice.AsyncResult<Callback_CommandTextStream_closeStream> begin_closeStream(global::System.Collections.Generic.Dictionary<string, string> ctx__)
@@ -107,7 +107,7 @@ namespace Cybera.Modules.Boxes.Language
 
         public global::Ice.AsyncResult begin_closeStream(global::Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin_closeStream((global::System.Collections.Generic.Dictionary<string, string>)null, false, cb__, cookie__);
+            return begin_closeStream(null, false, cb__, cookie__);
         }
 
         public global::Ice.AsyncResult begin_closeStream(global::System.Collections.Generic.Dictionary<string, string> ctx__, global::Ice.AsyncCallback cb__, object cookie__)
@@ -161,7 +161,7 @@ namespace Cybera.Modules.Boxes.Language
 
         public Ice.AsyncResult<Callback_CommandTextStream_write> begin_write(string text)
         {
-            return begin_write(text, (global::System.Collections.Generic.Dictionary<string, string>)null, false, null, null);
+            return begin_write(text, null, false, null, null);
         }
 
         public Ice.AsyncResult<Callback_CommandTextStream_write> begin_write(string text, global::System.Collections.Generic.Dictionary<string, string> ctx__)
@@ -171,7 +171,7 @@ namespace Cybera.Modules.Boxes.Language
 
         public global::Ice.AsyncResult begin_write(string text, global::Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin_write(text, (global::System.Collections.Generic.Dictionary<string, string>)null, false, cb__, cookie__);
+            return begin_write(text, null, false, cb__, cookie__);
         }
 
         public global::Ice.AsyncResult begin_write(string text, global::System.Collections.Generic.Dictionary<string, string> ctx__, global::Ice.AsyncCallback cb__, object cookie__)

@@ -23,7 +23,7 @@ namespace Cybera
 					
 					public bool LoadOntology()
 					{
-						return LoadOntology((System.Collections.Generic.Dictionary<string, string>)null, false);
+						return LoadOntology(null, false);
 					}
 					
 
@@ -64,7 +64,7 @@ namespace Cybera
 					
 					public void LoadOntologyWithParameter(string innerOntologyPath)
 					{
-						LoadOntologyWithParameter(innerOntologyPath, (System.Collections.Generic.Dictionary<string, string>)null, false);
+						LoadOntologyWithParameter(innerOntologyPath, null, false);
 					}
 					
 
@@ -107,7 +107,7 @@ namespace Cybera
 
 					public Cybera.OntologyRelated.generated.OntologyData.OntologyStructure getOntology()
 					{
-						return getOntology((System.Collections.Generic.Dictionary<string, string>)null, false);
+						return getOntology(null, false);
 					}
 					
 
@@ -148,7 +148,7 @@ namespace Cybera
 					
 					public string[] getOntologyEntityAnnotations(string entityName)
 					{
-						return getOntologyEntityAnnotations(entityName, (System.Collections.Generic.Dictionary<string, string>)null, false);
+						return getOntologyEntityAnnotations(entityName, null, false);
 					}
 					
 
@@ -189,7 +189,7 @@ namespace Cybera
 					
 					public Cybera.OntologyRelated.generated.OntologyData.StrSeqMap getOntologyEntityProperties(string entityName)
 					{
-						return getOntologyEntityProperties(entityName, (System.Collections.Generic.Dictionary<string, string>)null, false);
+						return getOntologyEntityProperties(entityName, null, false);
 					}
 					
 
@@ -230,7 +230,7 @@ namespace Cybera
 					
 					public string[] getOntologyEntitySuperClasses(string entityName)
 					{
-						return getOntologyEntitySuperClasses(entityName, (System.Collections.Generic.Dictionary<string, string>)null, false);
+						return getOntologyEntitySuperClasses(entityName, null, false);
 					}
 					
 
@@ -271,7 +271,7 @@ namespace Cybera
 					
 					public Ice.AsyncResult<Cybera.Modules.Boxes.OntologyRelated.Ontology.Callback_OntologyFunctions_LoadOntology> begin_LoadOntology()
 					{
-						return begin_LoadOntology((System.Collections.Generic.Dictionary<string, string>)null, false, null, null);
+						return begin_LoadOntology(null, false, null, null);
 					}
 					
 
@@ -287,7 +287,7 @@ namespace Cybera
 					
 					public Ice.AsyncResult begin_LoadOntology(Ice.AsyncCallback cb__, object cookie__)
 					{
-						return begin_LoadOntology((System.Collections.Generic.Dictionary<string, string>)null, false, cb__, cookie__);
+						return begin_LoadOntology(null, false, cb__, cookie__);
 					}
 					
 
@@ -381,7 +381,7 @@ namespace Cybera
 					
 					public Ice.AsyncResult<Cybera.Modules.Boxes.OntologyRelated.Ontology.Callback_OntologyFunctions_LoadOntologyWithParameter> begin_LoadOntologyWithParameter(string innerOntologyPath)
 					{
-						return begin_LoadOntologyWithParameter(innerOntologyPath, (System.Collections.Generic.Dictionary<string, string>)null, false, null, null);
+						return begin_LoadOntologyWithParameter(innerOntologyPath, null, false, null, null);
 					}
 					
 
@@ -395,7 +395,7 @@ namespace Cybera
 					
 					public Ice.AsyncResult begin_LoadOntologyWithParameter(string innerOntologyPath, Ice.AsyncCallback cb__, object cookie__)
 					{
-						return begin_LoadOntologyWithParameter(innerOntologyPath, (System.Collections.Generic.Dictionary<string, string>)null, false, cb__, cookie__);
+						return begin_LoadOntologyWithParameter(innerOntologyPath, null, false, cb__, cookie__);
 					}
 					
 
@@ -482,7 +482,7 @@ namespace Cybera
 					
 					public Ice.AsyncResult<Cybera.Modules.Boxes.OntologyRelated.Ontology.Callback_OntologyFunctions_getOntology> begin_getOntology()
 					{
-						return begin_getOntology((System.Collections.Generic.Dictionary<string, string>)null, false, null, null);
+						return begin_getOntology(null, false, null, null);
 					}
 					
 
@@ -498,7 +498,7 @@ namespace Cybera
 					
 					public Ice.AsyncResult begin_getOntology(Ice.AsyncCallback cb__, object cookie__)
 					{
-						return begin_getOntology((System.Collections.Generic.Dictionary<string, string>)null, false, cb__, cookie__);
+						return begin_getOntology(null, false, cb__, cookie__);
 					}
 					
 
@@ -595,7 +595,7 @@ namespace Cybera
 					
 					public Ice.AsyncResult<Cybera.Modules.Boxes.OntologyRelated.Ontology.Callback_OntologyFunctions_getOntologyEntityAnnotations> begin_getOntologyEntityAnnotations(string entityName)
 					{
-						return begin_getOntologyEntityAnnotations(entityName, (System.Collections.Generic.Dictionary<string, string>)null, false, null, null);
+						return begin_getOntologyEntityAnnotations(entityName, null, false, null, null);
 					}
 					
 
@@ -609,7 +609,7 @@ namespace Cybera
 					
 					public Ice.AsyncResult begin_getOntologyEntityAnnotations(string entityName, Ice.AsyncCallback cb__, object cookie__)
 					{
-						return begin_getOntologyEntityAnnotations(entityName, (System.Collections.Generic.Dictionary<string, string>)null, false, cb__, cookie__);
+						return begin_getOntologyEntityAnnotations(entityName, null, false, cb__, cookie__);
 					}
 					
 
@@ -702,7 +702,7 @@ namespace Cybera
 					
 					public Ice.AsyncResult<Cybera.Modules.Boxes.OntologyRelated.Ontology.Callback_OntologyFunctions_getOntologyEntityProperties> begin_getOntologyEntityProperties(string entityName)
 					{
-						return begin_getOntologyEntityProperties(entityName, (System.Collections.Generic.Dictionary<string, string>)null, false, null, null);
+						return begin_getOntologyEntityProperties(entityName, null, false, null, null);
 					}
 					
 
@@ -716,7 +716,7 @@ namespace Cybera
 					
 					public Ice.AsyncResult begin_getOntologyEntityProperties(string entityName, Ice.AsyncCallback cb__, object cookie__)
 					{
-						return begin_getOntologyEntityProperties(entityName, (System.Collections.Generic.Dictionary<string, string>)null, false, cb__, cookie__);
+						return begin_getOntologyEntityProperties(entityName, null, false, cb__, cookie__);
 					}
 					
 
@@ -809,7 +809,7 @@ namespace Cybera
 					
 					public Ice.AsyncResult<Cybera.Modules.Boxes.OntologyRelated.Ontology.Callback_OntologyFunctions_getOntologyEntitySuperClasses> begin_getOntologyEntitySuperClasses(string entityName)
 					{
-						return begin_getOntologyEntitySuperClasses(entityName, (System.Collections.Generic.Dictionary<string, string>)null, false, null, null);
+						return begin_getOntologyEntitySuperClasses(entityName, null, false, null, null);
 					}
 					
 
@@ -823,7 +823,7 @@ namespace Cybera
 					
 					public Ice.AsyncResult begin_getOntologyEntitySuperClasses(string entityName, Ice.AsyncCallback cb__, object cookie__)
 					{
-						return begin_getOntologyEntitySuperClasses(entityName, (System.Collections.Generic.Dictionary<string, string>)null, false, cb__, cookie__);
+						return begin_getOntologyEntitySuperClasses(entityName, null, false, cb__, cookie__);
 					}
 					
 
