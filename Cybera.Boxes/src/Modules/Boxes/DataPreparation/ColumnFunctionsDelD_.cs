@@ -105,7 +105,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 }
                 try
                 {
-                    result__ = ((ColumnFunctionsOperations_)tobj__).getColumnInfo(current__);
+                    result__ = tobj__.getColumnInfo(current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch (Ice.UserException ex)
@@ -166,7 +166,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 }
                 try
                 {
-                    result__ = ((ColumnFunctionsOperations_)tobj__).getColumnStatistics(current__);
+                    result__ = tobj__.getColumnStatistics(current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch (Ice.UserException ex)
@@ -226,7 +226,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 }
                 try
                 {
-                    result__ = ((ColumnFunctionsOperations_)tobj__).getDistinctsAndFrequencies(current__);
+                    result__ = tobj__.getDistinctsAndFrequencies(current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch (Ice.UserException ex)

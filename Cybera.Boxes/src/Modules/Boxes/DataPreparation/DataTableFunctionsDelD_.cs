@@ -112,7 +112,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 }
                 try
                 {
-                    result__ = ((DataTableFunctionsOperations_)tobj__).getColumnExplainSeq(current__);
+                    result__ = tobj__.getColumnExplainSeq(current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch (Ice.UserException ex)
@@ -171,7 +171,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 }
                 try
                 {
-                    result__ = ((DataTableFunctionsOperations_)tobj__).getColumnsNames(current__);
+                    result__ = tobj__.getColumnsNames(current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch (Ice.UserException ex)
@@ -232,7 +232,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 }
                 try
                 {
-                    result__ = ((DataTableFunctionsOperations_)tobj__).getDataTableInfo(current__);
+                    result__ = tobj__.getDataTableInfo(current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch (Ice.UserException ex)

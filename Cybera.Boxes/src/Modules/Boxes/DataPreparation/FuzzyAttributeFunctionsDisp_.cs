@@ -81,7 +81,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
             global::Ice.ObjectImpl.checkMode__(global::Ice.OperationMode.Normal, current__.mode);
             inS__.istr().skipEmptyEncaps();
             global::IceInternal.BasicStream os__ = inS__.ostr();
-            string ret__ = ((FuzzyAttributeFunctionsOperations_)obj__).HelloWorld(current__);
+            string ret__ = obj__.HelloWorld(current__);
             os__.writeString(ret__);
             return global::Ice.DispatchStatus.DispatchOK;
         }

@@ -22,7 +22,7 @@ namespace Cybera.Modules.Boxes.Language
 				{
 					throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
 				}
-				result__ = ((CommandFunctionsOperations_)servant__).ExecuteCommand(standardOutput, errorOutput, current__);
+				result__ = servant__.ExecuteCommand(standardOutput, errorOutput, current__);
 				return Ice.DispatchStatus.DispatchOK;
 			};
 			IceInternal.Direct direct__ = null;

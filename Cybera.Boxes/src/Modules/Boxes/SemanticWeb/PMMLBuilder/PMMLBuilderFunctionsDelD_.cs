@@ -26,7 +26,7 @@ namespace Cybera.Modules.Boxes.SemanticWeb.PMMLBuilder
 				{
 					throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
 				}
-				result__ = ((PMMLBuilderFunctionsOperations_)servant__).getPMML(current__);
+				result__ = servant__.getPMML(current__);
 				return Ice.DispatchStatus.DispatchOK;
 			};
 			IceInternal.Direct direct__ = null;

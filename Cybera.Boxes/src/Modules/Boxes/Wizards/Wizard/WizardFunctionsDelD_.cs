@@ -22,7 +22,7 @@ namespace Cybera.Modules.Boxes.Wizards.Wizard
 				{
 					throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
 				}
-				result__ = ((WizardFunctionsOperations_)servant__).getSuccessorString(current__);
+				result__ = servant__.getSuccessorString(current__);
 				return Ice.DispatchStatus.DispatchOK;
 			};
 			IceInternal.Direct direct__ = null;

@@ -22,7 +22,7 @@ namespace Cybera.Modules.Boxes.Wizards.WizardForm
 				{
 					throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
 				}
-				result__ = ((WizardFormFunctionsOperations_)servant__).HelloWorld(current__);
+				result__ = servant__.HelloWorld(current__);
 				return Ice.DispatchStatus.DispatchOK;
 			};
 			IceInternal.Direct direct__ = null;
