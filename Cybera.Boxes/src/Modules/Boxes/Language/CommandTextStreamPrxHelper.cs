@@ -47,8 +47,8 @@ namespace Cybera.Modules.Boxes.Language
                 }
                 catch(global::Ice.LocalException ex__)
                 {
-                    // Passing true lets the runtime retry this call after a local exception; the
-                    // loop ends only on success or when a handler rethrows.
+                    // Passing true lets the runtime sleep before it retries this call after a local
+                    // exception; the loop ends only on success or when a handler rethrows.
                     handleException__(delBase__, ex__, true, ref cnt__);
                 }
             }

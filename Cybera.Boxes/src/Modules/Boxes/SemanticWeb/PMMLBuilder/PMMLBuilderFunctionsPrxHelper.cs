@@ -52,8 +52,8 @@ namespace Cybera.Modules.Boxes.SemanticWeb.PMMLBuilder {
 				}
 				catch(Ice.LocalException __ex)
 				{
-					// True marks the failure as happening before the request could take effect, so
-					// it may be retried even though getPMML is not idempotent.
+					// The failure came before the request could take effect, so it may be retried
+					// even though getPMML is not idempotent; true lets the handler sleep first.
 					handleException__(delBase__, __ex, true, ref cnt__);
 				}
 			}
