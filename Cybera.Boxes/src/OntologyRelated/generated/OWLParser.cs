@@ -338,7 +338,7 @@ namespace Cybera.OntologyRelated.generated
             initCurrent__(ref __current, "parseOntology", Ice.OperationMode.Normal, context__);
             Cybera.OntologyRelated.generated.OntologyData.OntologyStructure __result = new Cybera.OntologyRelated.generated.OntologyData.OntologyStructure();
             Ice.UserException __userEx = null;
-            IceInternal.Direct.RunDelegate __direct = delegate (Ice.Object obj__)
+            IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__)
             {
                 OWLParser obj = null;
                 try
@@ -360,13 +360,13 @@ namespace Cybera.OntologyRelated.generated
                     return Ice.DispatchStatus.DispatchUserException;
                 }
             };
-            IceInternal.Direct __direct_obj__ = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                __direct_obj__ = new IceInternal.Direct(__current, __direct);
+                direct__ = new IceInternal.Direct(__current, run__);
                 try
                 {
-                    Ice.DispatchStatus status__ = __direct_obj__.servant().collocDispatch__(__direct_obj__);
+                    Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     if(status__ == Ice.DispatchStatus.DispatchUserException)
                     {
                         throw __userEx;
@@ -374,7 +374,7 @@ namespace Cybera.OntologyRelated.generated
                 }
                 finally
                 {
-                    __direct_obj__.destroy();
+                    direct__.destroy();
                 }
             }
             catch(Cybera.OntologyRelated.generated.OntologyData.WrongOntologyURL)
