@@ -123,8 +123,8 @@ namespace Cybera.Modules.Boxes.Language
         private const string __closeStream_name = "closeStream";
 
         /// <summary>
-        /// Builds a oneway asynchronous request: there are no out parameters, so completion only
-        /// invokes the callback when one is supplied.
+        /// Builds an asynchronous request that returns nothing: there are no out parameters, so
+        /// completion only invokes the callback when one is supplied.
         /// </summary>
         private global::Ice.AsyncResult<Callback_CommandTextStream_closeStream> begin_closeStream(global::System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, global::Ice.AsyncCallback cb__, object cookie__)
         {
