@@ -90,7 +90,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
             Ice.Current current__ = new Ice.Current();
             base.initCurrent__(ref current__, "getColumnInfo", Ice.OperationMode.Idempotent, context__);
             // Default ColumnInfo is returned if no servant result is assigned, so callers never
-            // receive null for this struct.
+            // receive null for this struct unless the servant returns null.
             ColumnInfo result__ = new ColumnInfo();
             Ice.UserException userException__ = null;
             IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__) {
