@@ -90,7 +90,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
             Ice.Current current__ = new Ice.Current();
             base.initCurrent__(ref current__, "getColumnInfo", Ice.OperationMode.Idempotent, context__);
             // Default ColumnInfo is returned if no servant result is assigned, so callers never
-            // receive null for this struct.
+            // receive null for this struct unless the servant returns null.
             ColumnInfo result__ = new ColumnInfo();
             Ice.UserException userException__ = null;
             IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__) {
@@ -105,7 +105,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 }
                 try
                 {
-                    result__ = ((ColumnFunctionsOperations_)tobj__).getColumnInfo(current__);
+                    result__ = tobj__.getColumnInfo(current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch (Ice.UserException ex)
@@ -166,7 +166,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 }
                 try
                 {
-                    result__ = ((ColumnFunctionsOperations_)tobj__).getColumnStatistics(current__);
+                    result__ = tobj__.getColumnStatistics(current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch (Ice.UserException ex)
@@ -226,7 +226,7 @@ namespace Cybera.Modules.Boxes.DataPreparation
                 }
                 try
                 {
-                    result__ = ((ColumnFunctionsOperations_)tobj__).getDistinctsAndFrequencies(current__);
+                    result__ = tobj__.getDistinctsAndFrequencies(current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch (Ice.UserException ex)

@@ -47,8 +47,8 @@ namespace Cybera.Modules.Boxes.Language
                 }
                 catch(global::Ice.LocalException ex__)
                 {
-                    // Passing true lets the runtime retry this call after a local exception; the
-                    // loop ends only on success or when a handler rethrows.
+                    // Passing true lets the runtime sleep before it retries this call after a local
+                    // exception; the loop ends only on success or when a handler rethrows.
                     handleException__(delBase__, ex__, true, ref cnt__);
                 }
             }
@@ -97,7 +97,7 @@ namespace Cybera.Modules.Boxes.Language
 
         public Ice.AsyncResult<Callback_CommandTextStream_closeStream> begin_closeStream()
         {
-            return begin_closeStream((global::System.Collections.Generic.Dictionary<string, string>)null, false, null, null);
+            return begin_closeStream(null, false, null, null);
         }
 
         public Ice.AsyncResult<Callback_CommandTextStream_closeStream> begin_closeStream(global::System.Collections.Generic.Dictionary<string, string> ctx__)
@@ -107,7 +107,7 @@ namespace Cybera.Modules.Boxes.Language
 
         public global::Ice.AsyncResult begin_closeStream(global::Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin_closeStream((global::System.Collections.Generic.Dictionary<string, string>)null, false, cb__, cookie__);
+            return begin_closeStream(null, false, cb__, cookie__);
         }
 
         public global::Ice.AsyncResult begin_closeStream(global::System.Collections.Generic.Dictionary<string, string> ctx__, global::Ice.AsyncCallback cb__, object cookie__)
@@ -123,8 +123,8 @@ namespace Cybera.Modules.Boxes.Language
         private const string __closeStream_name = "closeStream";
 
         /// <summary>
-        /// Builds a oneway asynchronous request: there are no out parameters, so completion only
-        /// invokes the callback when one is supplied.
+        /// Builds an asynchronous request that returns nothing: there are no out parameters, so
+        /// completion only invokes the callback when one is supplied.
         /// </summary>
         private global::Ice.AsyncResult<Callback_CommandTextStream_closeStream> begin_closeStream(global::System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, global::Ice.AsyncCallback cb__, object cookie__)
         {
@@ -161,7 +161,7 @@ namespace Cybera.Modules.Boxes.Language
 
         public Ice.AsyncResult<Callback_CommandTextStream_write> begin_write(string text)
         {
-            return begin_write(text, (global::System.Collections.Generic.Dictionary<string, string>)null, false, null, null);
+            return begin_write(text, null, false, null, null);
         }
 
         public Ice.AsyncResult<Callback_CommandTextStream_write> begin_write(string text, global::System.Collections.Generic.Dictionary<string, string> ctx__)
@@ -171,7 +171,7 @@ namespace Cybera.Modules.Boxes.Language
 
         public global::Ice.AsyncResult begin_write(string text, global::Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin_write(text, (global::System.Collections.Generic.Dictionary<string, string>)null, false, cb__, cookie__);
+            return begin_write(text, null, false, cb__, cookie__);
         }
 
         public global::Ice.AsyncResult begin_write(string text, global::System.Collections.Generic.Dictionary<string, string> ctx__, global::Ice.AsyncCallback cb__, object cookie__)
