@@ -11,7 +11,7 @@ namespace Cybera.Guha.Math.Quantifiers
 		{
 			Ice.Current current__ = new Ice.Current();
 			initCurrent__(ref current__, "BeginOfUse", Ice.OperationMode.Idempotent, context__);
-			IceInternal.Direct.RunDelegate _m27 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
 			{
 				SingleDimensionValue _obj = null;
 				try
@@ -29,7 +29,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m27);
+				_direct__ = new IceInternal.Direct(current__, run__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
@@ -55,7 +55,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			initCurrent__(ref current__, "Compute", Ice.OperationMode.Idempotent, context__);
 			bool result__ = false;
 			Ice.UserException userException__ = null;
-			IceInternal.Direct.RunDelegate _m28 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
 			{
 				SingleDimensionValue _obj = null;
 				try
@@ -81,7 +81,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m28);
+				_direct__ = new IceInternal.Direct(current__, run__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
@@ -116,7 +116,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			initCurrent__(ref current__, "ComputeBatch", Ice.OperationMode.Idempotent, context__);
 			bool[] result__ = null;
 			Ice.UserException userException__ = null;
-			IceInternal.Direct.RunDelegate _m29 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
 			{
 				SingleDimensionValue _obj = null;
 				try
@@ -142,7 +142,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m29);
+				_direct__ = new IceInternal.Direct(current__, run__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
@@ -175,7 +175,7 @@ namespace Cybera.Guha.Math.Quantifiers
 		{
 			Ice.Current current__ = new Ice.Current();
 			initCurrent__(ref current__, "EndOfUse", Ice.OperationMode.Idempotent, context__);
-			IceInternal.Direct.RunDelegate _m30 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
 			{
 				SingleDimensionValue _obj = null;
 				try
@@ -193,7 +193,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m30);
+				_direct__ = new IceInternal.Direct(current__, run__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
@@ -219,7 +219,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			initCurrent__(ref current__, "GetLocalizedBoxLabel", Ice.OperationMode.Idempotent, context__);
 			string result__ = null;
 			Ice.UserException userException__ = null;
-			IceInternal.Direct.RunDelegate _m31 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
 			{
 				SingleDimensionValue _obj = null;
 				try
@@ -245,7 +245,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m31);
+				_direct__ = new IceInternal.Direct(current__, run__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
@@ -280,7 +280,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			initCurrent__(ref current__, "GetLocalizedUserBoxLabel", Ice.OperationMode.Idempotent, context__);
 			string result__ = null;
 			Ice.UserException userException__ = null;
-			IceInternal.Direct.RunDelegate _m32 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
 			{
 				SingleDimensionValue _obj = null;
 				try
@@ -306,7 +306,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m32);
+				_direct__ = new IceInternal.Direct(current__, run__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
@@ -341,7 +341,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			initCurrent__(ref current__, "GetQuantifierSetting", Ice.OperationMode.Idempotent, context__);
 			QuantifierSetting result__ = new QuantifierSetting();
 			Ice.UserException userException__ = null;
-			IceInternal.Direct.RunDelegate _m33 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
 			{
 				SingleDimensionValue _obj = null;
 				try
@@ -367,7 +367,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m33);
+				_direct__ = new IceInternal.Direct(current__, run__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
@@ -403,7 +403,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			double valueHolder__ = 0;
 			bool result__ = false;
 			Ice.UserException userException__ = null;
-			IceInternal.Direct.RunDelegate _m34 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
 			{
 				SingleDimensionValue _obj = null;
 				try
@@ -429,7 +429,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m34);
+				_direct__ = new IceInternal.Direct(current__, run__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
@@ -466,7 +466,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			initCurrent__(ref current__, "ComputeValue", Ice.OperationMode.Idempotent, context__);
 			double result__ = (double)0;
 			Ice.UserException userException__ = null;
-			IceInternal.Direct.RunDelegate _m35 = delegate(Ice.Object obj__)
+			IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
 			{
 				SingleDimensionValue _obj = null;
 				try
@@ -492,7 +492,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			IceInternal.Direct _direct__ = null;
 			try
 			{
-				_direct__ = new IceInternal.Direct(current__, _m35);
+				_direct__ = new IceInternal.Direct(current__, run__);
 				try
 				{
 					Ice.DispatchStatus status__ = _direct__.servant().collocDispatch__(_direct__);
