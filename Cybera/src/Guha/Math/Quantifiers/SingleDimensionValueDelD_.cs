@@ -22,7 +22,7 @@ namespace Cybera.Guha.Math.Quantifiers
 				{
 					throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
 				}
-				((QuantifierBaseFunctionsOperations_)_obj).BeginOfUse(current__);
+				_obj.BeginOfUse(current__);
 				
 				return Ice.DispatchStatus.DispatchOK;
 			};
@@ -69,7 +69,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 				try
 				{
-					result__ = ((QuantifierBaseFunctionsOperations_)_obj).Compute(param, current__);
+					result__ = _obj.Compute(param, current__);
 					return Ice.DispatchStatus.DispatchOK;
 				}
 				catch(Ice.UserException ex)
@@ -130,7 +130,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 				try
 				{
-					result__ = ((QuantifierBaseFunctionsOperations_)_obj).ComputeBatch(param, current__);
+					result__ = _obj.ComputeBatch(param, current__);
 					return Ice.DispatchStatus.DispatchOK;
 				}
 				catch(Ice.UserException ex)
@@ -186,7 +186,7 @@ namespace Cybera.Guha.Math.Quantifiers
 				{
 					throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
 				}
-				((QuantifierBaseFunctionsOperations_)_obj).EndOfUse(current__);
+				_obj.EndOfUse(current__);
 				
 				return Ice.DispatchStatus.DispatchOK;
 			};
@@ -233,7 +233,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 				try
 				{
-					result__ = ((QuantifierBaseFunctionsOperations_)_obj).GetLocalizedBoxLabel(localePrefs, current__);
+					result__ = _obj.GetLocalizedBoxLabel(localePrefs, current__);
 					return Ice.DispatchStatus.DispatchOK;
 				}
 				catch(Ice.UserException ex)
@@ -294,7 +294,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 				try
 				{
-					result__ = ((QuantifierBaseFunctionsOperations_)_obj).GetLocalizedUserBoxLabel(localePrefs, current__);
+					result__ = _obj.GetLocalizedUserBoxLabel(localePrefs, current__);
 					return Ice.DispatchStatus.DispatchOK;
 				}
 				catch(Ice.UserException ex)
@@ -355,7 +355,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 				try
 				{
-					result__ = ((QuantifierBaseFunctionsOperations_)_obj).GetQuantifierSetting(current__);
+					result__ = _obj.GetQuantifierSetting(current__);
 					return Ice.DispatchStatus.DispatchOK;
 				}
 				catch(Ice.UserException ex)
@@ -417,7 +417,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 				try
 				{
-					result__ =((QuantifierValueBaseFunctionsOperations_)_obj).ComputeValidValue(param, out valueHolder__, current__);
+					result__ =_obj.ComputeValidValue(param, out valueHolder__, current__);
 					return Ice.DispatchStatus.DispatchOK;
 				}
 				catch(Ice.UserException ex)
@@ -480,7 +480,7 @@ namespace Cybera.Guha.Math.Quantifiers
 
 				try
 				{
-					result__ = ((QuantifierValueFunctionsOperations_)_obj).ComputeValue(param, current__);
+					result__ = _obj.ComputeValue(param, current__);
 					return Ice.DispatchStatus.DispatchOK;
 				}
 				catch(Ice.UserException ex)
