@@ -28,21 +28,21 @@ namespace Cybera.Guha.Math.Quantifiers
             int cnt__ = 0;
             while (true)
             {
-                Ice.ObjectDel_ del__ = null;
+                Ice.ObjectDel_ delBase__ = null;
                 try
                 {
-                    del__ = getDelegate__(false);
-                    SingleDimensionSignificantValueDel_ del__0 = (SingleDimensionSignificantValueDel_)del__;
-                    del__0.BeginOfUse(context__);
+                    delBase__ = getDelegate__(false);
+                    SingleDimensionSignificantValueDel_ del__ = (SingleDimensionSignificantValueDel_)delBase__;
+                    del__.BeginOfUse(context__);
                     return;
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
-                    handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                    handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                 }
                 catch(Ice.LocalException ex__)
                 {
-                    handleException__(del__, ex__, true, ref cnt__);
+                    handleException__(delBase__, ex__, true, ref cnt__);
                 }
             }
         }
@@ -68,21 +68,21 @@ namespace Cybera.Guha.Math.Quantifiers
             int cnt__ = 0;
             while (true)
             {
-                Ice.ObjectDel_ del__ = null;
+                Ice.ObjectDel_ delBase__ = null;
                 try
                 {
                     checkTwowayOnly__(__Compute_name);
-                    del__ = getDelegate__(false);
-                    SingleDimensionSignificantValueDel_ del__0 = (SingleDimensionSignificantValueDel_)del__;
-                    return del__0.Compute(param, context__);
+                    delBase__ = getDelegate__(false);
+                    SingleDimensionSignificantValueDel_ del__ = (SingleDimensionSignificantValueDel_)delBase__;
+                    return del__.Compute(param, context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
-                    handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                    handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                 }
                 catch(Ice.LocalException ex__)
                 {
-                    handleException__(del__, ex__, true, ref cnt__);
+                    handleException__(delBase__, ex__, true, ref cnt__);
                 }
             }
         }
@@ -108,21 +108,21 @@ namespace Cybera.Guha.Math.Quantifiers
             int cnt__ = 0;
             while (true)
             {
-                Ice.ObjectDel_ del__ = null;
+                Ice.ObjectDel_ delBase__ = null;
                 try
                 {
                     checkTwowayOnly__(__ComputeBatch_name);
-                    del__ = getDelegate__(false);
-                    SingleDimensionSignificantValueDel_ del__0 = (SingleDimensionSignificantValueDel_)del__;
-                    return del__0.ComputeBatch(param, context__);
+                    delBase__ = getDelegate__(false);
+                    SingleDimensionSignificantValueDel_ del__ = (SingleDimensionSignificantValueDel_)delBase__;
+                    return del__.ComputeBatch(param, context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
-                    handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                    handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                 }
                 catch(Ice.LocalException ex__)
                 {
-                    handleException__(del__, ex__, true, ref cnt__);
+                    handleException__(delBase__, ex__, true, ref cnt__);
                 }
             }
         }
@@ -148,21 +148,21 @@ namespace Cybera.Guha.Math.Quantifiers
             int cnt__ = 0;
             while (true)
             {
-                Ice.ObjectDel_ del__ = null;
+                Ice.ObjectDel_ delBase__ = null;
                 try
                 {
-                    del__ = getDelegate__(false);
-                    SingleDimensionSignificantValueDel_ del__0 = (SingleDimensionSignificantValueDel_)del__;
-                    del__0.EndOfUse(context__);
+                    delBase__ = getDelegate__(false);
+                    SingleDimensionSignificantValueDel_ del__ = (SingleDimensionSignificantValueDel_)delBase__;
+                    del__.EndOfUse(context__);
                     return;
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
-                    handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                    handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                 }
                 catch(Ice.LocalException ex__)
                 {
-                    handleException__(del__, ex__, true, ref cnt__);
+                    handleException__(delBase__, ex__, true, ref cnt__);
                 }
             }
         }
@@ -188,21 +188,21 @@ namespace Cybera.Guha.Math.Quantifiers
             int cnt__ = 0;
             while (true)
             {
-                Ice.ObjectDel_ del__ = null;
+                Ice.ObjectDel_ delBase__ = null;
                 try
                 {
                     checkTwowayOnly__(__GetLocalizedBoxLabel_name);
-                    del__ = getDelegate__(false);
-                    SingleDimensionSignificantValueDel_ del__0 = (SingleDimensionSignificantValueDel_)del__;
-                    return del__0.GetLocalizedBoxLabel(localePrefs, context__);
+                    delBase__ = getDelegate__(false);
+                    SingleDimensionSignificantValueDel_ del__ = (SingleDimensionSignificantValueDel_)delBase__;
+                    return del__.GetLocalizedBoxLabel(localePrefs, context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
-                    handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                    handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                 }
                 catch(Ice.LocalException ex__)
                 {
-                    handleException__(del__, ex__, true, ref cnt__);
+                    handleException__(delBase__, ex__, true, ref cnt__);
                 }
             }
         }
@@ -228,21 +228,21 @@ namespace Cybera.Guha.Math.Quantifiers
             int cnt__ = 0;
             while (true)
             {
-                Ice.ObjectDel_ del__ = null;
+                Ice.ObjectDel_ delBase__ = null;
                 try
                 {
                     checkTwowayOnly__(__GetLocalizedUserBoxLabel_name);
-                    del__ = getDelegate__(false);
-                    SingleDimensionSignificantValueDel_ del__0 = (SingleDimensionSignificantValueDel_)del__;
-                    return del__0.GetLocalizedUserBoxLabel(localePrefs, context__);
+                    delBase__ = getDelegate__(false);
+                    SingleDimensionSignificantValueDel_ del__ = (SingleDimensionSignificantValueDel_)delBase__;
+                    return del__.GetLocalizedUserBoxLabel(localePrefs, context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
-                    handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                    handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                 }
                 catch(Ice.LocalException ex__)
                 {
-                    handleException__(del__, ex__, true, ref cnt__);
+                    handleException__(delBase__, ex__, true, ref cnt__);
                 }
             }
         }
@@ -268,21 +268,21 @@ namespace Cybera.Guha.Math.Quantifiers
             int cnt__ = 0;
             while (true)
             {
-                Ice.ObjectDel_ del__ = null;
+                Ice.ObjectDel_ delBase__ = null;
                 try
                 {
                     checkTwowayOnly__(__GetQuantifierSetting_name);
-                    del__ = getDelegate__(false);
-                    SingleDimensionSignificantValueDel_ del__0 = (SingleDimensionSignificantValueDel_)del__;
-                    return del__0.GetQuantifierSetting(context__);
+                    delBase__ = getDelegate__(false);
+                    SingleDimensionSignificantValueDel_ del__ = (SingleDimensionSignificantValueDel_)delBase__;
+                    return del__.GetQuantifierSetting(context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
-                    handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                    handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                 }
                 catch(Ice.LocalException ex__)
                 {
-                    handleException__(del__, ex__, true, ref cnt__);
+                    handleException__(delBase__, ex__, true, ref cnt__);
                 }
             }
         }
@@ -308,21 +308,21 @@ namespace Cybera.Guha.Math.Quantifiers
             int cnt__ = 0;
             while (true)
             {
-                Ice.ObjectDel_ del__ = null;
+                Ice.ObjectDel_ delBase__ = null;
                 try
                 {
                     checkTwowayOnly__(__ComputeValidValue_name);
-                    del__ = getDelegate__(false);
-                    SingleDimensionSignificantValueDel_ del__0 = (SingleDimensionSignificantValueDel_)del__;
-                    return del__0.ComputeValidValue(param, out value, context__);
+                    delBase__ = getDelegate__(false);
+                    SingleDimensionSignificantValueDel_ del__ = (SingleDimensionSignificantValueDel_)delBase__;
+                    return del__.ComputeValidValue(param, out value, context__);
                 }
                 catch(IceInternal.LocalExceptionWrapper ex__)
                 {
-                    handleExceptionWrapperRelaxed__(del__, ex__, true, ref cnt__);
+                    handleExceptionWrapperRelaxed__(delBase__, ex__, true, ref cnt__);
                 }
                 catch(Ice.LocalException ex__)
                 {
-                    handleException__(del__, ex__, true, ref cnt__);
+                    handleException__(delBase__, ex__, true, ref cnt__);
                 }
             }
         }
