@@ -20,7 +20,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			Ice.Current current__ = new Ice.Current();
 			// The call is marked Idempotent, matching the mode of the remote operation.
 			initCurrent__(ref current__, "BeginOfUse", Ice.OperationMode.Idempotent, context__);
-			IceInternal.Direct.RunDelegate direct = delegate(Ice.Object obj)
+			IceInternal.Direct.RunDelegate run = delegate(Ice.Object obj)
 				{
 					SingleDimensionTwoDimensionsValue tobj = null;
 					try
@@ -37,21 +37,21 @@ namespace Cybera.Guha.Math.Quantifiers
 					tobj.BeginOfUse(current__);
 					return Ice.DispatchStatus.DispatchOK;
 				};
-			IceInternal.Direct run = null;
+			IceInternal.Direct direct = null;
 			try
 			{
 				// Created inside the outer try because its construction can throw, and that
 				// failure needs the same translation.
-				run = new IceInternal.Direct(current__, direct);
+				direct = new IceInternal.Direct(current__, run);
 				try
 				{
-					run.servant().collocDispatch__(run);
+					direct.servant().collocDispatch__(direct);
 				}
 				finally
 				{
 					// Always releases the Direct object, including when dispatch or the rethrow
 					// below fails.
-					run.destroy();
+					direct.destroy();
 				}
 			}
 			catch(Ice.SystemException)
@@ -74,7 +74,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			// Receives a user exception from inside the delegate, so dispatch only ever sees a
 			// status value.
 			Ice.UserException userEx__ = null;
-			IceInternal.Direct.RunDelegate direct = delegate(Ice.Object obj)
+			IceInternal.Direct.RunDelegate run = delegate(Ice.Object obj)
 				{
 					SingleDimensionTwoDimensionsValue tobj = null;
 					try
@@ -98,13 +98,13 @@ namespace Cybera.Guha.Math.Quantifiers
 						return Ice.DispatchStatus.DispatchUserException;
 					}
 				};
-			IceInternal.Direct run = null;
+			IceInternal.Direct direct = null;
 			try
 			{
-				run = new IceInternal.Direct(current__, direct);
+				direct = new IceInternal.Direct(current__, run);
 				try
 				{
-					Ice.DispatchStatus status__ = run.servant().collocDispatch__(run);
+					Ice.DispatchStatus status__ = direct.servant().collocDispatch__(direct);
 					if(status__ == Ice.DispatchStatus.DispatchUserException)
 					{
 						// Rethrown here, after the status check and before the finally, so cleanup
@@ -114,7 +114,7 @@ namespace Cybera.Guha.Math.Quantifiers
 				}
 				finally
 				{
-					run.destroy();
+					direct.destroy();
 				}
 			}
 			catch (Cybera.Modules.BoxRuntimeError)
@@ -139,7 +139,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			// Null unless the servant returns an array.
 			bool[] result__ = null;
 			Ice.UserException userEx__ = null;
-			IceInternal.Direct.RunDelegate direct = delegate(Ice.Object obj)
+			IceInternal.Direct.RunDelegate run = delegate(Ice.Object obj)
 				{
 					SingleDimensionTwoDimensionsValue tobj = null;
 					try
@@ -163,13 +163,13 @@ namespace Cybera.Guha.Math.Quantifiers
 						return Ice.DispatchStatus.DispatchUserException;
 					}
 				};
-			IceInternal.Direct run = null;
+			IceInternal.Direct direct = null;
 			try
 			{
-				run = new IceInternal.Direct(current__, direct);
+				direct = new IceInternal.Direct(current__, run);
 				try
 				{
-					Ice.DispatchStatus status__ = run.servant().collocDispatch__(run);
+					Ice.DispatchStatus status__ = direct.servant().collocDispatch__(direct);
 					if(status__ == Ice.DispatchStatus.DispatchUserException)
 					{
 						throw userEx__;
@@ -177,7 +177,7 @@ namespace Cybera.Guha.Math.Quantifiers
 				}
 				finally
 				{
-					run.destroy();
+					direct.destroy();
 				}
 			}
 			catch (Cybera.Modules.BoxRuntimeError)
@@ -202,7 +202,7 @@ namespace Cybera.Guha.Math.Quantifiers
 		{
 			Ice.Current current__ = new Ice.Current();
 			initCurrent__(ref current__, "EndOfUse", Ice.OperationMode.Idempotent, context__);
-			IceInternal.Direct.RunDelegate direct = delegate(Ice.Object obj)
+			IceInternal.Direct.RunDelegate run = delegate(Ice.Object obj)
 				{
 					SingleDimensionTwoDimensionsValue tobj = null;
 					try
@@ -216,17 +216,17 @@ namespace Cybera.Guha.Math.Quantifiers
 					tobj.EndOfUse(current__);
 					return Ice.DispatchStatus.DispatchOK;
 				};
-			IceInternal.Direct run = null;
+			IceInternal.Direct direct = null;
 			try
 			{
-				run = new IceInternal.Direct(current__, direct);
+				direct = new IceInternal.Direct(current__, run);
 				try
 				{
-					run.servant().collocDispatch__(run);
+					direct.servant().collocDispatch__(direct);
 				}
 				finally
 				{
-					run.destroy();
+					direct.destroy();
 				}
 			}
 			catch(Ice.SystemException)
@@ -246,7 +246,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			// Null unless the servant supplies a label.
 			string result__ = null;
 			Ice.UserException userEx__ = null;
-			IceInternal.Direct.RunDelegate direct = delegate(Ice.Object obj)
+			IceInternal.Direct.RunDelegate run = delegate(Ice.Object obj)
 				{
 					SingleDimensionTwoDimensionsValue tobj = null;
 					try
@@ -270,13 +270,13 @@ namespace Cybera.Guha.Math.Quantifiers
 						return Ice.DispatchStatus.DispatchUserException;
 					}
 				};
-			IceInternal.Direct run = null;
+			IceInternal.Direct direct = null;
 			try
 			{
-				run = new IceInternal.Direct(current__, direct);
+				direct = new IceInternal.Direct(current__, run);
 				try
 				{
-					Ice.DispatchStatus status__ = run.servant().collocDispatch__(run);
+					Ice.DispatchStatus status__ = direct.servant().collocDispatch__(direct);
 					if(status__ == Ice.DispatchStatus.DispatchUserException)
 					{
 						throw userEx__;
@@ -284,7 +284,7 @@ namespace Cybera.Guha.Math.Quantifiers
 				}
 				finally
 				{
-					run.destroy();
+					direct.destroy();
 				}
 			}
 			catch (Cybera.Modules.BoxRuntimeError)
@@ -308,7 +308,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			initCurrent__(ref current__, "GetLocalizedUserBoxLabel", Ice.OperationMode.Idempotent, context__);
 			string result__ = null;
 			Ice.UserException userEx__ = null;
-			IceInternal.Direct.RunDelegate direct = delegate(Ice.Object obj)
+			IceInternal.Direct.RunDelegate run = delegate(Ice.Object obj)
 				{
 					SingleDimensionTwoDimensionsValue tobj = null;
 					try
@@ -330,13 +330,13 @@ namespace Cybera.Guha.Math.Quantifiers
 						return Ice.DispatchStatus.DispatchUserException;
 					}
 				};
-			IceInternal.Direct run = null;
+			IceInternal.Direct direct = null;
 			try
 			{
-				run = new IceInternal.Direct(current__, direct);
+				direct = new IceInternal.Direct(current__, run);
 				try
 				{
-					Ice.DispatchStatus status__ = run.servant().collocDispatch__(run);
+					Ice.DispatchStatus status__ = direct.servant().collocDispatch__(direct);
 					if(status__ == Ice.DispatchStatus.DispatchUserException)
 					{
 						throw userEx__;
@@ -344,7 +344,7 @@ namespace Cybera.Guha.Math.Quantifiers
 				}
 				finally
 				{
-					run.destroy();
+					direct.destroy();
 				}
 			}
 			catch (Cybera.Modules.BoxRuntimeError)
@@ -369,7 +369,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			// Initialised to a new QuantifierSetting and overwritten on success.
 			QuantifierSetting result__ = new QuantifierSetting();
 			Ice.UserException userEx__ = null;
-			IceInternal.Direct.RunDelegate direct = delegate(Ice.Object obj)
+			IceInternal.Direct.RunDelegate run = delegate(Ice.Object obj)
 				{
 					SingleDimensionTwoDimensionsValue tobj = null;
 					try
@@ -391,13 +391,13 @@ namespace Cybera.Guha.Math.Quantifiers
 						return Ice.DispatchStatus.DispatchUserException;
 					}
 				};
-			IceInternal.Direct run = null;
+			IceInternal.Direct direct = null;
 			try
 			{
-				run = new IceInternal.Direct(current__, direct);
+				direct = new IceInternal.Direct(current__, run);
 				try
 				{
-					Ice.DispatchStatus status__ = run.servant().collocDispatch__(run);
+					Ice.DispatchStatus status__ = direct.servant().collocDispatch__(direct);
 					if(status__ == Ice.DispatchStatus.DispatchUserException)
 					{
 						throw userEx__;
@@ -405,7 +405,7 @@ namespace Cybera.Guha.Math.Quantifiers
 				}
 				finally
 				{
-					run.destroy();
+					direct.destroy();
 				}
 			}
 			catch (Cybera.Modules.BoxRuntimeError)
@@ -432,7 +432,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			double valueHolder__ = (double)0;
 			bool result__ = false;
 			Ice.UserException userEx__ = null;
-			IceInternal.Direct.RunDelegate direct = delegate(Ice.Object obj)
+			IceInternal.Direct.RunDelegate run = delegate(Ice.Object obj)
 				{
 					SingleDimensionTwoDimensionsValue tobj = null;
 					try
@@ -454,13 +454,13 @@ namespace Cybera.Guha.Math.Quantifiers
 						return Ice.DispatchStatus.DispatchUserException;
 					}
 				};
-			IceInternal.Direct run = null;
+			IceInternal.Direct direct = null;
 			try
 			{
-				run = new IceInternal.Direct(current__, direct);
+				direct = new IceInternal.Direct(current__, run);
 				try
 				{
-					Ice.DispatchStatus status__ = run.servant().collocDispatch__(run);
+					Ice.DispatchStatus status__ = direct.servant().collocDispatch__(direct);
 					if(status__ == Ice.DispatchStatus.DispatchUserException)
 					{
 						throw userEx__;
@@ -468,7 +468,7 @@ namespace Cybera.Guha.Math.Quantifiers
 				}
 				finally
 				{
-					run.destroy();
+					direct.destroy();
 				}
 			}
 			catch (Cybera.Modules.BoxRuntimeError)
@@ -496,7 +496,7 @@ namespace Cybera.Guha.Math.Quantifiers
 			// Zero unless the servant returns a value.
 			double result__ = (double)0;
 			Ice.UserException userEx__ = null;
-			IceInternal.Direct.RunDelegate direct = delegate(Ice.Object obj)
+			IceInternal.Direct.RunDelegate run = delegate(Ice.Object obj)
 				{
 					SingleDimensionTwoDimensionsValue tobj = null;
 					try
@@ -518,13 +518,13 @@ namespace Cybera.Guha.Math.Quantifiers
 						return Ice.DispatchStatus.DispatchUserException;
 					}
 				};
-			IceInternal.Direct run = null;
+			IceInternal.Direct direct = null;
 			try
 			{
-				run = new IceInternal.Direct(current__, direct);
+				direct = new IceInternal.Direct(current__, run);
 				try
 				{
-					Ice.DispatchStatus status__ = run.servant().collocDispatch__(run);
+					Ice.DispatchStatus status__ = direct.servant().collocDispatch__(direct);
 					if(status__ == Ice.DispatchStatus.DispatchUserException)
 					{
 						throw userEx__;
@@ -532,7 +532,7 @@ namespace Cybera.Guha.Math.Quantifiers
 				}
 				finally
 				{
-					run.destroy();
+					direct.destroy();
 				}
 			}
 			catch (Cybera.Modules.BoxRuntimeError)
