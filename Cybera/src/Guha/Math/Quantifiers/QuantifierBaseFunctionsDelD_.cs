@@ -12,7 +12,7 @@ namespace Cybera.Guha.Math.Quantifiers
         {
             Ice.Current current__ = new Ice.Current();
             initCurrent__(ref current__, "BeginOfUse", Ice.OperationMode.Idempotent, context__);
-            IceInternal.Direct.RunDelegate diRetval__ = delegate (Ice.Object obj__)
+            IceInternal.Direct.RunDelegate dr__ = delegate (Ice.Object obj__)
             {
                 QuantifierBaseFunctions obj = null;
                 try
@@ -29,11 +29,11 @@ namespace Cybera.Guha.Math.Quantifiers
                 return Ice.DispatchStatus.DispatchOK;
             };
             
-            IceInternal.Direct diactiveObj__ = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                diactiveObj__ = new IceInternal.Direct(current__, diRetval__);
-                diactiveObj__.servant().collocDispatch__(diactiveObj__);
+                direct__ = new IceInternal.Direct(current__, dr__);
+                direct__.servant().collocDispatch__(direct__);
             }
             catch(Ice.SystemException)
             {
@@ -45,9 +45,9 @@ namespace Cybera.Guha.Math.Quantifiers
             }
             finally
             {
-                if(diactiveObj__ != null)
+                if(direct__ != null)
                 {
-                    diactiveObj__.destroy();
+                    direct__.destroy();
                 }
             }
         }
@@ -59,7 +59,7 @@ namespace Cybera.Guha.Math.Quantifiers
             initCurrent__(ref current__, "Compute", Ice.OperationMode.Idempotent, context__);
             bool result__ = false;
             Ice.UserException userEx__ = null;
-            IceInternal.Direct.RunDelegate diRetval__ = delegate (Ice.Object obj__)
+            IceInternal.Direct.RunDelegate dr__ = delegate (Ice.Object obj__)
 {
     QuantifierBaseFunctions obj = null;
     try
@@ -85,11 +85,11 @@ namespace Cybera.Guha.Math.Quantifiers
 };
 
             
-            IceInternal.Direct diactiveObj__ = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                diactiveObj__ = new IceInternal.Direct(current__, diRetval__);
-                Ice.DispatchStatus status__ = diactiveObj__.servant().collocDispatch__(diactiveObj__);
+                direct__ = new IceInternal.Direct(current__, dr__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 if(status__ == DispatchStatus.DispatchUserException)
                 {
                     throw userEx__;
@@ -109,9 +109,9 @@ namespace Cybera.Guha.Math.Quantifiers
             }
             finally
             {
-                if(diactiveObj__ != null)
+                if(direct__ != null)
                 {
-                    diactiveObj__.destroy();
+                    direct__.destroy();
                 }
             }
             return result__;
@@ -124,7 +124,7 @@ namespace Cybera.Guha.Math.Quantifiers
             initCurrent__(ref current__, "ComputeBatch", Ice.OperationMode.Idempotent, context__);
             bool[] result__ = null;
             Ice.UserException userEx__ = null;
-            IceInternal.Direct.RunDelegate diRetval__ = delegate (Ice.Object obj__)
+            IceInternal.Direct.RunDelegate dr__ = delegate (Ice.Object obj__)
 {
     QuantifierBaseFunctions obj = null;
     try
@@ -150,11 +150,11 @@ namespace Cybera.Guha.Math.Quantifiers
 };
 
             
-            IceInternal.Direct diactiveObj__ = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                diactiveObj__ = new IceInternal.Direct(current__, diRetval__);
-                Ice.DispatchStatus status__ = diactiveObj__.servant().collocDispatch__(diactiveObj__);
+                direct__ = new IceInternal.Direct(current__, dr__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 if(status__ == DispatchStatus.DispatchUserException)
                 {
                     throw userEx__;
@@ -174,9 +174,9 @@ namespace Cybera.Guha.Math.Quantifiers
             }
             finally
             {
-                if(diactiveObj__ != null)
+                if(direct__ != null)
                 {
-                    diactiveObj__.destroy();
+                    direct__.destroy();
                 }
             }
             return result__;
@@ -187,7 +187,7 @@ namespace Cybera.Guha.Math.Quantifiers
         {
             Ice.Current current__ = new Ice.Current();
             initCurrent__(ref current__, "EndOfUse", Ice.OperationMode.Idempotent, context__);
-            IceInternal.Direct.RunDelegate diRetval__ = delegate (Ice.Object obj__)
+            IceInternal.Direct.RunDelegate dr__ = delegate (Ice.Object obj__)
             {
                 QuantifierBaseFunctions obj = null;
                 try
@@ -204,11 +204,11 @@ namespace Cybera.Guha.Math.Quantifiers
                 return Ice.DispatchStatus.DispatchOK;
             };
             
-            IceInternal.Direct diactiveObj__ = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                diactiveObj__ = new IceInternal.Direct(current__, diRetval__);
-                diactiveObj__.servant().collocDispatch__(diactiveObj__);
+                direct__ = new IceInternal.Direct(current__, dr__);
+                direct__.servant().collocDispatch__(direct__);
             }
             catch(Ice.SystemException)
             {
@@ -220,9 +220,9 @@ namespace Cybera.Guha.Math.Quantifiers
             }
             finally
             {
-                if(diactiveObj__ != null)
+                if(direct__ != null)
                 {
-                    diactiveObj__.destroy();
+                    direct__.destroy();
                 }
             }
         }
@@ -234,7 +234,7 @@ namespace Cybera.Guha.Math.Quantifiers
             initCurrent__(ref current__, "GetLocalizedBoxLabel", Ice.OperationMode.Idempotent, context__);
             string result__ = null;
             Ice.UserException userEx__ = null;
-            IceInternal.Direct.RunDelegate diRetval__ = delegate (Ice.Object obj__)
+            IceInternal.Direct.RunDelegate dr__ = delegate (Ice.Object obj__)
 {
     QuantifierBaseFunctions obj = null;
     try
@@ -260,11 +260,11 @@ namespace Cybera.Guha.Math.Quantifiers
 };
 
             
-            IceInternal.Direct diactiveObj__ = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                diactiveObj__ = new IceInternal.Direct(current__, diRetval__);
-                Ice.DispatchStatus status__ = diactiveObj__.servant().collocDispatch__(diactiveObj__);
+                direct__ = new IceInternal.Direct(current__, dr__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 if(status__ == DispatchStatus.DispatchUserException)
                 {
                     throw userEx__;
@@ -284,9 +284,9 @@ namespace Cybera.Guha.Math.Quantifiers
             }
             finally
             {
-                if(diactiveObj__ != null)
+                if(direct__ != null)
                 {
-                    diactiveObj__.destroy();
+                    direct__.destroy();
                 }
             }
             return result__;
@@ -299,7 +299,7 @@ namespace Cybera.Guha.Math.Quantifiers
             initCurrent__(ref current__, "GetLocalizedUserBoxLabel", Ice.OperationMode.Idempotent, context__);
             string result__ = null;
             Ice.UserException userEx__ = null;
-            IceInternal.Direct.RunDelegate diRetval__ = delegate (Ice.Object obj__)
+            IceInternal.Direct.RunDelegate dr__ = delegate (Ice.Object obj__)
 {
     QuantifierBaseFunctions obj = null;
     try
@@ -325,11 +325,11 @@ namespace Cybera.Guha.Math.Quantifiers
 };
 
             
-            IceInternal.Direct diactiveObj__ = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                diactiveObj__ = new IceInternal.Direct(current__, diRetval__);
-                Ice.DispatchStatus status__ = diactiveObj__.servant().collocDispatch__(diactiveObj__);
+                direct__ = new IceInternal.Direct(current__, dr__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 if(status__ == DispatchStatus.DispatchUserException)
                 {
                     throw userEx__;
@@ -349,9 +349,9 @@ namespace Cybera.Guha.Math.Quantifiers
             }
             finally
             {
-                if(diactiveObj__ != null)
+                if(direct__ != null)
                 {
-                    diactiveObj__.destroy();
+                    direct__.destroy();
                 }
             }
             return result__;
@@ -364,7 +364,7 @@ namespace Cybera.Guha.Math.Quantifiers
             initCurrent__(ref current__, "GetQuantifierSetting", Ice.OperationMode.Idempotent, context__);
             QuantifierSetting result__ = new QuantifierSetting();
             Ice.UserException userEx__ = null;
-            IceInternal.Direct.RunDelegate diRetval__ = delegate (Ice.Object obj__)
+            IceInternal.Direct.RunDelegate dr__ = delegate (Ice.Object obj__)
 {
     QuantifierBaseFunctions obj = null;
     try
@@ -390,11 +390,11 @@ namespace Cybera.Guha.Math.Quantifiers
 };
 
             
-            IceInternal.Direct diactiveObj__ = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                diactiveObj__ = new IceInternal.Direct(current__, diRetval__);
-                Ice.DispatchStatus status__ = diactiveObj__.servant().collocDispatch__(diactiveObj__);
+                direct__ = new IceInternal.Direct(current__, dr__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 if(status__ == DispatchStatus.DispatchUserException)
                 {
                     throw userEx__;
@@ -414,9 +414,9 @@ namespace Cybera.Guha.Math.Quantifiers
             }
             finally
             {
-                if(diactiveObj__ != null)
+                if(direct__ != null)
                 {
-                    diactiveObj__.destroy();
+                    direct__.destroy();
                 }
             }
             return result__;

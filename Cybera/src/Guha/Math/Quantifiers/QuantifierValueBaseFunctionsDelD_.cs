@@ -15,7 +15,7 @@ namespace Cybera.Guha.Math.Quantifiers
             double valueHolder__ = 0;
             bool result__ = false;
             Ice.UserException userEx__ = null;
-            IceInternal.Direct.RunDelegate diRetval__ = delegate (Ice.Object obj__)
+            IceInternal.Direct.RunDelegate dr__ = delegate (Ice.Object obj__)
 {
     QuantifierValueBaseFunctions obj = null;
     try
@@ -41,11 +41,11 @@ namespace Cybera.Guha.Math.Quantifiers
 };
 
             
-            IceInternal.Direct diactiveObj__ = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                diactiveObj__ = new IceInternal.Direct(current__, diRetval__);
-                Ice.DispatchStatus status__ = diactiveObj__.servant().collocDispatch__(diactiveObj__);
+                direct__ = new IceInternal.Direct(current__, dr__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 if(status__ == DispatchStatus.DispatchUserException)
                 {
                     throw userEx__;
@@ -65,9 +65,9 @@ namespace Cybera.Guha.Math.Quantifiers
             }
             finally
             {
-                if(diactiveObj__ != null)
+                if(direct__ != null)
                 {
-                    diactiveObj__.destroy();
+                    direct__.destroy();
                 }
             }
             value = valueHolder__;
