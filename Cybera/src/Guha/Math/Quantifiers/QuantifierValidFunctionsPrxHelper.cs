@@ -366,29 +366,29 @@ namespace Cybera.Guha.Math.Quantifiers
         /// </summary>
         private Ice.AsyncResult<Callback_QuantifierBaseFunctions_BeginOfUse> begin_BeginOfUse(System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            var result__d__ = new IceInternal.OnewayOutgoingAsync<Callback_QuantifierBaseFunctions_BeginOfUse>(this, __BeginOfUse_name, BeginOfUse_completed__, cookie__);
+            var result__ = new IceInternal.OnewayOutgoingAsync<Callback_QuantifierBaseFunctions_BeginOfUse>(this, __BeginOfUse_name, BeginOfUse_completed__, cookie__);
             // A plain AsyncCallback is attached only when given. Typed callbacks are registered
             // later on the returned AsyncResult and end up in BeginOfUse_completed__.
             if(cb__ != null)
             {
-                result__d__.whenCompletedWithAsyncCallback(cb__);
+                result__.whenCompletedWithAsyncCallback(cb__);
             }
             try
             {
                 // prepare__ writes the request header, including the context. With
                 // explicitContext__ false, the null ctx__ makes the proxy's default context apply.
-                result__d__.prepare__(__BeginOfUse_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
-                IceInternal.BasicStream os__ = result__d__.ostr__;
+                result__.prepare__(__BeginOfUse_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
                 // The operation has no parameters, so the encapsulation is closed right away. An
                 // empty but well-formed payload is still required.
                 os__.endWriteEncaps();
-                result__d__.send__(true);
+                result__.send__(true);
             }
             catch(Ice.LocalException ex__)
             {
-                result__d__.exceptionAsync__(ex__);
+                result__.exceptionAsync__(ex__);
             }
-            return result__d__;
+            return result__;
         }
 
         /// <summary>
@@ -429,15 +429,15 @@ namespace Cybera.Guha.Math.Quantifiers
         /// </summary>
         public bool end_Compute(Ice.AsyncResult r__)
         {
-            IceInternal.OutgoingAsync result__d__ = (IceInternal.OutgoingAsync)r__;
-            IceInternal.OutgoingAsyncBase.check__(result__d__, this, __Compute_name);
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __Compute_name);
             // wait__ returns false when the server replied with a user exception, not a normal
             // result.
-            if(!result__d__.wait__())
+            if(!outAsync__.wait__())
             {
                 try
                 {
-                    result__d__.throwUserException__();
+                    outAsync__.throwUserException__();
                 }
                 catch(Cybera.Modules.BoxRuntimeError)
                 {
@@ -449,7 +449,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
             }
             bool ret__;
-            IceInternal.BasicStream is__ = result__d__.istr__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
             // The reply must be read in the same order it was written: open the encapsulation,
             // read one bool, then close it.
             is__.startReadEncaps();
@@ -465,15 +465,15 @@ namespace Cybera.Guha.Math.Quantifiers
         private Ice.AsyncResult<Callback_QuantifierBaseFunctions_Compute> begin_Compute(QuantifierEvaluateSetting param, System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
             checkAsyncTwowayOnly__(__Compute_name);
-            var result__d__ = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_Compute>(this, __Compute_name, Compute_completed__, cookie__);
+            var result__ = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_Compute>(this, __Compute_name, Compute_completed__, cookie__);
             if(cb__ != null)
             {
-                result__d__.whenCompletedWithAsyncCallback(cb__);
+                result__.whenCompletedWithAsyncCallback(cb__);
             }
             try
             {
-                result__d__.prepare__(__Compute_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
-                IceInternal.BasicStream os__ = result__d__.ostr__;
+                result__.prepare__(__Compute_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
                 // A null param is not sent as null. A default QuantifierEvaluateSetting is written
                 // instead, so the server always receives a full structure.
                 if(param != null)
@@ -484,13 +484,13 @@ namespace Cybera.Guha.Math.Quantifiers
                     tmp__.write__(os__);
                 }
                 os__.endWriteEncaps();
-                result__d__.send__(true);
+                result__.send__(true);
             }
             catch(Ice.LocalException ex__)
             {
-                result__d__.exceptionAsync__(ex__);
+                result__.exceptionAsync__(ex__);
             }
-            return result__d__;
+            return result__;
         }
 
         /// <summary>
@@ -545,13 +545,13 @@ namespace Cybera.Guha.Math.Quantifiers
         /// </summary>
         public bool[] end_ComputeBatch(Ice.AsyncResult r__)
         {
-            IceInternal.OutgoingAsync result__d__ = (IceInternal.OutgoingAsync)r__;
-            IceInternal.OutgoingAsyncBase.check__(result__d__, this, __ComputeBatch_name);
-            if(!result__d__.wait__())
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __ComputeBatch_name);
+            if(!outAsync__.wait__())
             {
                 try
                 {
-                    result__d__.throwUserException__();
+                    outAsync__.throwUserException__();
                 }
                 catch(Cybera.Modules.BoxRuntimeError)
                 {
@@ -563,7 +563,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
             }
             bool[] ret__;
-            IceInternal.BasicStream is__ = result__d__.istr__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
             is__.startReadEncaps();
             ret__ = is__.readBoolSeq();
             is__.endReadEncaps();
@@ -576,15 +576,15 @@ namespace Cybera.Guha.Math.Quantifiers
         private Ice.AsyncResult<Callback_QuantifierBaseFunctions_ComputeBatch> begin_ComputeBatch(QuantifierEvaluateSetting[] param, System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
             checkAsyncTwowayOnly__(__ComputeBatch_name);
-            var result__d__ = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_ComputeBatch>(this, __ComputeBatch_name, ComputeBatch_completed__, cookie__);
+            var result__ = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_ComputeBatch>(this, __ComputeBatch_name, ComputeBatch_completed__, cookie__);
             if(cb__ != null)
             {
-                result__d__.whenCompletedWithAsyncCallback(cb__);
+                result__.whenCompletedWithAsyncCallback(cb__);
             }
             try
             {
-                result__d__.prepare__(__ComputeBatch_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
-                IceInternal.BasicStream os__ = result__d__.ostr__;
+                result__.prepare__(__ComputeBatch_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
                 // A null array is sent as a sequence of size 0, so the server cannot tell it apart
                 // from an empty array.
                 if(param == null)
@@ -610,13 +610,13 @@ namespace Cybera.Guha.Math.Quantifiers
                     }
                 }
                 os__.endWriteEncaps();
-                result__d__.send__(true);
+                result__.send__(true);
             }
             catch(Ice.LocalException ex__)
             {
-                result__d__.exceptionAsync__(ex__);
+                result__.exceptionAsync__(ex__);
             }
-            return result__d__;
+            return result__;
         }
 
         /// <summary>
@@ -675,23 +675,23 @@ namespace Cybera.Guha.Math.Quantifiers
         /// </summary>
         private Ice.AsyncResult<Callback_QuantifierBaseFunctions_EndOfUse> begin_EndOfUse(System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            var result__d__ = new IceInternal.OnewayOutgoingAsync<Callback_QuantifierBaseFunctions_EndOfUse>(this, __EndOfUse_name, EndOfUse_completed__, cookie__);
+            var result__ = new IceInternal.OnewayOutgoingAsync<Callback_QuantifierBaseFunctions_EndOfUse>(this, __EndOfUse_name, EndOfUse_completed__, cookie__);
             if(cb__ != null)
             {
-                result__d__.whenCompletedWithAsyncCallback(cb__);
+                result__.whenCompletedWithAsyncCallback(cb__);
             }
             try
             {
-                result__d__.prepare__(__EndOfUse_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
-                IceInternal.BasicStream os__ = result__d__.ostr__;
+                result__.prepare__(__EndOfUse_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
                 os__.endWriteEncaps();
-                result__d__.send__(true);
+                result__.send__(true);
             }
             catch(Ice.LocalException ex__)
             {
-                result__d__.exceptionAsync__(ex__);
+                result__.exceptionAsync__(ex__);
             }
-            return result__d__;
+            return result__;
         }
 
         /// <summary>
@@ -731,13 +731,13 @@ namespace Cybera.Guha.Math.Quantifiers
         /// </summary>
         public string end_GetLocalizedBoxLabel(Ice.AsyncResult r__)
         {
-            IceInternal.OutgoingAsync result__d__ = (IceInternal.OutgoingAsync)r__;
-            IceInternal.OutgoingAsyncBase.check__(result__d__, this, __GetLocalizedBoxLabel_name);
-            if(!result__d__.wait__())
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __GetLocalizedBoxLabel_name);
+            if(!outAsync__.wait__())
             {
                 try
                 {
-                    result__d__.throwUserException__();
+                    outAsync__.throwUserException__();
                 }
                 catch(Cybera.Modules.BoxRuntimeError)
                 {
@@ -749,7 +749,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
             }
             string ret__;
-            IceInternal.BasicStream is__ = result__d__.istr__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
             is__.startReadEncaps();
             ret__ = is__.readString();
             is__.endReadEncaps();
@@ -762,24 +762,24 @@ namespace Cybera.Guha.Math.Quantifiers
         private Ice.AsyncResult<Callback_QuantifierBaseFunctions_GetLocalizedBoxLabel> begin_GetLocalizedBoxLabel(string[] localePrefs, System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
             checkAsyncTwowayOnly__(__GetLocalizedBoxLabel_name);
-            var result__d__ = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetLocalizedBoxLabel>(this, __GetLocalizedBoxLabel_name, GetLocalizedBoxLabel_completed__, cookie__);
+            var result__ = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetLocalizedBoxLabel>(this, __GetLocalizedBoxLabel_name, GetLocalizedBoxLabel_completed__, cookie__);
             if(cb__ != null)
             {
-                result__d__.whenCompletedWithAsyncCallback(cb__);
+                result__.whenCompletedWithAsyncCallback(cb__);
             }
             try
             {
-                result__d__.prepare__(__GetLocalizedBoxLabel_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
-                IceInternal.BasicStream os__ = result__d__.ostr__;
+                result__.prepare__(__GetLocalizedBoxLabel_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
                 os__.writeStringSeq(localePrefs);
                 os__.endWriteEncaps();
-                result__d__.send__(true);
+                result__.send__(true);
             }
             catch(Ice.LocalException ex__)
             {
-                result__d__.exceptionAsync__(ex__);
+                result__.exceptionAsync__(ex__);
             }
-            return result__d__;
+            return result__;
         }
 
         /// <summary>
@@ -832,13 +832,13 @@ namespace Cybera.Guha.Math.Quantifiers
         /// </summary>
         public string end_GetLocalizedUserBoxLabel(Ice.AsyncResult r__)
         {
-            IceInternal.OutgoingAsync result__d__ = (IceInternal.OutgoingAsync)r__;
-            IceInternal.OutgoingAsyncBase.check__(result__d__, this, __GetLocalizedUserBoxLabel_name);
-            if(!result__d__.wait__())
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __GetLocalizedUserBoxLabel_name);
+            if(!outAsync__.wait__())
             {
                 try
                 {
-                    result__d__.throwUserException__();
+                    outAsync__.throwUserException__();
                 }
                 catch(Cybera.Modules.BoxRuntimeError)
                 {
@@ -850,7 +850,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
             }
             string ret__;
-            IceInternal.BasicStream is__ = result__d__.istr__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
             is__.startReadEncaps();
             ret__ = is__.readString();
             is__.endReadEncaps();
@@ -864,24 +864,24 @@ namespace Cybera.Guha.Math.Quantifiers
         private Ice.AsyncResult<Callback_QuantifierBaseFunctions_GetLocalizedUserBoxLabel> begin_GetLocalizedUserBoxLabel(string[] localePrefs, System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
             checkAsyncTwowayOnly__(__GetLocalizedUserBoxLabel_name);
-            var result__d__ = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetLocalizedUserBoxLabel>(this, __GetLocalizedUserBoxLabel_name, GetLocalizedUserBoxLabel_completed__, cookie__);
+            var result__ = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetLocalizedUserBoxLabel>(this, __GetLocalizedUserBoxLabel_name, GetLocalizedUserBoxLabel_completed__, cookie__);
             if(cb__ != null)
             {
-                result__d__.whenCompletedWithAsyncCallback(cb__);
+                result__.whenCompletedWithAsyncCallback(cb__);
             }
             try
             {
-                result__d__.prepare__(__GetLocalizedUserBoxLabel_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
-                IceInternal.BasicStream os__ = result__d__.ostr__;
+                result__.prepare__(__GetLocalizedUserBoxLabel_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
                 os__.writeStringSeq(localePrefs);
                 os__.endWriteEncaps();
-                result__d__.send__(true);
+                result__.send__(true);
             }
             catch(Ice.LocalException ex__)
             {
-                result__d__.exceptionAsync__(ex__);
+                result__.exceptionAsync__(ex__);
             }
-            return result__d__;
+            return result__;
         }
 
         /// <summary>
@@ -933,13 +933,13 @@ namespace Cybera.Guha.Math.Quantifiers
         /// </summary>
         public QuantifierSetting end_GetQuantifierSetting(Ice.AsyncResult r__)
         {
-            IceInternal.OutgoingAsync result__d__ = (IceInternal.OutgoingAsync)r__;
-            IceInternal.OutgoingAsyncBase.check__(result__d__, this, __GetQuantifierSetting_name);
-            if(!result__d__.wait__())
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __GetQuantifierSetting_name);
+            if(!outAsync__.wait__())
             {
                 try
                 {
-                    result__d__.throwUserException__();
+                    outAsync__.throwUserException__();
                 }
                 catch(Cybera.Modules.BoxRuntimeError)
                 {
@@ -951,7 +951,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 }
             }
             QuantifierSetting ret__;
-            IceInternal.BasicStream is__ = result__d__.istr__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
             is__.startReadEncaps();
             // ret__ is set to null and at once replaced, so a new QuantifierSetting is always
             // created and filled by read__. The result is never null.
@@ -972,23 +972,23 @@ namespace Cybera.Guha.Math.Quantifiers
         private Ice.AsyncResult<Callback_QuantifierBaseFunctions_GetQuantifierSetting> begin_GetQuantifierSetting(System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
             checkAsyncTwowayOnly__(__GetQuantifierSetting_name);
-            var result__d__ = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetQuantifierSetting>(this, __GetQuantifierSetting_name, GetQuantifierSetting_completed__, cookie__);
+            var result__ = new IceInternal.TwowayOutgoingAsync<Callback_QuantifierBaseFunctions_GetQuantifierSetting>(this, __GetQuantifierSetting_name, GetQuantifierSetting_completed__, cookie__);
             if(cb__ != null)
             {
-                result__d__.whenCompletedWithAsyncCallback(cb__);
+                result__.whenCompletedWithAsyncCallback(cb__);
             }
             try
             {
-                result__d__.prepare__(__GetQuantifierSetting_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
-                IceInternal.BasicStream os__ = result__d__.ostr__;
+                result__.prepare__(__GetQuantifierSetting_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
                 os__.endWriteEncaps();
-                result__d__.send__(true);
+                result__.send__(true);
             }
             catch(Ice.LocalException ex__)
             {
-                result__d__.exceptionAsync__(ex__);
+                result__.exceptionAsync__(ex__);
             }
-            return result__d__;
+            return result__;
         }
 
         /// <summary>
