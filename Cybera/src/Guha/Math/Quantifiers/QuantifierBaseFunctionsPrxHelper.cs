@@ -589,19 +589,19 @@ public sealed class QuantifierBaseFunctionsPrxHelper : Ice.ObjectPrxHelperBase, 
                 // The size prefix written here must equal the number of elements written by the
                 // loop, including replaced nulls.
                 os__.writeSize(param.Length);
-                for(int ix__1 = 0; ix__1 < param.Length; ++ix__1)
+                for(int ix__ = 0; ix__ < param.Length; ++ix__)
                 {
                     // A null element is replaced by a default-constructed setting, so the sequence
                     // keeps exactly param.Length entries. Result index i still lines up with input
                     // index i.
-                    if(param[ix__1] == null)
+                    if(param[ix__] == null)
                     {
                         global::Cybera.Guha.Math.Quantifiers.QuantifierEvaluateSetting tmp__ = new global::Cybera.Guha.Math.Quantifiers.QuantifierEvaluateSetting();
                         tmp__.write__(os__);
                     }
                     else
                     {
-                        param[ix__1].write__(os__);
+                        param[ix__].write__(os__);
                     }
                 }
             }

@@ -269,9 +269,9 @@ namespace Cybera.Guha.Math.Quantifiers
             else
             {
                 os__.writeSize(quantifierClasses.Length);
-                for(int i__11 = 0; i__11 < quantifierClasses.Length; i__11++)
+                for(int i__ = 0; i__ < quantifierClasses.Length; i__++)
                 {
-                    os__.writeByte((byte) quantifierClasses[i__11], 8);
+                    os__.writeByte((byte) quantifierClasses[i__], 8);
                 }
             }
             os__.writeByte((byte) performanceDifficulty, 5);
@@ -296,9 +296,9 @@ namespace Cybera.Guha.Math.Quantifiers
             {
                 int sz__ = is__.readAndCheckSeqSize(1);
                 quantifierClasses = new Cybera.Guha.Math.Quantifiers.QuantifierClassEnum[sz__];
-                for(int i__11 = 0; i__11 < sz__; i__11++)
+                for(int i__ = 0; i__ < sz__; i__++)
                 {
-                    quantifierClasses[i__11] = (Cybera.Guha.Math.Quantifiers.QuantifierClassEnum) is__.readByte(8);
+                    quantifierClasses[i__] = (Cybera.Guha.Math.Quantifiers.QuantifierClassEnum) is__.readByte(8);
                 }
             }
             performanceDifficulty = (Cybera.Guha.Math.Quantifiers.PerformanceDifficultyEnum) is__.readByte(5);
@@ -419,9 +419,9 @@ namespace Cybera.Guha.Math.Quantifiers
             else
             {
                 os__.writeSize(contingencyTable.Length);
-                for(int i__1 = 0; i__1 < contingencyTable.Length; i__1++)
+                for(int i__ = 0; i__ < contingencyTable.Length; i__++)
                 {
-                    Cybera.Modules.DoubleSeqHelper.write(os__, contingencyTable[i__1]);
+                    Cybera.Modules.DoubleSeqHelper.write(os__, contingencyTable[i__]);
                 }
             }
             os__.writeDouble(denominator);
@@ -441,9 +441,9 @@ namespace Cybera.Guha.Math.Quantifiers
             {
                 int sz__ = is__.readAndCheckSeqSize(1);
                 contingencyTable = new double[sz__][];
-                for(int i__1 = 0; i__1 < sz__; i__1++)
+                for(int i__ = 0; i__ < sz__; i__++)
                 {
-                    contingencyTable[i__1] = Cybera.Modules.DoubleSeqHelper.read(is__);
+                    contingencyTable[i__] = Cybera.Modules.DoubleSeqHelper.read(is__);
                 }
             }
             denominator = is__.readDouble();

@@ -542,16 +542,16 @@ namespace Cybera.Guha.Math.Quantifiers
                 if(param != null)
                 {
                     os__.writeSize(param.Length);
-                    for(int ix__2 = 0; ix__2 < param.Length; ++ix__2)
+                    for(int ix__ = 0; ix__ < param.Length; ++ix__)
                     {
-                        if(param[ix__2] == null)
+                        if(param[ix__] == null)
                         {
                             Cybera.Guha.Math.Quantifiers.QuantifierEvaluateSetting tmp__ = new Cybera.Guha.Math.Quantifiers.QuantifierEvaluateSetting();
                             tmp__.write__(os__);
                         }
                         else
                         {
-                            param[ix__2].write__(os__);
+                            param[ix__].write__(os__);
                         }
                     }
                 }

@@ -547,9 +547,9 @@ namespace Cybera
                             // always sees a complete structure.
                             if (param == null)
                             {
-                                QuantifierEvaluateSetting tmp1__;
-                                tmp1__ = new QuantifierEvaluateSetting();
-                                tmp1__.write__(os__);
+                                QuantifierEvaluateSetting tmp__;
+                                tmp__ = new QuantifierEvaluateSetting();
+                                tmp__.write__(os__);
                             }
                             else
                             {
@@ -671,9 +671,9 @@ namespace Cybera
                                     // the element count and positions are kept.
                                     if (param[i__] == null)
                                     {
-                                        QuantifierEvaluateSetting tmp2__;
-                                        tmp2__ = new QuantifierEvaluateSetting();
-                                        tmp2__.write__(os__);
+                                        QuantifierEvaluateSetting tmp__;
+                                        tmp__ = new QuantifierEvaluateSetting();
+                                        tmp__.write__(os__);
                                     }
                                     else
                                     {
@@ -1118,9 +1118,9 @@ namespace Cybera
                             IceInternal.BasicStream os__ = result__.ostr__;
                             if (param == null)
                             {
-                                QuantifierEvaluateSetting tmp3__;
-                                tmp3__ = new QuantifierEvaluateSetting();
-                                tmp3__.write__(os__);
+                                QuantifierEvaluateSetting tmp__;
+                                tmp__ = new QuantifierEvaluateSetting();
+                                tmp__.write__(os__);
                             }
                             else
                             {
