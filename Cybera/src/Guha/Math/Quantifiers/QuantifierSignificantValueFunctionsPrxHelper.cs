@@ -1334,7 +1334,7 @@ namespace Cybera
                 }
         
                 /// <summary>
-                /// The delegate for remote calls; getDelegate__ casts it to
+                /// The delegate for remote calls; the synchronous methods cast it to
                 /// QuantifierSignificantValueFunctionsDel_, so the type made here must implement
                 /// it.
                 /// </summary>

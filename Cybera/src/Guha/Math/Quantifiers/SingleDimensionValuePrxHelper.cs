@@ -1547,8 +1547,8 @@ namespace Cybera.Guha.Math.Quantifiers
         }
         
         /// <summary>
-        /// The runtime calls this to build a marshalling delegate for remote calls. getDelegate__
-        /// casts its result to SingleDimensionValueDel_, so both factories have to return that
+        /// The runtime calls this to build a marshalling delegate for remote calls. The synchronous
+        /// methods cast it to SingleDimensionValueDel_, so both factories have to return that
         /// interface.
         /// </summary>
         protected override Ice.ObjectDelM_ createDelegateM__()
