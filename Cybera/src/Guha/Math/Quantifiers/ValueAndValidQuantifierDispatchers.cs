@@ -314,7 +314,7 @@ namespace Cybera
 
 					/// <summary>
 					/// Must stay sorted in ordinal order because ice_isA does a binary search on
-					/// it. "::Ice::Object" sorts last because 'F' comes before 'I'.
+					/// it. "::Ice::Object" sorts last because 'C' comes before 'I'.
 					/// </summary>
 					public static readonly string[] ids__ = 
 					{
