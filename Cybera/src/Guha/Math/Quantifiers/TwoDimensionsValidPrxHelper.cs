@@ -515,9 +515,9 @@ namespace Cybera
 							else
 							{
 								os__.writeSize(param.Length);
-								for(int ix____ = 0; ix____ < param.Length; ++ix____)
+								for(int ix__ = 0; ix__ < param.Length; ++ix__)
 								{
-								    (param[ix____] == null ? new Cybera.Guha.Math.Quantifiers.QuantifierEvaluateSetting() : param[ix____]).write__(os__);
+								    (param[ix__] == null ? new Cybera.Guha.Math.Quantifiers.QuantifierEvaluateSetting() : param[ix__]).write__(os__);
 								}
 							}
 							os__.endWriteEncaps();
