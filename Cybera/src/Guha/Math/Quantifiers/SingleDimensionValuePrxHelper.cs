@@ -499,7 +499,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 // There are no in-parameters, so the encapsulation is closed right after it is
                 // opened.
                 os__.endWriteEncaps();
-                // The true argument lets the runtime retry sending on failure.
+                // The true argument asks for a synchronous send.
                 result__.send__(true);
             }
             catch(Ice.LocalException ex__)
@@ -1547,8 +1547,8 @@ namespace Cybera.Guha.Math.Quantifiers
         }
         
         /// <summary>
-        /// The runtime calls this to build a marshalling delegate for remote calls. getDelegate__
-        /// casts its result to SingleDimensionValueDel_, so both factories have to return that
+        /// The runtime calls this to build a marshalling delegate for remote calls. The synchronous
+        /// methods cast it to SingleDimensionValueDel_, so both factories have to return that
         /// interface.
         /// </summary>
         protected override Ice.ObjectDelM_ createDelegateM__()

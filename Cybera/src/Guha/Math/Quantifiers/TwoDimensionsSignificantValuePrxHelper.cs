@@ -421,8 +421,8 @@ namespace Cybera
                     }
 
                     /// <summary>
-                    /// Void operation, so a one-way async result is used; it completes once the
-                    /// request is sent and the callback takes no arguments.
+                    /// Void operation, so a one-way async result is used; the callback takes no
+                    /// arguments.
                     /// </summary>
                     private Ice.AsyncResult<Callback_QuantifierBaseFunctions_BeginOfUse> begin_BeginOfUse(global::System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
                     {
@@ -444,7 +444,7 @@ namespace Cybera
                             // No in-parameters: the encapsulation opened by prepare__ is closed
                             // empty.
                             os__.endWriteEncaps();
-                            // The true argument lets the Ice runtime retry this idempotent send.
+                            // The true argument asks for a synchronous send.
                             result__.send__(true);
                         }
                         catch (Ice.LocalException ex__)
@@ -547,9 +547,9 @@ namespace Cybera
                             // always sees a complete structure.
                             if (param == null)
                             {
-                                QuantifierEvaluateSetting tmp1__;
-                                tmp1__ = new QuantifierEvaluateSetting();
-                                tmp1__.write__(os__);
+                                QuantifierEvaluateSetting tmp__;
+                                tmp__ = new QuantifierEvaluateSetting();
+                                tmp__.write__(os__);
                             }
                             else
                             {
@@ -671,9 +671,9 @@ namespace Cybera
                                     // the element count and positions are kept.
                                     if (param[i__] == null)
                                     {
-                                        QuantifierEvaluateSetting tmp2__;
-                                        tmp2__ = new QuantifierEvaluateSetting();
-                                        tmp2__.write__(os__);
+                                        QuantifierEvaluateSetting tmp__;
+                                        tmp__ = new QuantifierEvaluateSetting();
+                                        tmp__.write__(os__);
                                     }
                                     else
                                     {
@@ -1118,9 +1118,9 @@ namespace Cybera
                             IceInternal.BasicStream os__ = result__.ostr__;
                             if (param == null)
                             {
-                                QuantifierEvaluateSetting tmp3__;
-                                tmp3__ = new QuantifierEvaluateSetting();
-                                tmp3__.write__(os__);
+                                QuantifierEvaluateSetting tmp__;
+                                tmp__ = new QuantifierEvaluateSetting();
+                                tmp__.write__(os__);
                             }
                             else
                             {
