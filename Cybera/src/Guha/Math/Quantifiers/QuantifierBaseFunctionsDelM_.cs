@@ -105,7 +105,7 @@ namespace Cybera
                             catch(global::Ice.LocalException ex)
                             {
                                 // A marshaling failure before sending goes to abort, which drops
-                                // the unsent request.
+                                // the unsent request; invoke is then not reached.
                                 og__.abort(ex);
                             }
                             bool ok__ = og__.invoke();

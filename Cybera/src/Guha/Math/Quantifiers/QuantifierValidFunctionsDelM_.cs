@@ -101,7 +101,7 @@ namespace Cybera
                             catch(global::Ice.LocalException ex)
                             {
                                 // Failures while writing arguments go to abort, which drops the
-                                // unsent request.
+                                // unsent request and keeps invoke from running.
                                 og__.abort(ex);
                             }
                             bool ok__ = og__.invoke();
