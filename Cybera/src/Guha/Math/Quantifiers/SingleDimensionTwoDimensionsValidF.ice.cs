@@ -381,7 +381,8 @@ namespace Cybera.Guha.Math.Quantifiers
                 // No parameters are written; the encapsulation is closed straight away so the
                 // request is well formed.
                 os__.endWriteEncaps();
-                // The true argument asks for a synchronous send.
+                // The true argument lets the runtime send again on failure, which matches the
+                // idempotent mode given above.
                 result.send__(true);
             }
             catch(Ice.LocalException ex__)

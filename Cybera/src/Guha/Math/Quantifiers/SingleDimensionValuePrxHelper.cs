@@ -499,7 +499,7 @@ namespace Cybera.Guha.Math.Quantifiers
                 // There are no in-parameters, so the encapsulation is closed right after it is
                 // opened.
                 os__.endWriteEncaps();
-                // The true argument asks for a synchronous send.
+                // The true argument lets the runtime retry sending on failure.
                 result__.send__(true);
             }
             catch(Ice.LocalException ex__)

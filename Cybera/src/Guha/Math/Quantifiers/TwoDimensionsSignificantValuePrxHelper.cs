@@ -444,7 +444,7 @@ namespace Cybera
                             // No in-parameters: the encapsulation opened by prepare__ is closed
                             // empty.
                             os__.endWriteEncaps();
-                            // The true argument asks for a synchronous send.
+                            // The true argument lets the Ice runtime retry this idempotent send.
                             result__.send__(true);
                         }
                         catch (Ice.LocalException ex__)
