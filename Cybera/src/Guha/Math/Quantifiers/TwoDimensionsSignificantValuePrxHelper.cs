@@ -421,8 +421,8 @@ namespace Cybera
                     }
 
                     /// <summary>
-                    /// Void operation, so a one-way async result is used; the callback takes no
-                    /// arguments.
+                    /// Void operation, so a one-way async result is used; it completes once the
+                    /// request is sent and the callback takes no arguments.
                     /// </summary>
                     private Ice.AsyncResult<Callback_QuantifierBaseFunctions_BeginOfUse> begin_BeginOfUse(global::System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
                     {

@@ -427,8 +427,8 @@ namespace Cybera.Guha.Math.Quantifiers
         }
 
         /// <summary>
-        /// The oneway async form decodes no result. On a twoway proxy it still waits for the reply, so
-        /// end_BeginOfUse also reports failures from the server.
+        /// The oneway async form completes once the request is sent. No reply is ever awaited, so
+        /// end_BeginOfUse only reports local send failures.
         /// </summary>
         private Ice.AsyncResult<Cybera.Guha.Math.Quantifiers.Callback_QuantifierBaseFunctions_BeginOfUse> begin_BeginOfUse(global::System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
@@ -740,7 +740,7 @@ namespace Cybera.Guha.Math.Quantifiers
         }
 
         /// <summary>
-        /// Oneway async form: on a twoway proxy, completion still waits for the server's reply to
+        /// Oneway async form: completion means the request was sent, not that the server finished
         /// EndOfUse.
         /// </summary>
         private Ice.AsyncResult<Cybera.Guha.Math.Quantifiers.Callback_QuantifierBaseFunctions_EndOfUse> begin_EndOfUse(global::System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
