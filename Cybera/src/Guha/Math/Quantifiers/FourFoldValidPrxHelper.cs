@@ -121,7 +121,8 @@ namespace Cybera.Guha.Math.Quantifiers
                 IceInternal.BasicStream ostr__ = result__.ostr__;
                 // No parameters, so the encapsulation is closed right away and sent empty.
                 ostr__.endWriteEncaps();
-                // The true argument lets the send happen synchronously when possible.
+                // The true argument lets the runtime retry this send, which relies on the
+                // operation being idempotent.
                 result__.send__(true);
             }
             catch(Ice.LocalException ex)
